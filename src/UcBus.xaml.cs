@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+using System.Windows;
+using View.Connessioni;
+
+namespace View
+{
+    /// <summary>
+    /// Logica di interazione per UcBus.xaml
+    /// </summary>
+    public partial class UcBus : UserControl
+    {
+        public UcBus()
+        {
+            // InitializeComponent loads UcBus.xaml, which declares only an empty Grid.
+            InitializeComponent();
+        }
+    }
+}
