@@ -17,7 +17,6 @@ using IdentityModel.Client;
 using IdentityModel.OidcClient;
 using Microsoft.Web.WebView2.Core;
 using static Utility.Utility;
-using View.Administration;
 
 namespace View
 {
@@ -64,6 +63,59 @@ namespace View
 		}
 		#endregion Constructor 
 
+		#region Start
+		// Settings that App reads from the database before the window is shown; Start hands them
+		// to the view model.
+		public string accessToken { get; set; }
+		public string refreshToken { get; set; }
+		public string identityToken { get; set; }
+		public int accessTokenExpire { get; set; }
+		public int refreshTokenExpire { get; set; }
+		public int identityTokenExpire { get; set; }
+		public DateTime accessTokenExpireDT { get; set; }
+		public DateTime refreshTokenExpireDT { get; set; }
+		public DateTime identityTokenExpireDT { get; set; }
+		public Model.LanguageList language { get; set; }
+		public bool darkmode { get; set; }
+
+		/// <summary>
+		/// Sign-in client; its authority and client id come from the appSettings of App.config.
+		/// No sign-in service can be reached here, so its browser opens nothing and answers with
+		/// an error.
+		/// </summary>
+		internal static OidcClient _oidcClient = new OidcClient(new OidcClientOptions
+		{
+			Authority = System.Configuration.ConfigurationManager.AppSettings["Authority"],
+			ClientId = System.Configuration.ConfigurationManager.AppSettings["ClientId"],
+			Browser = new Stubs.NoSignInBrowser()
+		});
+
+		/// <summary>
+		/// Hands language, theme and the stored tokens to the view model and shows the window.
+		/// </summary>
+		public Task Start(object sender, RoutedEventArgs e)
+		{
+			_viewModel.language = language;
+			_viewModel.darkmode = darkmode;
+			_viewModel.impostazioni = new Impostazione
+			{
+				language = language,
+				temaUI = Convert.ToInt32(darkmode),
+				AccessToken = accessToken,
+				RefreshToken = refreshToken,
+				IdentityToken = identityToken,
+				AccessTokenExpire = accessTokenExpire,
+				RefreshTokenExpire = refreshTokenExpire,
+				IdentityTokenExpire = identityTokenExpire,
+				AccessTokenExpireDT = accessTokenExpireDT,
+				RefreshTokenExpireDT = refreshTokenExpireDT,
+				IdentityTokenExpireDT = identityTokenExpireDT
+			};
+			Show();
+			return Task.CompletedTask;
+		}
+		#endregion Start
+
 		#region Methods
 		private void btnMenu5_Click(object sender, RoutedEventArgs e)
 		{
@@ -93,7 +145,7 @@ namespace View
 			{
 				
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				_viewModel.exceptionVisibility = true;
 				_viewModel.exception = ex;
@@ -110,7 +162,7 @@ namespace View
 					p.Close();
 				}
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				_viewModel.exceptionVisibility = true;
 				_viewModel.exception = ex;
@@ -137,7 +189,7 @@ namespace View
 					}
 				}
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				_viewModel.exceptionVisibility = true;
 				_viewModel.exception = ex;
@@ -295,7 +347,7 @@ namespace View
 					s.IsReadOnly = true;
 				}
 			}
-			catch (Exception)
+			catch (System.Exception)
 			{
 				
 				throw;
@@ -356,7 +408,7 @@ namespace View
 			"pack://application:,,,/Resources/Icons/favicon_interno.ico"));
 				Icon = a;
 			}
-			catch (Exception)
+			catch (System.Exception)
 			{
 				
 				throw;
@@ -523,7 +575,7 @@ namespace View
 					// The local session is cleared before the server call, so it stays cleared
 					// even if the server sign-out fails or times out after 10 seconds.
 					logoutSuDB(); //disabilito la sessione salvata nel db
-					LogoutResult rep = await MainWindowMelveto._oidcClient.LogoutAsync(new LogoutRequest { IdTokenHint = _viewModel.impostazioni.IdentityToken }, innerCts.Token);
+					LogoutResult rep = await MainWindow._oidcClient.LogoutAsync(new LogoutRequest { IdTokenHint = _viewModel.impostazioni.IdentityToken }, innerCts.Token);
 					if (!rep.IsError)
 					{
 						// Restarts only when the server sign-out succeeds; errors and cancellation
@@ -535,7 +587,7 @@ namespace View
 				catch (OperationCanceledException)
 				{
 				}
-				catch (Exception)
+				catch (System.Exception)
 				{
 				}
 				finally

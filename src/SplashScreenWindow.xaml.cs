@@ -58,7 +58,7 @@ namespace View
                     darkmode = Convert.ToBoolean(imp.temaUI);
                 }
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 //manca impostazioni database
             }

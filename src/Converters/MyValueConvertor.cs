@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Data;
 using System.Windows;
 using System.Windows.Media;
-using View.UnitTreeView;
 
 namespace View.Converters
 {

@@ -1,0 +1,44 @@
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace Model
+{
+    /// <summary>
+    /// Base of every entity of a solution: its number inside the solution, its description, and
+    /// the check state that the lists use for multiple selection.
+    /// </summary>
+    public class BaseEntity : INotifyPropertyChanged
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged([CallerMemberName] string name = null)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
+
+        public int EntityID { get; set; }
+        public string Description { get; set; }
+        public int enable { get; set; }
+
+        private bool _isChecked;
+        public bool isChecked
+        {
+            get { return _isChecked; }
+            set { _isChecked = value; OnPropertyChanged(); }
+        }
+    }
+
+    /// <summary>A device wired on the panel's bus.</summary>
+    public class BusDevice : BaseEntity
+    {
+        public string serialNumber { get; set; }
+        public int deviceType { get; set; }
+    }
+
+    /// <summary>A device that talks to the panel by radio.</summary>
+    public class RadioDevice : BaseEntity
+    {
+        public string serialNumber { get; set; }
+        public int deviceType { get; set; }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Model
+{
+    /// <summary>The panel's own parameters.</summary>
+    public class Centrale : BaseEntity
+    {
+        public string serialNumber { get; set; }
+        public string bossCode { get; set; }
+        public string nomeCentrale { get; set; }
+        public string timeZoneID { get; set; }
+        public string timeZoneIDStr { get; set; }
+        [XmlIgnore]
+        public TimeZoneInfo timeZoneInfo { get; set; }
+        public LanguageList lingua1 { get; set; }
+        public LanguageList lingua2 { get; set; }
+        public LanguageList lingua3 { get; set; }
+        public LanguageList lingua4 { get; set; }
+        public List<AttivazioneSireneCategoria> attivazioniSirene { get; set; } = new List<AttivazioneSireneCategoria>();
+    }
+
+    /// <summary>SIA code of a panel event.</summary>
+    public class EventoSia : BaseEntity
+    {
+        public string codice { get; set; }
+    }
+
+    /// <summary>How the sirens signal one category of events: flashing, leds, tone and duration.</summary>
+    public class AttivazioneSireneCategoria : BaseEntity
+    {
+        public TipoLampeggio tipoLampeggio { get; set; }
+        public bool lampeggio { get; set; }
+        public bool attivaLedRosso { get; set; }
+        public bool attivaLedVerde { get; set; }
+        public bool suono { get; set; }
+        public int durataUM { get; set; }
+        public int durata { get; set; }
+        public TipoTonoAcustico tipoTono { get; set; }
+        public string tipoLampeggioDescr { get; set; }
+        public string tipoTonoDescr { get; set; }
+        public string categoriaDescr { get; set; }
+    }
+}

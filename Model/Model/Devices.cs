@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Model
+{
+    /// <summary>A keyboard with the basic macros.</summary>
+    [XmlInclude(typeof(Keyboard))]
+    public class KeyboardBase : BusDevice
+    {
+        public List<Partition> partitions { get; set; } = new List<Partition>();
+        public List<Macro> macroList { get; set; } = new List<Macro>();
+        public bool macro0_IsAntiintrusione { get; set; }
+        public bool macro0_IsAutomazione { get; set; }
+    }
+
+    /// <summary>A complete keyboard: six macros.</summary>
+    public class Keyboard : KeyboardBase
+    {
+    }
+
+    /// <summary>A key reader.</summary>
+    public class Reader : BusDevice
+    {
+        public List<Partition> partitions { get; set; } = new List<Partition>();
+        public List<Macro> macroList { get; set; } = new List<Macro>();
+    }
+
+    /// <summary>A bus expansion with its terminals.</summary>
+    public class Expansion : BusDevice
+    {
+    }
+
+    /// <summary>A communicator: its SMS macros and caller-ID macros.</summary>
+    public class Nexus : BusDevice
+    {
+        public List<Macro> macroListSMS { get; set; } = new List<Macro>();
+        public List<MacroCallerID> macroListCallerID { get; set; } = new List<MacroCallerID>();
+        public PanelUser selectedUser { get; set; }
+        public string selectedUserDescr { get; set; }
+        public int volumeBilanciamento { get; set; }
+        public string volumeBilanciamentoDescr { get; set; }
+    }
+
+    /// <summary>A radio receiver on the bus.</summary>
+    public class RadioReceiver : BusDevice
+    {
+    }
+
+    /// <summary>A radio repeater, linked to the receiver it talks to.</summary>
+    public class Ripetitore : RadioDevice
+    {
+        public int idRicevitore { get; set; }
+        public RadioReceiver ricevitore { get; set; }
+    }
+
+    /// <summary>A radio key and its macros.</summary>
+    public class Radiochiave : RadioDevice
+    {
+        public List<Macro> macroList { get; set; } = new List<Macro>();
+    }
+
+    /// <summary>A radio detector.</summary>
+    [XmlInclude(typeof(MC200S)), XmlInclude(typeof(MC300)), XmlInclude(typeof(QDT200W)), XmlInclude(typeof(QDT600W)), XmlInclude(typeof(QIR200W))]
+    public class SensoreRivelatoreBase : RadioDevice
+    {
+        public int sottoTipo { get; set; }
+    }
+
+    public class MC200S : SensoreRivelatoreBase { }
+    public class MC300 : SensoreRivelatoreBase { }
+    public class QDT200W : SensoreRivelatoreBase { }
+    public class QDT600W : SensoreRivelatoreBase { }
+    public class QIR200W : SensoreRivelatoreBase { }
+}

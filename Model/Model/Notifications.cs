@@ -1,0 +1,38 @@
+using System.Xml.Serialization;
+
+namespace Model
+{
+    /// <summary>A notification the panel sends on an event.</summary>
+    [XmlInclude(typeof(NotificaUtenzaChiamata))]
+    [XmlInclude(typeof(NotificaUtenzaSMS))]
+    [XmlInclude(typeof(NotificaUtenzaEmail))]
+    [XmlInclude(typeof(NotificaUtenzaPush))]
+    public class NotificaBase : BaseEntity
+    {
+    }
+
+    /// <summary>A notification to a user.</summary>
+    public class NotificaUtenza : NotificaBase
+    {
+        public string destinatario { get; set; }
+    }
+
+    public class NotificaUtenzaChiamata : NotificaUtenza { }
+    public class NotificaUtenzaSMS : NotificaUtenza { }
+    public class NotificaUtenzaEmail : NotificaUtenza { }
+    public class NotificaUtenzaPush : NotificaUtenza { }
+
+    /// <summary>A notification to a supervision station.</summary>
+    public class NotificaVigilanza : NotificaBase
+    {
+    }
+
+    /// <summary>A supervision (monitoring) station.</summary>
+    public class StazioneVigilanza : BaseEntity
+    {
+        public int tipoNotifica { get; set; }
+        public string tipoStazioneDescr { get; set; }
+        public string tipoCriptazioneDescr { get; set; }
+        public string stazioneBackupDescr { get; set; }
+    }
+}

@@ -1,0 +1,87 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Model
+{
+    /// <summary>A partition (area) of the panel.</summary>
+    public class Partition : BaseEntity
+    {
+        public bool? isIn { get; set; }
+        public bool isInEvid { get; set; }
+    }
+
+    /// <summary>A time exception: a period of the year in which the schedules change.</summary>
+    public class Exception : BaseEntity
+    {
+        public Months monthStart { get; set; } = Months.January;
+        public Months monthStop { get; set; } = Months.January;
+        public int dayStart { get; set; }
+        public int dayStop { get; set; }
+        public string meseStartString { get; set; }
+        public string meseStopString { get; set; }
+    }
+
+    /// <summary>A zone (input) of the panel, wired or radio.</summary>
+    [XmlInclude(typeof(ZonaFilare)), XmlInclude(typeof(ZonaReedRadio)), XmlInclude(typeof(ZonaMemsRadio))]
+    [XmlInclude(typeof(ZonaPirRadio)), XmlInclude(typeof(ZonaPirMicrowaveRadio)), XmlInclude(typeof(ZonaAntimaskRadio))]
+    public class ZonaBase : BaseEntity
+    {
+        public int AbsoluteID { get; set; }
+        public int terminalID { get; set; }
+        public int deviceType { get; set; }
+        public bool? isIn { get; set; }
+        public bool isInEvid { get; set; }
+        public List<Partition> partitions { get; set; } = new List<Partition>();
+    }
+
+    public class ZonaFilare : ZonaBase
+    {
+        public int tipo { get; set; }
+        public int tipoTerminale { get; set; }
+        public string tipoTerminaleDescr { get; set; }
+        public string tipoZonaDescr { get; set; }
+        public ZonaFilareProperties ZonaFilareProperties { get; set; } = new ZonaFilareProperties();
+        [XmlIgnore]
+        public ZonaFilare Parent { get; set; }
+    }
+
+    public class ZonaFilareProperties : BaseEntity
+    {
+        public int bilanciamento { get; set; }
+        public string bilanciamentoDescr { get; set; }
+        [XmlIgnore]
+        public ZonaFilare Parent { get; set; }
+    }
+
+    public class ZonaReedRadio : ZonaBase
+    {
+        public int tipo { get; set; }
+        public int tipoTerminale { get; set; }
+        public string tipoTerminaleDescr { get; set; }
+        public string tipoZonaDescr { get; set; }
+    }
+
+    public class ZonaMemsRadio : ZonaBase
+    {
+        public int tipo { get; set; }
+        public int tipoTerminale { get; set; }
+        public string tipoTerminaleDescr { get; set; }
+        public string tipoZonaDescr { get; set; }
+    }
+
+    public class ZonaPirRadio : ZonaBase
+    {
+        public int sensibilitaInfrarosso { get; set; }
+        public string sensibilitaInfrarossoDescr { get; set; }
+    }
+
+    public class ZonaPirMicrowaveRadio : ZonaBase
+    {
+        public int sensibilitaMicrowave { get; set; }
+        public string sensibilitaMicrowaveDescr { get; set; }
+    }
+
+    public class ZonaAntimaskRadio : ZonaBase
+    {
+    }
+}

@@ -1,0 +1,46 @@
+// Stand-in for the device SDK's constants: serial-number prefixes (3 characters) and suffixes (2 characters) of the panel and its devices.
+namespace TalmenexOvvioSDK
+{
+	/// <summary>
+	/// A serial number is 14 characters: a 3-character model prefix, 9 digits and a 2-character
+	/// suffix telling a bus device from a radio device. The values are this stand-in's own.
+	/// </summary>
+	public static class Constants
+	{
+		#region Suffixes
+		public const string SUFFIX_BUSDEVICE = "01";
+		public const string SUFFIX_RADIODEVICE = "35";
+		#endregion Suffixes
+
+		#region Panels
+		public const string PREFIX_CENTRALEVIMAR25 = "040";
+		public const string PREFIX_CENTRALEVIMAR65 = "041";
+		public const string PREFIX_CENTRALEVIMAR125 = "042";
+		public const string PREFIX_PANEL_25 = PREFIX_CENTRALEVIMAR25;
+		public const string PREFIX_PANEL_65 = PREFIX_CENTRALEVIMAR65;
+		public const string PREFIX_PANEL_125 = PREFIX_CENTRALEVIMAR125;
+		#endregion Panels
+
+		#region Bus devices
+		public const string PREFIX_TASTIERABASE = "043";
+		public const string PREFIX_TASTIERACOMPLETA = "044";
+		public const string PREFIX_LETTOREDAFRUTTO = "045";
+		public const string PREFIX_ESPANSIONE5IO = "046";
+		public const string PREFIX_COMUNICATOREMOBILE = "047";
+		public const string PREFIX_COMUNICATOREMOBILEBAT = "048";
+		public const string PREFIX_HOTSPOTRADIO = "049";
+		public const string PREFIX_SIRENA_PIEZO = "050";
+		#endregion Bus devices
+
+		#region Radio devices
+		public const string PREFIX_RADIOREPEAT = "051";
+		public const string PREFIX_RADIOCHIAVI = "052";
+		public const string PREFIX_MC200S = "053";
+		public const string PREFIX_MC300 = "054";
+		public const string PREFIX_QDT200W = "055";
+		public const string PREFIX_QDT600W = "056";
+		public const string PREFIX_QIR200W = "057";
+		public const string PREFIX_SIRENA_RADIO = "058";
+		#endregion Radio devices
+	}
+}
