@@ -687,11 +687,8 @@ namespace View
                                     else if (o.attivazioni[i].categoriaEvento == CategoriaEvento.Disservizi)
                                     {
                                         o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 0, o.attivazioni[i].mancanza_ac);
-                                        // Bits 1 and 2 are both driven by
-                                        // problema_alimentatore_centrale, so the two bits are
-                                        // always equal.
                                         o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 1, o.attivazioni[i].problema_alimentatore_centrale);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 2, o.attivazioni[i].problema_alimentatore_centrale);
+                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 2, o.attivazioni[i].problema_batteria_centrale);
                                         o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 3, o.attivazioni[i].problema_su_bus);
                                         o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 4, o.attivazioni[i].problema_periferiche_sys_su_bus);
                                         o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 5, o.attivazioni[i].problema_su_uscite);
@@ -1117,7 +1114,7 @@ namespace View
                                         {
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].mancanza_ac);
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].problema_alimentatore_centrale);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].problema_alimentatore_centrale);
+                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].problema_batteria_centrale);
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].problema_su_bus);
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].problema_periferiche_sys_su_bus);
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].problema_su_uscite);
@@ -1382,7 +1379,7 @@ namespace View
                                         {
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].mancanza_ac);
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].problema_alimentatore_centrale);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].problema_alimentatore_centrale);
+                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].problema_batteria_centrale);
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].problema_su_bus);
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].problema_periferiche_sys_su_bus);
                                             sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].problema_su_uscite);

@@ -52,6 +52,8 @@ namespace View
 			InitializeComponent();
 			this.Style = (Style)FindResource(typeof(Window));
 			DataContext = _viewModel;
+			_viewModel.Traduci = chiave => Properties.Resources.ResourceManager.GetString(chiave) ?? chiave;
+			_viewModel.ImportTemplates = ((App)Application.Current).ImportTemplates;
 			// This check and CheckForUpdates run synchronously in the constructor, so the window
 			// does not appear until the probe request and the updater process have both finished.
 			bool isConnected = CheckForInternetConnection();
@@ -124,8 +126,7 @@ namespace View
 
 		/// <summary>
 		/// Re-enables and shows every tab container on each selection change. ContainerFromItem
-		/// returns null for tabs whose container has not been generated yet, and the loop does not
-		/// check for null.
+		/// returns null for tabs whose container has not been generated yet; those are skipped.
 		/// </summary>
 		private void TabControl_SelectionChanged(object sender, SelectionChangedEventArgs e)
 		{
@@ -133,7 +134,7 @@ namespace View
 			var targetCombo = this.tb1.SelectedItem;
 			var tabs = this.tb1.Items.Cast<UserTabViewModel>().Select(vm => this.tb1.ItemContainerGenerator.ContainerFromItem(vm) as TabItem).ToList();
 
-			foreach (var t in tabs)
+			foreach (var t in tabs.Where(t => t != null))
 			{
 				t.IsEnabled = true;
 				t.Visibility = Visibility.Visible;
@@ -342,8 +343,8 @@ namespace View
 				{
 					System.Windows.Input.Keyboard.ClearFocus();
 					var s = sender as TextBox;
-					// After Return, the box becomes read-only; nothing in this file turns editing
-					// back on.
+					// After Return, the box becomes read-only until it is clicked again
+					// (SearchBox_PreviewMouseDown).
 					s.IsReadOnly = true;
 				}
 			}
@@ -355,6 +356,11 @@ namespace View
 		}
 		
 		
+
+		private void SearchBox_PreviewMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		{
+			((TextBox)sender).IsReadOnly = false;
+		}
 
 		private void btnSelectDir_Click(object sender, RoutedEventArgs e)
 		{
@@ -380,9 +386,8 @@ namespace View
 			switch (sfd.ShowDialog())
 			{
 				case System.Windows.Forms.DialogResult.OK:
-					// With Multiselect enabled, FileName holds only the first selected file.
-					// FileNames is read into paths but not used further.
-					string result = sfd.FileName;
+					// Every selected file, separated by ';' as the import command reads them.
+					string result = string.Join(";", sfd.FileNames);
 					txtFilePathImport.Text = result;
 					txtFilePathImport.ToolTip = result;
 					var paths = sfd.FileNames;
@@ -491,7 +496,7 @@ namespace View
 			switch (sfd.ShowDialog())
 			{
 				case System.Windows.Forms.DialogResult.OK:
-					string result = sfd.FileName;
+					string result = string.Join(";", sfd.FileNames);
 					txtFilePathImportTemplate.Text = result;
 					txtFilePathImportTemplate.ToolTip = result;
 					var paths = sfd.FileNames;

@@ -109,7 +109,7 @@ namespace View
 
         /// <summary>
         /// A right click gives the selected item's name box the same focus and caret placement as a
-        /// selection change.
+        /// selection change, and makes it editable again after Enter locked it.
         /// </summary>
         private void ListViewItem_PreviewMouseRightButtonDown(object sender, MouseButtonEventArgs e)
         {
@@ -123,6 +123,7 @@ namespace View
                     var b = (Border)VisualTreeHelper.GetChild(item, 0);
                     var cp = (ContentPresenter)b.Child;
                     var txt = (TextBox)dt.FindName("tbText", cp);
+                    txt.IsReadOnly = false;
                     txt.Focus();
                     FocusManager.SetFocusedElement(cp, txt);
                     txt.SelectionStart = txt.Text.Length;

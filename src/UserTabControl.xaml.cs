@@ -170,6 +170,7 @@ namespace View
 
         private void childConf_Loaded(object sender, RoutedEventArgs e)
         {
+            ((UserTabViewModel)this.DataContext).usbPorts = System.IO.Ports.SerialPort.GetPortNames();
             // Fills the box from the stored PIN when the dialog loads. This raises
             // PasswordChanged, which writes the same value back.
             this.pswbxPin.Password = ((UserTabViewModel)this.DataContext).configuration.pinCode;
@@ -221,7 +222,7 @@ namespace View
             qRCamera.myTXTSerial = this.txtNewQrCode;
             qRCamera.myImage = this.ViewingPanel;
             qRCamera.myToggle = this.btnQrCode;
-            qRCamera.initializeCam(((UserTabViewModel)this.DataContext).myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((UserTabViewModel)this.DataContext).myCam);
         }
 
         /// <summary>
@@ -249,7 +250,7 @@ namespace View
             qRCamera.myTXTSerial = this.txtSerialeMigra;
             qRCamera.myImage = this.ViewingPanelMigra;
             qRCamera.myToggle = this.btnQrCodeMigra;
-            qRCamera.initializeCam(((UserTabViewModel)this.DataContext).myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((UserTabViewModel)this.DataContext).myCam);
         }
 
         private void ToggledPopupQRMigra_Closed(object sender, EventArgs e)
@@ -425,7 +426,7 @@ namespace View
                     // Only the first macro of each user is read, so macroList must not be empty.
                     item.macro0_IsAntiintrusione = item.macroList[0].isAntiintrusione;
                     item.macro0_IsAutomazione = item.macroList[0].isDomotica;
-                    item.descrizioneProfilo = item.profile.Description;
+                    item.descrizioneProfilo = item.profile?.Description;
                     item.linguaDescr = langConverter.Convert(item.lingua, null, null, CultureInfo.CurrentCulture).ToString();
                     // A key serial of all F, all zero or empty counts as not enrolled. Any other
                     // value counts as enrolled.
@@ -534,12 +535,12 @@ namespace View
                         {
                             // Scenario entries are described only when a selected output or line
                             // with EntityID above 0 exists in its list.
-                            if (item2.outputs != null && item2.outputs.Count > 0 && item2.selectedOutput.EntityID > 0)
+                            if (item2.outputs != null && item2.outputs.Count > 0 && item2.selectedOutput?.EntityID > 0)
                                 item2.entitaDescr = item2.outputs.FirstOrDefault(a => a.EntityID == item2.selectedOutput.EntityID).Description;
                         }
                         else if (item2.usciteLinee == UsciteLinee.lines)
                         {
-                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.selectedLinea.EntityID > 0)
+                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.selectedLinea?.EntityID > 0)
                                 item2.entitaDescr = item2.lineeAttivazione.FirstOrDefault(a => a.EntityID == item2.selectedLinea.EntityID).Description;
                         }
                         item2.scenarioDescr = item.Description;
@@ -601,7 +602,7 @@ namespace View
                                 // Outputs are matched on AbsoluteID equal to actionID. Lines and
                                 // scenarios further down are matched on EntityID equal to actionID
                                 // + 1, so actionID 2 selects the line or scenario with EntityID 3.
-                                // An actionID of 0 or less leaves the description unset.
+                                // An output actionID of 0 leaves the description unset.
                                 if (item2.outputs != null && item2.outputs.Count > 0 && item2.actionID > 0)
                                     item2.entitaAutomazioneDescription = item2.outputs.FirstOrDefault(a => a.AbsoluteID == item2.actionID).Description;
                             }
@@ -611,7 +612,7 @@ namespace View
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strLineaMaiusc;
                             if (item2.actionID > -1)
                             {
-                                if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID > 0)
+                                if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID >= 0)
                                     item2.entitaAutomazioneDescription = item2.lineeAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                             }
                         }
@@ -620,7 +621,7 @@ namespace View
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strScenarioMaiusc;
                             if (item2.actionID > -1)
                             {
-                                if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID > 0)
+                                if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID >= 0)
                                     item2.entitaAutomazioneDescription = item2.scenariAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                             }
                         }
@@ -695,7 +696,7 @@ namespace View
                                 item.causaDescr += Properties.Resources.strProblemaAlimentatoreCentraleMaiusc + ", ";
                             if (item.problema_batteria_centrale == true)
                                 item.causaDescr += Properties.Resources.strProblemaBatteriaCentraleMaiusc + ", ";
-                            if (item.problema_periferiche_su_bus == true)
+                            if (item.problema_su_bus == true)
                                 item.causaDescr += Properties.Resources.strProblemaPerifericheBusMaiusc + ", ";
                             if (item.problema_periferiche_sys_su_bus == true)
                                 item.causaDescr += Properties.Resources.strProblemaPerifericheSysBusMaiusc + ", ";
@@ -814,7 +815,7 @@ namespace View
                                 item.causaDescr += Properties.Resources.strProblemaAlimentatoreCentraleMaiusc + ", ";
                             if (item.problema_batteria_centrale == true)
                                 item.causaDescr += Properties.Resources.strProblemaBatteriaCentraleMaiusc + ", ";
-                            if (item.problema_periferiche_su_bus == true)
+                            if (item.problema_su_bus == true)
                                 item.causaDescr += Properties.Resources.strProblemaPerifericheBusMaiusc + ", ";
                             if (item.problema_periferiche_sys_su_bus == true)
                                 item.causaDescr += Properties.Resources.strProblemaPerifericheSysBusMaiusc + ", ";
@@ -905,13 +906,13 @@ namespace View
                         else if (item2.automazioneElemento == UsciteLineeScenari.lines)
                         {
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strLineaMaiusc;
-                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID > 0)
+                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID >= 0)
                                 item2.entitaAutomazioneDescription = item2.lineeAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                         }
                         else if (item2.automazioneElemento == UsciteLineeScenari.scenari)
                         {
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strScenarioMaiusc;
-                            if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID > 0)
+                            if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID >= 0)
                                 item2.entitaAutomazioneDescription = item2.scenariAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                         }
                         item2.azioneAutomazioneDescription = item2.actionType.ToString();
@@ -988,7 +989,7 @@ namespace View
                                 item2.causaDescr += Properties.Resources.strProblemaAlimentatoreCentraleMaiusc + ", ";
                             if (item2.problema_batteria_centrale == true)
                                 item2.causaDescr += Properties.Resources.strProblemaBatteriaCentraleMaiusc + ", ";
-                            if (item2.problema_periferiche_su_bus == true)
+                            if (item2.problema_su_bus == true)
                                 item2.causaDescr += Properties.Resources.strProblemaPerifericheBusMaiusc + ", ";
                             if (item2.problema_periferiche_sys_su_bus == true)
                                 item2.causaDescr += Properties.Resources.strProblemaPerifericheSysBusMaiusc + ", ";
@@ -1091,13 +1092,13 @@ namespace View
                         else if (item2.automazioneElemento == UsciteLineeScenari.lines)
                         {
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strLineaMaiusc;
-                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID > 0)
+                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID >= 0)
                                 item2.entitaAutomazioneDescription = item2.lineeAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                         }
                         else if (item2.automazioneElemento == UsciteLineeScenari.scenari)
                         {
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strScenarioMaiusc;
-                            if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID > 0)
+                            if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID >= 0)
                                 item2.entitaAutomazioneDescription = item2.scenariAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                         }
                         item2.azioneAutomazioneDescription = item2.actionType.ToString();
@@ -1108,7 +1109,7 @@ namespace View
                 myReportDataSource.Add(macroChiavi);
 
                 List<Macro> macroSMS = new List<Macro>();
-                foreach (Nexus item3 in usrvm.nexusViewModel.nexusList.Where(a => a.enable == 1))
+                foreach (Model.Nexus item3 in usrvm.nexusViewModel.nexusList.Where(a => a.enable == 1))
                 {
                     foreach (Macro item2 in item3.macroListSMS)
                     {
@@ -1124,13 +1125,13 @@ namespace View
                         else if (item2.automazioneElemento == UsciteLineeScenari.lines)
                         {
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strLineaMaiusc;
-                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID > 0)
+                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID >= 0)
                                 item2.entitaAutomazioneDescription = item2.lineeAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                         }
                         else if (item2.automazioneElemento == UsciteLineeScenari.scenari)
                         {
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strScenarioMaiusc;
-                            if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID > 0)
+                            if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID >= 0)
                                 item2.entitaAutomazioneDescription = item2.scenariAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                         }
                         item2.azioneAutomazioneDescription = item2.actionType.ToString();
@@ -1141,7 +1142,7 @@ namespace View
                 myReportDataSource.Add(macroSMS);
 
                 List<MacroCallerID> macroCallerID = new List<MacroCallerID>();
-                foreach (Nexus item3 in usrvm.nexusViewModel.nexusList.Where(a => a.enable == 1))
+                foreach (Model.Nexus item3 in usrvm.nexusViewModel.nexusList.Where(a => a.enable == 1))
                 {
                     foreach (MacroCallerID item2 in item3.macroListCallerID)
                     {
@@ -1164,13 +1165,13 @@ namespace View
                         else if (item2.automazioneElemento == UsciteLineeScenari.lines)
                         {
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strLineaMaiusc;
-                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID > 0)
+                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.actionID >= 0)
                                 item2.entitaAutomazioneDescription = item2.lineeAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                         }
                         else if (item2.automazioneElemento == UsciteLineeScenari.scenari)
                         {
                             item2.uscitaLineaScenDescription = View.Properties.Resources.strScenarioMaiusc;
-                            if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID > 0)
+                            if (item2.scenariAttivazione != null && item2.scenariAttivazione.Count > 0 && item2.actionID >= 0)
                                 item2.entitaAutomazioneDescription = item2.scenariAttivazione.FirstOrDefault(a => a.EntityID == item2.actionID + 1).Description;
                         }
                         item2.azioneAutomazioneDescription = item2.actionType.ToString();
@@ -1240,7 +1241,7 @@ namespace View
                 myReportDataSource.Add(usrvm.notificheUtenzaViewModel.notificheUtenzaChiamate.Where(a => a.enable == 1));
                 myReportDataSource.Add(usrvm.notificheUtenzaViewModel.notificheUtenzaSMS.Where(a => a.enable == 1));
                 // The report stores the time zone by its Id string.
-                usrvm.centraleViewModel.MyEntity.timeZoneIDStr = usrvm.centraleViewModel.MyEntity.timeZoneInfo.Id;                
+                usrvm.centraleViewModel.MyEntity.timeZoneIDStr = usrvm.centraleViewModel.MyEntity.timeZoneInfo?.Id ?? usrvm.centraleViewModel.MyEntity.timeZoneID;                
                 usrvm.centraleViewModel.MyEntity.lingua1Str = langConverter.Convert(usrvm.centraleViewModel.MyEntity.lingua1, null, null, CultureInfo.CurrentCulture).ToString();
                 usrvm.centraleViewModel.MyEntity.lingua2Str = langConverter.Convert(usrvm.centraleViewModel.MyEntity.lingua2, null, null, CultureInfo.CurrentCulture).ToString();
                 usrvm.centraleViewModel.MyEntity.lingua3Str = langConverter.Convert(usrvm.centraleViewModel.MyEntity.lingua3, null, null, CultureInfo.CurrentCulture).ToString();
@@ -1250,7 +1251,7 @@ namespace View
                 usrvm.centraleViewModel.MyEntity.aggiungiCifreSelezioneStr = eConverter.Convert(usrvm.centraleViewModel.MyEntity.aggiungiCifreSelezione, null, null, CultureInfo.CurrentCulture).ToString();
                 usrvm.centraleViewModel.MyEntity.eliminaCifreSelezioneStr = eConverter.Convert(usrvm.centraleViewModel.MyEntity.eliminaCifreSelezione, null, null, CultureInfo.CurrentCulture).ToString();                
                 usrvm.centraleViewModel.MyEntity.ProcedureGrado3Str = eConverter.Convert(usrvm.centraleViewModel.MyEntity.ProcedureGrado3, null, null, CultureInfo.CurrentCulture).ToString();
-                myReportDataSource.Add(new ObservableCollection<Centrale>() { usrvm.centraleViewModel.MyEntity });
+                myReportDataSource.Add(new ObservableCollection<Model.Centrale>() { usrvm.centraleViewModel.MyEntity });
                 foreach (var item in usrvm.centraleViewModel.MyEntity.attivazioniSirene)
                 {
                     item.tipoLampeggioDescr = eConverter.Convert(item.tipoLampeggio, null, null, CultureInfo.CurrentCulture).ToString();

@@ -1,6 +1,4 @@
 using Model;
-using Model.ConfigurableModule;
-using Model.CustomViewModels;
 using System.Windows.Controls;
 using System.Xml.Serialization;
 using ViewModel;

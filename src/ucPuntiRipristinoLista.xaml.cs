@@ -1,4 +1,3 @@
-using Controller;
 using System.Windows;
 using System.Windows.Controls;
 

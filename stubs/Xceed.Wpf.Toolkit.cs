@@ -1,6 +1,8 @@
-// Stand-in for the busy indicator of the third-party WPF toolkit: an overlay shown over the content while IsBusy is true.
+// Stand-in for the busy indicator and the integer up-down box of the third-party WPF toolkit.
+using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
 
 [assembly: XmlnsDefinition("http://schemas.xceed.com/wpf/xaml/toolkit", "Xceed.Wpf.Toolkit")]
@@ -33,6 +35,81 @@ namespace Xceed.Wpf.Toolkit
 		{
 			get { return GetValue(BusyContentProperty); }
 			set { SetValue(BusyContentProperty, value); }
+		}
+	}
+	/// <summary>
+	/// A whole number typed in a box or stepped by 1 with its two buttons (PART_Up, PART_Down in
+	/// Themes/Generic.xaml), kept between Minimum and Maximum. Each change raises ValueChanged.
+	/// </summary>
+	[TemplatePart(Name = "PART_Up", Type = typeof(ButtonBase))]
+	[TemplatePart(Name = "PART_Down", Type = typeof(ButtonBase))]
+	public class IntegerUpDown : Control
+	{
+		static IntegerUpDown()
+		{
+			DefaultStyleKeyProperty.OverrideMetadata(typeof(IntegerUpDown), new FrameworkPropertyMetadata(typeof(IntegerUpDown)));
+		}
+
+		public static readonly DependencyProperty ValueProperty =
+			DependencyProperty.Register("Value", typeof(int?), typeof(IntegerUpDown),
+				new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnValueChanged, CoerceValue));
+
+		public int? Value
+		{
+			get { return (int?)GetValue(ValueProperty); }
+			set { SetValue(ValueProperty, value); }
+		}
+
+		public static readonly DependencyProperty MinimumProperty =
+			DependencyProperty.Register("Minimum", typeof(int), typeof(IntegerUpDown), new PropertyMetadata(int.MinValue, OnLimitChanged));
+
+		public int Minimum
+		{
+			get { return (int)GetValue(MinimumProperty); }
+			set { SetValue(MinimumProperty, value); }
+		}
+
+		public static readonly DependencyProperty MaximumProperty =
+			DependencyProperty.Register("Maximum", typeof(int), typeof(IntegerUpDown), new PropertyMetadata(int.MaxValue, OnLimitChanged));
+
+		public int Maximum
+		{
+			get { return (int)GetValue(MaximumProperty); }
+			set { SetValue(MaximumProperty, value); }
+		}
+
+		public static readonly RoutedEvent ValueChangedEvent =
+			EventManager.RegisterRoutedEvent("ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(IntegerUpDown));
+
+		public event RoutedPropertyChangedEventHandler<object> ValueChanged
+		{
+			add { AddHandler(ValueChangedEvent, value); }
+			remove { RemoveHandler(ValueChangedEvent, value); }
+		}
+
+		public override void OnApplyTemplate()
+		{
+			base.OnApplyTemplate();
+			if (GetTemplateChild("PART_Up") is ButtonBase up)
+				up.Click += (s, e) => Value = Value.HasValue && Value < Maximum ? Value + 1 : Value ?? Math.Max(Minimum, 0);
+			if (GetTemplateChild("PART_Down") is ButtonBase down)
+				down.Click += (s, e) => Value = Value.HasValue && Value > Minimum ? Value - 1 : Value ?? Math.Min(Maximum, 0);
+		}
+
+		private static object CoerceValue(DependencyObject d, object value)
+		{
+			var box = (IntegerUpDown)d;
+			return value == null ? null : (object)Math.Max(box.Minimum, Math.Min(box.Maximum, (int)value));
+		}
+
+		private static void OnLimitChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+		{
+			d.CoerceValue(ValueProperty);
+		}
+
+		private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+		{
+			((IntegerUpDown)d).RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
 		}
 	}
 }

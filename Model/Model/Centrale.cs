@@ -18,6 +18,20 @@ namespace Model
         public LanguageList lingua2 { get; set; }
         public LanguageList lingua3 { get; set; }
         public LanguageList lingua4 { get; set; }
+        public string lingua1Str { get; set; }
+        public string lingua2Str { get; set; }
+        public string lingua3Str { get; set; }
+        public string lingua4Str { get; set; }
+        public int velocitaiBUS { get; set; }
+        public string velocitaiBUSStr { get; set; }
+        public int formatoData { get; set; }
+        public string formatoDataStr { get; set; }
+        public int aggiungiCifreSelezione { get; set; }
+        public string aggiungiCifreSelezioneStr { get; set; }
+        public int eliminaCifreSelezione { get; set; }
+        public string eliminaCifreSelezioneStr { get; set; }
+        public OVVIO_LAW_T ProcedureGrado3 { get; set; }
+        public string ProcedureGrado3Str { get; set; }
         public List<AttivazioneSireneCategoria> attivazioniSirene { get; set; } = new List<AttivazioneSireneCategoria>();
     }
 

@@ -16,6 +16,16 @@ namespace Model
     /// <summary>A complete keyboard: six macros.</summary>
     public class Keyboard : KeyboardBase
     {
+        public bool macro1_IsAntiintrusione { get; set; }
+        public bool macro1_IsAutomazione { get; set; }
+        public bool macro2_IsAntiintrusione { get; set; }
+        public bool macro2_IsAutomazione { get; set; }
+        public bool macro3_IsAntiintrusione { get; set; }
+        public bool macro3_IsAutomazione { get; set; }
+        public bool macro4_IsAntiintrusione { get; set; }
+        public bool macro4_IsAutomazione { get; set; }
+        public bool macro5_IsAntiintrusione { get; set; }
+        public bool macro5_IsAutomazione { get; set; }
     }
 
     /// <summary>A key reader.</summary>
@@ -23,6 +33,16 @@ namespace Model
     {
         public List<Partition> partitions { get; set; } = new List<Partition>();
         public List<Macro> macroList { get; set; } = new List<Macro>();
+        public bool macro0_IsAntiintrusione { get; set; }
+        public bool macro0_IsAutomazione { get; set; }
+        public bool macro1_IsAntiintrusione { get; set; }
+        public bool macro1_IsAutomazione { get; set; }
+        public bool macro2_IsAntiintrusione { get; set; }
+        public bool macro2_IsAutomazione { get; set; }
+        public bool macro3_IsAntiintrusione { get; set; }
+        public bool macro3_IsAutomazione { get; set; }
+        public bool macro4_IsAntiintrusione { get; set; }
+        public bool macro4_IsAutomazione { get; set; }
     }
 
     /// <summary>A bus expansion with its terminals.</summary>
@@ -57,13 +77,21 @@ namespace Model
     public class Radiochiave : RadioDevice
     {
         public List<Macro> macroList { get; set; } = new List<Macro>();
+        public bool macro0_IsAntiintrusione { get; set; }
+        public bool macro0_IsAutomazione { get; set; }
+        public bool macro1_IsAntiintrusione { get; set; }
+        public bool macro1_IsAutomazione { get; set; }
+        public bool macro2_IsAntiintrusione { get; set; }
+        public bool macro2_IsAutomazione { get; set; }
+        public bool macro3_IsAntiintrusione { get; set; }
+        public bool macro3_IsAutomazione { get; set; }
     }
 
     /// <summary>A radio detector.</summary>
     [XmlInclude(typeof(MC200S)), XmlInclude(typeof(MC300)), XmlInclude(typeof(QDT200W)), XmlInclude(typeof(QDT600W)), XmlInclude(typeof(QIR200W))]
     public class SensoreRivelatoreBase : RadioDevice
     {
-        public int sottoTipo { get; set; }
+        public RADIO_DEV_TYPE_T sottoTipo { get; set; }
     }
 
     public class MC200S : SensoreRivelatoreBase { }

@@ -93,6 +93,20 @@ namespace Model
 
     public enum UsciteLineeScenari { outputs, lines, scenari }
 
+    /// <summary>How the grade 3 procedures run: daily (grade 2 list) or weekly (grade 3 list).</summary>
+    public enum OVVIO_LAW_T
+    {
+        Giornaliera = 0,
+        Settimanale = 1,
+        [XmlIgnore] _2 = Giornaliera,
+        [XmlIgnore] _3 = Settimanale
+    }
+
+    /// <summary>The kind of a radio detector; the report files each kind under its own heading.</summary>
+    public enum RADIO_DEV_TYPE_T { NONE = 0, ZONE_SMOKE, PIR, ZONE_TYPE_GAS, ZONE_TYPE_DUAL_ANTI, ZONE_TYPE_DUAL_ANTI_MW }
+
+    public enum TipoCifratura { Nessuna = 0 }
+
     public enum Months { January = 1, February, March, April, May, June, July, August, September, October, November, December }
 }
 

@@ -27,10 +27,16 @@ namespace Model
     {
     }
 
+    /// <summary>A notification to a supervision station's digital receiver.</summary>
+    public class NotificaVigilanzaDigital : NotificaVigilanza { }
+
     /// <summary>A supervision (monitoring) station.</summary>
     public class StazioneVigilanza : BaseEntity
     {
         public int tipoNotifica { get; set; }
+        public TipoCifratura tipoChiaveCifraturaSIA_IP { get; set; }
+        /// <summary>The station that takes over when this one is unreachable.</summary>
+        public StazioneVigilanza arcBackup { get; set; }
         public string tipoStazioneDescr { get; set; }
         public string tipoCriptazioneDescr { get; set; }
         public string stazioneBackupDescr { get; set; }

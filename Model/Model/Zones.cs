@@ -71,12 +71,22 @@ namespace Model
 
     public class ZonaPirRadio : ZonaBase
     {
+        public int tipo { get; set; }
+        public int tipoTerminale { get; set; }
+        public string tipoTerminaleDescr { get; set; }
+        public string tipoZonaDescr { get; set; }
         public int sensibilitaInfrarosso { get; set; }
         public string sensibilitaInfrarossoDescr { get; set; }
     }
 
     public class ZonaPirMicrowaveRadio : ZonaBase
     {
+        public int tipo { get; set; }
+        public int tipoTerminale { get; set; }
+        public string tipoTerminaleDescr { get; set; }
+        public string tipoZonaDescr { get; set; }
+        public int sensibilitaInfrarosso { get; set; }
+        public string sensibilitaInfrarossoDescr { get; set; }
         public int sensibilitaMicrowave { get; set; }
         public string sensibilitaMicrowaveDescr { get; set; }
     }

@@ -1,17 +1,122 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
 using Model;
 
 namespace ViewModel
 {
     /// <summary>
-    /// View model of one solution tab of the main window.
+    /// View model of one solution tab of the main window: the open solution loaded into its
+    /// sections, the tab's dialogs and commands, and the history of the changes not saved yet.
     /// </summary>
     public class UserTabViewModel : BindableBase
     {
+        #region Constructor
+        public UserTabViewModel(MainWindowViewModel parent, Soluzione soluzione)
+        {
+            MyParent = parent;
+            db = parent?.db ?? new DataBaseManager();
+            sezioni = new ObservableCollection<MyViewModelBase>
+            {
+                centraleViewModel, partitionsViewModel, zonesViewModel, outputsViewModel, panelUserProfilesViewModel, panelUsersViewModel,
+                exceptionsViewModel, lineeAttivazioneViewModel, scenariAttivazioneViewModel, automatismiViewModel, autoarmingsViewModel,
+                dispositiviBusViewModel, keyboardsViewModel, readersViewModel, expansionsViewModel, nexusViewModel, sireneViewModel,
+                radiosViewModel, ripetitoriViewModel, radioChiaviViewModel, sensoriRivelatoriViewModel, sireneRadioViewModel,
+                stazioniVigilanzaViewModel, notificheUtenzaViewModel, notificheVigilanzaViewModel
+            };
+            foreach (MyViewModelBase sezione in sezioni)
+                sezione.MyParent = this;
+            _SelectedItemViewModel = centraleViewModel;
+            normativaWindowViewModel.MyParent = this;
+            monitorWindowViewModel.MyParent = this;
+            Carica(soluzione);
+            snapshot = Xml(ToSoluzione());
+            panelTypeMigra = configuration.panelType;
+            serialeCentraleMigra = configuration.serialeCentrale;
+
+            SaveCommand = new RelayCommand(p => Save());
+            SaveAsCommand = new RelayCommand(p => SaveAs(p as string));
+            SaveAsTemplateCommand = new RelayCommand(p => SaveAsTemplate(p as string));
+            MigraCommand = new RelayCommand(p => Migra());
+            ApriConfCommand = new RelayCommand(p => isConfOpen = true);
+            ApriSaveAsCommand = new RelayCommand(p => isSaveAsOpen = true);
+            ApriSaveAsTemplateCommand = new RelayCommand(p => isSaveAsTemplateOpen = true);
+            ApriMigraCommand = new RelayCommand(p => isMigraOpen = true);
+            ApriStoricoCommand = new RelayCommand(p => { OnPropertyChanged(nameof(storici)); isStoricoOpen = true; });
+            NuovoPuntoRipristinoCommand = new RelayCommand(p => Registra(p as string, true));
+            RipristinaCommand = new RelayCommand(p => Ripristina((Storico)p));
+        }
+        #endregion Constructor
+
         #region Parent
-        /// <summary>The MainWindowViewModel holding this tab.</summary>
-        public object MyParent { get; set; }
+        /// <summary>The main window's view model holding this tab.</summary>
+        public MainWindowViewModel MyParent { get; set; }
+
+        /// <summary>The database the tab saves to: the main window's.</summary>
+        public DataBaseManager db { get; set; }
         #endregion Parent
+
+        #region Sections
+        public CentraleViewModel centraleViewModel { get; } = new CentraleViewModel();
+        public PartitionsViewModel partitionsViewModel { get; } = new PartitionsViewModel();
+        public ZonesViewModel zonesViewModel { get; } = new ZonesViewModel();
+        public OutputsViewModel outputsViewModel { get; } = new OutputsViewModel();
+        public PanelUserProfilesViewModel panelUserProfilesViewModel { get; } = new PanelUserProfilesViewModel();
+        public PanelUsersViewModel panelUsersViewModel { get; } = new PanelUsersViewModel();
+        public ExceptionsViewModel exceptionsViewModel { get; } = new ExceptionsViewModel();
+        public LineeAttivazioneViewModel lineeAttivazioneViewModel { get; } = new LineeAttivazioneViewModel();
+        public ScenariAttivazioneViewModel scenariAttivazioneViewModel { get; } = new ScenariAttivazioneViewModel();
+        public AutomatismiViewModel automatismiViewModel { get; } = new AutomatismiViewModel();
+        public AutoarmingsViewModel autoarmingsViewModel { get; } = new AutoarmingsViewModel();
+        public DispositiviBusViewModel dispositiviBusViewModel { get; } = new DispositiviBusViewModel();
+        public KeyboardsViewModel keyboardsViewModel { get; } = new KeyboardsViewModel();
+        public ReadersViewModel readersViewModel { get; } = new ReadersViewModel();
+        public ExpansionsViewModel expansionsViewModel { get; } = new ExpansionsViewModel();
+        public NexusViewModel nexusViewModel { get; } = new NexusViewModel();
+        public SireneViewModel sireneViewModel { get; } = new SireneViewModel();
+        public RadiosViewModel radiosViewModel { get; } = new RadiosViewModel();
+        public RipetitoriViewModel ripetitoriViewModel { get; } = new RipetitoriViewModel();
+        public RadioChiaviViewModel radioChiaviViewModel { get; } = new RadioChiaviViewModel();
+        public SensoriRivelatoriViewModel sensoriRivelatoriViewModel { get; } = new SensoriRivelatoriViewModel();
+        public SireneRadioViewModel sireneRadioViewModel { get; } = new SireneRadioViewModel();
+        public StazioniVigilanzaViewModel stazioniVigilanzaViewModel { get; } = new StazioniVigilanzaViewModel();
+        public NotificheUtenzaViewModel notificheUtenzaViewModel { get; } = new NotificheUtenzaViewModel();
+        public NotificheVigilanzaViewModel notificheVigilanzaViewModel { get; } = new NotificheVigilanzaViewModel();
+        public MonitorWindowViewModel monitorWindowViewModel { get; } = new MonitorWindowViewModel();
+        public NormativaWindowViewModel normativaWindowViewModel { get; } = new NormativaWindowViewModel();
+
+        /// <summary>The sections, in the order the tab's menu lists them.</summary>
+        public ObservableCollection<MyViewModelBase> sezioni { get; }
+
+        private object _SelectedItemViewModel;
+        /// <summary>
+        /// The section the tab shows. Leaving a section records its changes in storici. The menu
+        /// clears its selection before selecting a section again (UserTabControl.Vm_PropertyChanged):
+        /// null is ignored, so the tab always shows a section and that reselection ends.
+        /// </summary>
+        public object SelectedItemViewModel
+        {
+            get { return _SelectedItemViewModel; }
+            set
+            {
+                if (value == null)
+                    return;
+                Registra((_SelectedItemViewModel as MyViewModelBase)?.Description, false);
+                Set(ref _SelectedItemViewModel, value);
+            }
+        }
+
+        private bool _isWindowOpen;
+        /// <summary>True while the compliance check window is open.</summary>
+        public bool isWindowOpen
+        {
+            get { return _isWindowOpen; }
+            set { Set(ref _isWindowOpen, value); }
+        }
+        #endregion Sections
 
         #region Solution
         private Configuration _configuration;
@@ -22,16 +127,316 @@ namespace ViewModel
             set { Set(ref _configuration, value); }
         }
 
-        /// <summary>Changes not saved yet; the window asks before closing while it holds any.</summary>
-        public ObservableCollection<object> storici { get; } = new ObservableCollection<object>();
+        /// <summary>The solution as loaded: the lists that no section shows go back from it.</summary>
+        private Soluzione soluzione;
 
-        private bool _JustRead;
-        /// <summary>True after the configuration was read from a panel and not saved yet.</summary>
-        public bool JustRead
+        private void Carica(Soluzione s)
         {
-            get { return _JustRead; }
-            set { Set(ref _JustRead, value); }
+            soluzione = s;
+            configuration = s.config;
+            centraleViewModel.MyEntity = s.centrale;
+            partitionsViewModel.partitions = new ObservableCollection<Partition>(s.aree);
+            zonesViewModel.zones = new ObservableCollection<ZonaBase>(s.zoneFilari.Cast<ZonaBase>().Concat(s.zoneReed).Concat(s.zoneMems).Concat(s.zonePir).Concat(s.zonePirMicro).Concat(s.zoneAntimaskRadio));
+            outputsViewModel.outputs = new ObservableCollection<Output>(s.uscite);
+            panelUserProfilesViewModel.panelUserProfiles = new ObservableCollection<PanelUserProfile>(s.profili);
+            panelUsersViewModel.panelUsers = new ObservableCollection<PanelUser>(s.utenti);
+            exceptionsViewModel.exceptions = new ObservableCollection<Model.Exception>(s.eccezioni);
+            lineeAttivazioneViewModel.linee = new ObservableCollection<LineaAttivazione>(s.linee);
+            scenariAttivazioneViewModel.ScenariAttivazione = new ObservableCollection<ScenarioAttivazione>(s.scenari);
+            automatismiViewModel.automatismi = new ObservableCollection<Automatismo>(s.automatismi);
+            autoarmingsViewModel.autoarmings = new ObservableCollection<AutoArming>(s.autoarmings);
+            keyboardsViewModel.keyboards = new ObservableCollection<KeyboardBase>(s.tastiere.Concat(s.tastiereComplete));
+            readersViewModel.readers = new ObservableCollection<Reader>(s.lettori);
+            expansionsViewModel.expansions = new ObservableCollection<Expansion>(s.espansioni);
+            nexusViewModel.nexusList = new ObservableCollection<Model.Nexus>(s.nexus);
+            sireneViewModel.MyList = new ObservableCollection<Sirena>(s.sirene);
+            radiosViewModel.radios = new ObservableCollection<RadioReceiver>(s.ricevitoriRadio);
+            ripetitoriViewModel.ripetitori = new ObservableCollection<Ripetitore>(s.ripetitoriRadio);
+            radioChiaviViewModel.radioChiavi = new ObservableCollection<Radiochiave>(s.radiochiavi);
+            sensoriRivelatoriViewModel.sensoriRivelatori = new ObservableCollection<SensoreRivelatoreBase>(s.sensoriMC200S.Cast<SensoreRivelatoreBase>().Concat(s.sensoriMC300).Concat(s.sensoriQDT600W).Concat(s.sensoriQIR200W).Concat(s.sensoriQDT200W));
+            sireneRadioViewModel.MyList = new ObservableCollection<SirenaRadio>(s.sireneRadio);
+            stazioniVigilanzaViewModel.stazioniVigilanza = new ObservableCollection<StazioneVigilanza>(s.stazioni);
+            notificheUtenzaViewModel.notificheUtenzaChiamate = new ObservableCollection<NotificaUtenzaChiamata>(s.notificheUtenza.OfType<NotificaUtenzaChiamata>());
+            notificheUtenzaViewModel.notificheUtenzaSMS = new ObservableCollection<NotificaUtenzaSMS>(s.notificheUtenza.OfType<NotificaUtenzaSMS>());
+            notificheUtenzaViewModel.notificheUtenzaEmail = new ObservableCollection<NotificaUtenzaEmail>(s.notificheUtenza.OfType<NotificaUtenzaEmail>());
+            notificheUtenzaViewModel.notificheUtenzaPush = new ObservableCollection<NotificaUtenzaPush>(s.notificheUtenza.OfType<NotificaUtenzaPush>());
+        }
+
+        /// <summary>The solution as the sections hold it now, in the shape the database and the files take.</summary>
+        public Soluzione ToSoluzione()
+        {
+            NotificheUtenzaViewModel n = notificheUtenzaViewModel;
+            List<ZonaBase> zone = zonesViewModel.zones.ToList();
+            List<SensoreRivelatoreBase> sensori = sensoriRivelatoriViewModel.sensoriRivelatori.ToList();
+            return new Soluzione
+            {
+                config = configuration,
+                centrale = centraleViewModel.MyEntity,
+                eventiSia = soluzione.eventiSia,
+                attivazioniSirene = centraleViewModel.MyEntity?.attivazioniSirene ?? soluzione.attivazioniSirene,
+                aree = partitionsViewModel.partitions.ToList(),
+                eccezioni = exceptionsViewModel.exceptions.ToList(),
+                zoneFilari = zone.OfType<ZonaFilare>().ToList(),
+                zoneReed = zone.OfType<ZonaReedRadio>().ToList(),
+                zoneMems = zone.OfType<ZonaMemsRadio>().ToList(),
+                zonePir = zone.OfType<ZonaPirRadio>().ToList(),
+                zonePirMicro = zone.OfType<ZonaPirMicrowaveRadio>().ToList(),
+                zoneAntimaskRadio = zone.OfType<ZonaAntimaskRadio>().ToList(),
+                uscite = outputsViewModel.outputs.ToList(),
+                profili = panelUserProfilesViewModel.panelUserProfiles.ToList(),
+                utenti = panelUsersViewModel.panelUsers.ToList(),
+                stazioni = stazioniVigilanzaViewModel.stazioniVigilanza.ToList(),
+                notificheUtenza = n.notificheUtenzaChiamate.Cast<NotificaBase>().Concat(n.notificheUtenzaSMS).Concat(n.notificheUtenzaEmail).Concat(n.notificheUtenzaPush).ToList(),
+                linee = lineeAttivazioneViewModel.linee.ToList(),
+                scenari = scenariAttivazioneViewModel.ScenariAttivazione.ToList(),
+                automatismi = automatismiViewModel.automatismi.ToList(),
+                autoarmings = autoarmingsViewModel.autoarmings.ToList(),
+                espansioni = expansionsViewModel.expansions.ToList(),
+                sirene = sireneViewModel.MyList.ToList(),
+                sireneRadio = sireneRadioViewModel.MyList.ToList(),
+                ricevitoriRadio = radiosViewModel.radios.ToList(),
+                ripetitoriRadio = ripetitoriViewModel.ripetitori.ToList(),
+                radiochiavi = radioChiaviViewModel.radioChiavi.ToList(),
+                tastiere = keyboardsViewModel.keyboards.Where(k => !(k is Keyboard)).ToList(),
+                tastiereComplete = keyboardsViewModel.keyboards.OfType<Keyboard>().ToList(),
+                lettori = readersViewModel.readers.ToList(),
+                nexus = nexusViewModel.nexusList.ToList(),
+                sensoriMC200S = sensori.OfType<MC200S>().ToList(),
+                sensoriMC300 = sensori.OfType<MC300>().ToList(),
+                sensoriQDT600W = sensori.OfType<QDT600W>().ToList(),
+                sensoriQIR200W = sensori.OfType<QIR200W>().ToList(),
+                sensoriQDT200W = sensori.OfType<QDT200W>().ToList(),
+            };
+        }
+
+        private static readonly XmlSerializer serializer = new XmlSerializer(typeof(Soluzione));
+
+        private static string Xml(Soluzione s)
+        {
+            StringWriter xml = new StringWriter();
+            serializer.Serialize(xml, s);
+            return xml.ToString();
+        }
+
+        /// <summary>A solution read back from its XML; as on import, the seven weekday lists the constructors add come first and go.</summary>
+        private static Soluzione DaXml(string xml)
+        {
+            Soluzione s = (Soluzione)serializer.Deserialize(new StringReader(xml));
+            s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+            s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+            return s;
         }
         #endregion Solution
+
+        #region Storico
+        private readonly ObservableCollection<Storico> _storici = new ObservableCollection<Storico>();
+        /// <summary>The solution's XML when last saved, restored or recorded.</summary>
+        private string snapshot;
+
+        /// <summary>
+        /// The changes not saved yet, oldest first; the window asks before closing while it holds any.
+        /// Reading it first records the current state when it differs from the last one recorded.
+        /// </summary>
+        public ObservableCollection<Storico> storici
+        {
+            get
+            {
+                Registra((SelectedItemViewModel as MyViewModelBase)?.Description, false);
+                return _storici;
+            }
+        }
+
+        /// <summary>Records the current state when it changed since the last record, or always for a restore point.</summary>
+        private void Registra(string description, bool puntoRipristino)
+        {
+            if (soluzione == null)
+                return;
+            string xml = Xml(ToSoluzione());
+            if (xml == snapshot && !puntoRipristino)
+                return;
+            snapshot = xml;
+            _storici.Add(new Storico { dataOra = DateTime.Now, Description = description, xml = xml });
+        }
+
+        /// <summary>Brings the sections back to a recorded state; the state left is recorded first.</summary>
+        private void Ripristina(Storico storico)
+        {
+            Registra((SelectedItemViewModel as MyViewModelBase)?.Description, false);
+            Carica(DaXml(storico.xml));
+            snapshot = storico.xml;
+        }
+        #endregion Storico
+
+        #region Commands
+        public RelayCommand SaveCommand { get; }
+        /// <summary>Parameter: the new solution's name.</summary>
+        public RelayCommand SaveAsCommand { get; }
+        /// <summary>Parameter: the template's name; its panel size is panelTypeTemplate.</summary>
+        public RelayCommand SaveAsTemplateCommand { get; }
+        public RelayCommand MigraCommand { get; }
+        public RelayCommand ApriConfCommand { get; }
+        public RelayCommand ApriSaveAsCommand { get; }
+        public RelayCommand ApriSaveAsTemplateCommand { get; }
+        public RelayCommand ApriMigraCommand { get; }
+        /// <summary>Opens the history; the list first records the changes made since the last record.</summary>
+        public RelayCommand ApriStoricoCommand { get; }
+        /// <summary>Parameter: the restore point's description.</summary>
+        public RelayCommand NuovoPuntoRipristinoCommand { get; }
+        /// <summary>Parameter: the Storico to go back to.</summary>
+        public RelayCommand RipristinaCommand { get; }
+
+        /// <summary>Stores the solution as the sections hold it; the history of unsaved changes empties.</summary>
+        public bool Save()
+        {
+            return Prova(() =>
+            {
+                configuration.dataUltimaModifica = DateTime.Now;
+                Soluzione s = ToSoluzione();
+                db.SaveSoluzione(s);
+                _storici.Clear();
+                snapshot = Xml(s);
+                JustRead = false;
+                MyParent?.Aggiorna();
+            });
+        }
+
+        /// <summary>Stores the solution under a new number and name; the tab goes on with the new solution.</summary>
+        public void SaveAs(string nome)
+        {
+            if (string.IsNullOrWhiteSpace(nome))
+            {
+                isDescriptionEmpty = true;
+                return;
+            }
+            if (Prova(() =>
+            {
+                configuration.EntityID = db.GetMaxIdVarie("Soluzioni", "EntityID") + 1;
+                configuration.Description = nome;
+                configuration.isTemplate = false;
+                configuration.predefinito = false;
+            }) && Save())
+                isSaveAsOpen = false;
+        }
+
+        /// <summary>Stores a copy of the solution as a template of the chosen panel size; the tab stays on the solution.</summary>
+        public void SaveAsTemplate(string nome)
+        {
+            if (string.IsNullOrWhiteSpace(nome))
+            {
+                isDescriptionEmpty = true;
+                return;
+            }
+            if (Prova(() =>
+            {
+                Soluzione template = DaXml(Xml(ToSoluzione()));
+                template.config.EntityID = db.GetMaxIdVarie("Soluzioni", "EntityID") + 1;
+                template.config.Description = nome;
+                template.config.isTemplate = true;
+                template.config.predefinito = false;
+                template.config.panelType = panelTypeTemplate;
+                template.config.dataUltimaModifica = DateTime.Now;
+                db.SaveSoluzione(template);
+                MyParent?.Aggiorna();
+            }))
+                isSaveAsTemplateOpen = false;
+        }
+
+        /// <summary>Moves the solution to the chosen panel size and serial, and saves it.</summary>
+        public void Migra()
+        {
+            if (Prova(() =>
+            {
+                configuration.panelType = panelTypeMigra;
+                configuration.serialeCentrale = serialeCentraleMigra;
+                centraleViewModel.MyEntity.serialNumber = serialeCentraleMigra;
+            }) && Save())
+                isMigraOpen = false;
+        }
+
+        private bool Prova(Action azione)
+        {
+            try
+            {
+                azione();
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                exceptionVisibility = true;
+                return false;
+            }
+        }
+        #endregion Commands
+
+        #region Dialogs
+        private bool _isConfOpen, _isSaveAsOpen, _isSaveAsTemplateOpen, _isMigraOpen, _isStoricoOpen, _isDescriptionEmpty;
+        /// <summary>The connection settings dialog is open.</summary>
+        public bool isConfOpen { get => _isConfOpen; set => Set(ref _isConfOpen, value); }
+        public bool isSaveAsOpen { get => _isSaveAsOpen; set => Set(ref _isSaveAsOpen, value); }
+        public bool isSaveAsTemplateOpen { get => _isSaveAsTemplateOpen; set => Set(ref _isSaveAsTemplateOpen, value); }
+        public bool isMigraOpen { get => _isMigraOpen; set => Set(ref _isMigraOpen, value); }
+        public bool isStoricoOpen { get => _isStoricoOpen; set => Set(ref _isStoricoOpen, value); }
+        /// <summary>A save was refused for an empty name; the view shows its warning while true.</summary>
+        public bool isDescriptionEmpty { get => _isDescriptionEmpty; set => Set(ref _isDescriptionEmpty, value); }
+
+        /// <summary>The panel sizes a solution can be saved as template for or migrated to.</summary>
+        public PanelTypes[] tagliCentrale { get; } = { PanelTypes.size25, PanelTypes.size65, PanelTypes.size125 };
+
+        private PanelTypes _panelTypeTemplate = PanelTypes.size25;
+        public PanelTypes panelTypeTemplate { get => _panelTypeTemplate; set => Set(ref _panelTypeTemplate, value); }
+
+        private PanelTypes _panelTypeMigra;
+        public PanelTypes panelTypeMigra { get => _panelTypeMigra; set => Set(ref _panelTypeMigra, value); }
+
+        private string _serialeCentraleMigra;
+        public string serialeCentraleMigra { get => _serialeCentraleMigra; set => Set(ref _serialeCentraleMigra, value); }
+
+        private IEnumerable<string> _usbPorts = new string[0];
+        /// <summary>The serial ports found on this computer; the view fills it.</summary>
+        public IEnumerable<string> usbPorts { get => _usbPorts; set => Set(ref _usbPorts, value); }
+
+        private object _myCam;
+        /// <summary>The camera chosen for reading QR codes (a capture device entry of the view); null takes the last one found.</summary>
+        public object myCam { get => _myCam; set => Set(ref _myCam, value); }
+        #endregion Dialogs
+
+        #region Panel
+        // No code here talks to a panel: these hold the state the tab's panel dialogs show.
+        private bool _JustRead;
+        /// <summary>True after the configuration was read from a panel and not saved yet.</summary>
+        public bool JustRead { get => _JustRead; set => Set(ref _JustRead, value); }
+
+        private string[] _files;
+        /// <summary>The firmware package files chosen.</summary>
+        public string[] files { get => _files; set => Set(ref _files, value); }
+
+        private bool _selectFileEnabled = true, _startUpdateVisible, _uploadSuccessful, _updateSuccessful;
+        public bool selectFileEnabled { get => _selectFileEnabled; set => Set(ref _selectFileEnabled, value); }
+        public bool startUpdateVisible { get => _startUpdateVisible; set => Set(ref _startUpdateVisible, value); }
+        public bool uploadSuccessful { get => _uploadSuccessful; set => Set(ref _uploadSuccessful, value); }
+        public bool updateSuccessful { get => _updateSuccessful; set => Set(ref _updateSuccessful, value); }
+
+        private string _uploadSuccessfulString, _updateSuccessfulString;
+        public string uploadSuccessfulString { get => _uploadSuccessfulString; set => Set(ref _uploadSuccessfulString, value); }
+        public string updateSuccessfulString { get => _updateSuccessfulString; set => Set(ref _updateSuccessfulString, value); }
+
+        private bool _enrollDone, _enrollError;
+        private string _enrollMessage;
+        /// <summary>State of the enrolment of a device by its QR code.</summary>
+        public bool enrollDone { get => _enrollDone; set => Set(ref _enrollDone, value); }
+        public bool enrollError { get => _enrollError; set => Set(ref _enrollError, value); }
+        public string enrollMessage { get => _enrollMessage; set => Set(ref _enrollMessage, value); }
+        #endregion Panel
+    }
+
+    /// <summary>One state of the solution in the history of unsaved changes, or a restore point.</summary>
+    public class Storico
+    {
+        public DateTime dataOra { get; set; }
+        /// <summary>The section changed, or the restore point's description.</summary>
+        public string Description { get; set; }
+        /// <summary>The whole solution as XML.</summary>
+        internal string xml { get; set; }
     }
 }

@@ -12,10 +12,8 @@ using Utility;
 
 namespace View.Styles
 {
-    public class InfragisticsStyles : ResourceDictionary, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class InfragisticsStyles : ResourceDictionary, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
     {
-        private bool _contentLoaded;
-
         public InfragisticsStyles()
         {
             InitializeComponent();
@@ -25,7 +23,7 @@ namespace View.Styles
         {
             if (((KeyEventArgs)(object)e).Key == Key.Return)
             {
-                Keyboard.ClearFocus();
+                System.Windows.Input.Keyboard.ClearFocus();
             }
         }
 
@@ -63,55 +61,6 @@ namespace View.Styles
                     }
                 }
 
-        }
-
-        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        [DebuggerNonUserCode]
-        public void InitializeComponent()
-        {
-            if (_contentLoaded) { }
-            else
-            {
-                _contentLoaded = true;
-                Uri resource = new Uri("/By-alarmPlusManager;component/views/styles/infragisticsstyles.xaml", UriKind.Relative);
-                Application.LoadComponent((object)this, resource);
-            }
-        }
-
-        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        [DebuggerNonUserCode]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
-        {
-            _contentLoaded = true;
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [DebuggerNonUserCode]
-        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        void System.Windows.Markup.IStyleConnector.Connect(int connectionId, object target)
-        {
-            switch (connectionId)
-            {
-                case 1:
-                    ((System.Windows.Controls.CheckBox)target).GotFocus += new System.Windows.RoutedEventHandler(TextBox_GotFocus);
-                    break;
-                case 2:
-                    ((System.Windows.Controls.TextBox)target).GotFocus += new System.Windows.RoutedEventHandler(TextBox_GotFocus);
-                    ((System.Windows.Controls.TextBox)target).PreviewKeyDown += new System.Windows.Input.KeyEventHandler(TextBox_PreviewKeyDown);
-                    ((System.Windows.Controls.TextBox)target).TextChanged += new System.Windows.Controls.TextChangedEventHandler(TextBox_TextChanged);
-                    break;
-                case 3:
-                    ((System.Windows.Controls.TextBox)target).PreviewKeyDown += new System.Windows.Input.KeyEventHandler(TextBox_PreviewKeyDown);
-                    break;
-                case 4:
-                    ((System.Windows.Controls.TextBox)target).TextChanged += new System.Windows.Controls.TextChangedEventHandler(TextBoxCodiciSia_TextChanged);
-                    break;
-                case 5:
-                    ((System.Windows.Controls.TextBox)target).PreviewKeyDown += new System.Windows.Input.KeyEventHandler(TextBox_PreviewKeyDown);
-                    ((System.Windows.Controls.TextBox)target).TextChanged += new System.Windows.Controls.TextChangedEventHandler(TextBox_TextChanged);
-                    break;
-            }
         }
     }
 }

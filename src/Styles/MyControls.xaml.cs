@@ -14,10 +14,8 @@ using System.Windows.Controls.Primitives;
 
 namespace View.Styles
 {
-    public class MyControls : ResourceDictionary, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class MyControls : ResourceDictionary, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
     {
-        private bool _contentLoaded;
-
         public MyControls()
         {
             InitializeComponent();
@@ -27,7 +25,7 @@ namespace View.Styles
         {
             if (((KeyEventArgs)(object)e).Key == Key.Return)
             {
-                Keyboard.ClearFocus();
+                System.Windows.Input.Keyboard.ClearFocus();
             }
         }
 
@@ -216,97 +214,6 @@ namespace View.Styles
             {
                 Button btnPrintLoggerGhost = Utility.Utility.FindChild<Button>(((FrameworkElement)sender).Parent, "btnPrintLoggerGhost");
                 btnPrintLoggerGhost.Visibility = System.Windows.Visibility.Visible;
-            }
-        }
-
-
-        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        [DebuggerNonUserCode]
-        public void InitializeComponent()
-        {
-            if (_contentLoaded) { }
-            else
-            {
-                _contentLoaded = true;
-                Uri resource = new Uri("/By-alarmPlusManager;component/views/styles/mycontrols.xaml", UriKind.Relative);
-                Application.LoadComponent((object)this, resource);
-            }
-        }
-
-        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        [DebuggerNonUserCode]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
-        {
-            _contentLoaded = true;
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [DebuggerNonUserCode]
-        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        void System.Windows.Markup.IStyleConnector.Connect(int connectionId, object target)
-        {
-            switch (connectionId)
-            {
-                case 1:
-                    EventSetter eventSetter1 = new EventSetter();
-                    eventSetter1.Event = UIElement.PreviewKeyDownEvent;
-                    eventSetter1.Handler = new KeyEventHandler(TextBox_PreviewKeyDown);
-                    ((Style)target).Setters.Add((SetterBase)eventSetter1);
-                    EventSetter eventSetter2 = new EventSetter();
-                    eventSetter2.Event = TextBox.TextChangedEvent;
-                    eventSetter2.Handler = new TextChangedEventHandler(TextBox_TextChanged);
-                    ((Style)target).Setters.Add((SetterBase)eventSetter2);
-                    break;
-                case 2:
-                    ((Button)target).Click += new RoutedEventHandler(this.btnPrintLogger_Click);
-                    break;
-                case 3:
-                    ((Label)target).PreviewMouseDown += new MouseButtonEventHandler(lblWarning_Click);
-                    break;
-                case 4:
-                    ((TabControl)target).SelectionChanged += new SelectionChangedEventHandler(TabControl_SelectionChanged);
-                    break;
-                case 5:
-                    EventSetter eventSetter3 = new EventSetter();
-                    eventSetter3.Event = UIElement.PreviewKeyDownEvent;
-                    eventSetter3.Handler = new KeyEventHandler(TextBox_PreviewKeyDown);
-                    ((Style)target).Setters.Add((SetterBase)eventSetter3);
-                    EventSetter eventSetter4 = new EventSetter();
-                    eventSetter4.Event = TextBox.TextChangedEvent;
-                    eventSetter4.Handler = new TextChangedEventHandler(TextBox_TextChanged);
-                    ((Style)target).Setters.Add((SetterBase)eventSetter4);
-                    break;
-                case 6:
-                    ((CheckBox)target).Checked += new RoutedEventHandler(chkCampanello1_Checked);
-                    break;
-                case 7:
-                    ((CheckBox)target).Checked += new RoutedEventHandler(chkCampanello2_Checked);
-                    break;
-                case 8:
-                    ((CheckBox)target).Checked += new RoutedEventHandler(chkCampanello3_Checked);
-                    break;
-                case 9:
-                    ((CheckBox)target).Checked += new RoutedEventHandler(chkSoloInserimento_Checked);
-                    break;
-                case 10:
-                    ((CheckBox)target).Checked += new RoutedEventHandler(chkSoloDisinserimento_Checked);
-                    break;
-                case 11:
-                    ((CheckBox)target).Checked += new RoutedEventHandler(chkForzaInserimento_Checked);
-                    break;
-                case 12:
-                    ((IntegerUpDown)target).ValueChanged += new RoutedPropertyChangedEventHandler<object>(UDTempoAllarme_ValueChanged);
-                    break;
-                case 13:
-                    ((IntegerUpDown)target).ValueChanged += new RoutedPropertyChangedEventHandler<object>(UDTempoIngresso_ValueChanged);
-                    break;
-                case 14:
-                    ((IntegerUpDown)target).ValueChanged += new RoutedPropertyChangedEventHandler<object>(UDTempoUscita_ValueChanged);
-                    break;
-                case 15:
-                    ((Button)target).Click += new RoutedEventHandler(btnSelectFirmwareIfup_Click);
-                    break;
             }
         }
     }

@@ -1,5 +1,9 @@
 using System;
+using System.IO;
 using System.Net;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
 
 namespace Utility
 {
@@ -32,6 +36,38 @@ namespace Utility
             {
                 return false;
             }
+        }
+
+        /// <summary>The first element of type T named childName (any T when childName is null) below parent in the visual tree; null if none.</summary>
+        public static T FindChild<T>(DependencyObject parent, string childName) where T : DependencyObject
+        {
+            if (parent == null)
+                return null;
+            for (int i = 0; i < VisualTreeHelper.GetChildrenCount(parent); i++)
+            {
+                DependencyObject child = VisualTreeHelper.GetChild(parent, i);
+                if (child is T found && (childName == null || (child as FrameworkElement)?.Name == childName))
+                    return found;
+                T below = FindChild<T>(child, childName);
+                if (below != null)
+                    return below;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Shared handler of the description boxes: drops the characters that a file name cannot
+        /// hold (those DescriptionNotValidCharValidator rejects), keeping the caret in place.
+        /// </summary>
+        public static void TextBox_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            TextBox box = sender as TextBox;
+            char[] invalid = Path.GetInvalidFileNameChars();
+            if (box == null || box.Text.IndexOfAny(invalid) < 0)
+                return;
+            int caret = box.CaretIndex - box.Text.Substring(0, box.CaretIndex).Split(invalid).Length + 1;
+            box.Text = string.Concat(box.Text.Split(invalid));
+            box.CaretIndex = caret;
         }
     }
 }

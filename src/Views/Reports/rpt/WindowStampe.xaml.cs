@@ -18,6 +18,12 @@ namespace View.Views.Reports.rpt
     public partial class WindowStampe : Window
     {
         /// <summary>
+        /// The string resources. Inside a Window a bare Resources names FrameworkElement.Resources;
+        /// this nested name makes Resources.strX read Properties.Resources.strX.
+        /// </summary>
+        private new class Resources : Properties.Resources { }
+
+        /// <summary>
         /// Each vis* flag decides whether one section appears in MainReport.rdlc. They are read
         /// only when Stampa runs, so they must be set before it is called. A flag left unset is
         /// false.
@@ -95,7 +101,7 @@ namespace View.Views.Reports.rpt
                 _reportviewer.Refresh();
                 _reportviewer.RefreshReport();
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // The exception text, including the stack trace, is shown to the user. The window
                 // then opens with whatever the viewer managed to load.
@@ -646,8 +652,9 @@ namespace View.Views.Reports.rpt
                 #endregion
 
                 // The handler must be attached before RefreshReport, because subreports are
-                // processed while the report renders. Each call to Stampa attaches another
-                // handler.
+                // processed while the report renders. It is detached first, so repeated calls to
+                // Stampa keep one handler.
+                _reportviewer.LocalReport.SubreportProcessing -= new SubreportProcessingEventHandler(SetSubDataSource);
                 _reportviewer.LocalReport.SubreportProcessing += new SubreportProcessingEventHandler(SetSubDataSource);
 
                 // External images are enabled so the report can load image references from outside
@@ -663,7 +670,7 @@ namespace View.Views.Reports.rpt
 
                 #endregion
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
 	        {
 		        // Errors are passed on to the caller. Unlike the logger constructor, no message is
 		        // shown here.
@@ -712,7 +719,7 @@ namespace View.Views.Reports.rpt
 
                 #endregion
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // Errors are passed on to the caller.
                 throw;
@@ -934,7 +941,7 @@ namespace View.Views.Reports.rpt
                     e.DataSources.Add(new ReportDataSource("DataSetAutomatismiEccezioni", myItems[44]));
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw;
             }

@@ -1,0 +1,10 @@
+namespace ViewModel
+{
+    /// <summary>
+    /// View model of a solution tab's monitor window (one per tab).
+    /// </summary>
+    public class MonitorWindowViewModel : MyViewModelBase
+    {
+        public MonitorWindowViewModel() { Description = "Monitoraggio"; }
+    }
+}

@@ -1,0 +1,23 @@
+namespace ViewModel
+{
+    /// <summary>
+    /// Base of the view models of a solution tab's sections: the tab they belong to, and the name
+    /// the tab's menu shows (an Italian key that the view localizes and gives an icon).
+    /// </summary>
+    public class MyViewModelBase : BindableBase
+    {
+        /// <summary>The solution tab holding this section.</summary>
+        public UserTabViewModel MyParent { get; set; }
+
+        /// <summary>The section's name in the tab's menu.</summary>
+        public string Description { get; set; }
+
+        private object _selectedViewModel;
+        /// <summary>The view model of the entity whose detail panel the tab shows beside the section, if any.</summary>
+        public object selectedViewModel
+        {
+            get { return _selectedViewModel; }
+            set { Set(ref _selectedViewModel, value); }
+        }
+    }
+}

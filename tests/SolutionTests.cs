@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml.Serialization;
+using Model;
+using ViewModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The main window's solution jobs, as its controls drive MainWindowViewModel.</summary>
+    public class SolutionTests
+    {
+        private static MainWindowViewModel Creata(TestDatabase t, string nome, string pin = "1234")
+        {
+            var vm = new MainWindowViewModel(t.Db);
+            vm.newConfiguration.Description = nome;
+            vm.newConfiguration.pinCode = pin;
+            vm.CreateCommand.Execute(null);
+            return vm;
+        }
+
+        private static List<Soluzione> Leggi(string path)
+        {
+            using (var reader = new StreamReader(path))
+                return (List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader);
+        }
+
+        /// <summary>What App.ImportTemplates does with a file: read it, decode the codes, store each solution under a new number.</summary>
+        private static Func<string, bool> ImportaComeApp(DataBaseManager db)
+        {
+            return path =>
+            {
+                foreach (Soluzione s in Leggi(path))
+                {
+                    s.centrale.serialNumber = Encoding.UTF8.GetString(Convert.FromBase64String(s.centrale.serialNumber));
+                    s.config.EntityID = db.GetMaxIdVarie("Soluzioni", "EntityID") + 1;
+                    db.SaveSoluzione(s);
+                }
+                return true;
+            };
+        }
+
+        [Fact]
+        public void Create_StoresListsAndOpensIt_WithTheSevenSirenCategories()
+        {
+            using (var t = new TestDatabase().Upgraded())
+            {
+                var vm = Creata(t, "Casa");
+
+                Configuration c = Assert.Single(vm.soluzioni);
+                Assert.Equal("Casa", c.Description);
+                Assert.Equal("1234", c.pinCode);
+                Assert.Same(vm.SelectedTab, Assert.Single(vm.Tabs));
+                Soluzione s = t.Db.GetSoluzione(c.EntityID);
+                Assert.Equal("1.3.0", s.config.versionFW);
+                Assert.Equal(7, s.attivazioniSirene.Count);
+                Assert.Equal(TipoTonoAcustico.cinguettio, s.attivazioniSirene[5].tipoTono);
+                Assert.Equal("", vm.newConfiguration.Description ?? "");
+            }
+        }
+
+        [Fact]
+        public void RenameAndSearch_TheListShowsTheStoredName()
+        {
+            using (var t = new TestDatabase().Upgraded())
+            {
+                Creata(t, "Casa");
+                var vm = Creata(t, "Ufficio");
+                vm.configApp2 = vm.soluzioni[0];
+                vm.configApp2.Description = "Villa";
+                vm.UpdateSol(vm.configApp2);
+
+                vm = new MainWindowViewModel(t.Db) { SearchText = "vil" };
+                Assert.Equal("Villa", Assert.Single(vm.soluzioni).Description);
+            }
+        }
+
+        [Fact]
+        public void OpenTwice_AddsNoSecondTab_ReportsItAndSelectsTheOpenOne()
+        {
+            using (var t = new TestDatabase().Upgraded())
+            {
+                Creata(t, "Casa");
+                var vm = new MainWindowViewModel(t.Db);
+                vm.configApp2 = vm.soluzioni[0];
+                vm.OpenCommand.Execute(null);
+                vm.SelectedTab = null;
+                vm.OpenCommand.Execute(null);
+
+                Assert.Same(vm.SelectedTab, Assert.Single(vm.Tabs));
+                Assert.True(vm.exceptionVisibility);
+                Assert.Equal("strSoluzioneGiaAperta", vm.exception.Message);
+                vm.CloseTabCommand.Execute(vm.Tabs[0]);
+                Assert.Empty(vm.Tabs);
+            }
+        }
+
+        [Fact]
+        public void FromTemplate_ExportSolutionsAndTemplates_FilesReadBackAndImport()
+        {
+            using (var t = new TestDatabase().Upgraded())
+            {
+                var vm = Creata(t, "Modello");
+                Configuration template = vm.soluzioni[0];
+                template.isTemplate = true;
+                vm.UpdateSol(template);
+                vm.Aggiorna();
+                vm.newConfiguration.Description = "Casa";
+                vm.newConfiguration.serialeCentrale = "0380001";
+                vm.CreateFromTemplateCommand.Execute(vm.templates[0]);
+                Configuration casa = Assert.Single(vm.soluzioni);
+                Assert.Equal("0380001", casa.serialeCentrale);
+
+                string fileSol = Path.GetTempFileName(), fileTpl = Path.GetTempFileName();
+                vm.soluzioni[0].isChecked = vm.templates[0].isChecked = true;
+                vm.ExportSolutionsCommand.Execute(fileSol);
+                vm.ExportTemplatesCommand.Execute(fileTpl);
+                Soluzione s = Assert.Single(Leggi(fileSol));
+                Assert.Equal("0380001", Encoding.UTF8.GetString(Convert.FromBase64String(s.centrale.serialNumber)));
+                Assert.True(Assert.Single(Leggi(fileTpl)).config.isTemplate);
+
+                vm.ImportTemplates = ImportaComeApp(t.Db);
+                vm.ImportCommand.Execute(fileSol + ";" + fileTpl);
+                Assert.Equal(new[] { "Casa", "Casa" }, vm.soluzioni.Select(c => c.Description));
+                Assert.Equal(2, vm.templates.Count);
+                Assert.Equal("0380001", t.Db.GetSoluzione(vm.soluzioni[1].EntityID).centrale.serialNumber);
+                File.Delete(fileSol);
+                File.Delete(fileTpl);
+            }
+        }
+
+        [Fact]
+        public void Settings_KeepLanguageAndTheme()
+        {
+            using (var t = new TestDatabase().Upgraded())
+            {
+                var vm = new MainWindowViewModel(t.Db) { language = LanguageList.de, darkmode = true };
+                vm.SalvaImpostazioniCommand.Execute(null);
+
+                Impostazione imp = t.Db.GetImpostazione(1);
+                Assert.Equal(LanguageList.de, imp.language);
+                Assert.Equal(1, imp.temaUI);
+                Assert.Equal(4, imp.versioneScript);
+            }
+        }
+
+        [Fact]
+        public void Errors_EmptyNameRefused_FileNotATemplateInsertsNothing()
+        {
+            using (var t = new TestDatabase().Upgraded())
+            {
+                var vm = Creata(t, " ");
+                Assert.Empty(vm.soluzioni);
+                Assert.Equal("strDescrizioneNonPuoEssereVuota", vm.exception.Message);
+
+                string file = Path.GetTempFileName();
+                File.WriteAllText(file, "<html><body/></html>");
+                vm.exceptionVisibility = false;
+                vm.ImportTemplates = ImportaComeApp(t.Db);
+                vm.ImportCommand.Execute(file);
+                Assert.True(vm.exceptionVisibility);
+                Assert.IsType<InvalidOperationException>(vm.exception);
+                Assert.Empty(t.Db.GetSoluzioni());
+                File.Delete(file);
+            }
+        }
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using Model;
+using ViewModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>A solution tab as the main window opens it and its buttons drive it: load, edit, save, save as, template, migrate, history.</summary>
+    public class TabTests
+    {
+        /// <summary>The shipped template stored as solution 1, as the template import leaves it.</summary>
+        private static TestDatabase ConSoluzione()
+        {
+            TestDatabase t = new TestDatabase().Upgraded();
+            Soluzione s;
+            using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
+                s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
+            s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+            s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+            s.config.isTemplate = false;
+            t.Db.SaveSoluzione(s);
+            return t;
+        }
+
+        private static UserTabViewModel Apri(TestDatabase t, int id)
+        {
+            // As the main window opens a tab: the tab saves through the window's database.
+            return new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(id));
+        }
+
+        [Fact]
+        public void OpenSolution_FillsEverySectionFromTheDatabase()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                Soluzione s = t.Db.GetSoluzione(1);
+                UserTabViewModel tab = Apri(t, 1);
+
+                Assert.Equal(s.aree.Count, tab.partitionsViewModel.partitions.Count);
+                Assert.Equal(s.zoneFilari.Count, tab.zonesViewModel.zones.Count);
+                Assert.Equal(s.uscite.Count, tab.outputsViewModel.outputs.Count);
+                Assert.Equal(s.utenti[0].Description, tab.panelUsersViewModel.panelUsers[0].Description);
+                Assert.Single(tab.keyboardsViewModel.keyboards);
+                Assert.NotNull(tab.centraleViewModel.MyEntity);
+                Assert.All(tab.sezioni, sezione => Assert.Same(tab, sezione.MyParent));
+                Assert.Contains(tab.sezioni, sezione => sezione.Description == "Zone");
+                Assert.Empty(tab.storici);
+            }
+        }
+
+        [Fact]
+        public void Edit_ShowsUnsavedState_SaveStoresItAndClearsIt()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t, 1);
+                tab.zonesViewModel.zones[0].Description = "Ingresso";
+                Assert.NotEmpty(tab.storici);
+
+                tab.SaveCommand.Execute(null);
+
+                Assert.Empty(tab.storici);
+                UserTabViewModel reopened = Apri(t, 1);
+                Assert.Equal("Ingresso", reopened.zonesViewModel.zones[0].Description);
+                Assert.Empty(reopened.storici);
+                Assert.Equal(7, reopened.automatismiViewModel.automatismi[0].listaTrigger.Count);
+            }
+        }
+
+        [Fact]
+        public void RestorePoint_BringsTheSectionsBack()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t, 1);
+                tab.NuovoPuntoRipristinoCommand.Execute("prima");
+                tab.zonesViewModel.zones[0].Description = "Ingresso";
+
+                tab.RipristinaCommand.Execute(tab.storici.Single(x => x.Description == "prima"));
+
+                Assert.NotEqual("Ingresso", tab.zonesViewModel.zones[0].Description);
+                Assert.Equal(2, tab.storici.Count);
+            }
+        }
+
+        [Fact]
+        public void SaveAs_StoresANewSolution_TheTabGoesOnWithIt()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t, 1);
+                string nome = tab.configuration.Description;
+
+                tab.SaveAsCommand.Execute("Copia");
+
+                Assert.Equal(2, tab.configuration.EntityID);
+                Assert.Equal(new[] { nome, "Copia" }, t.Db.GetSoluzioni().Select(c => c.Description));
+                Assert.Equal(tab.zonesViewModel.zones.Count, t.Db.GetSoluzione(2).zoneFilari.Count);
+            }
+        }
+
+        [Fact]
+        public void SaveAs_WithEmptyName_IsRefused()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t, 1);
+                tab.SaveAsCommand.Execute(" ");
+                tab.SaveAsTemplateCommand.Execute("");
+
+                Assert.True(tab.isDescriptionEmpty);
+                Assert.Single(t.Db.GetSoluzioni());
+            }
+        }
+
+        [Fact]
+        public void SaveAsTemplate_StoresATemplateOfTheChosenSize_TheTabStays()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t, 1);
+                tab.panelTypeTemplate = PanelTypes.size65;
+
+                tab.SaveAsTemplateCommand.Execute("Modello");
+
+                Assert.Equal(1, tab.configuration.EntityID);
+                Configuration template = t.Db.GetSoluzioni().Single(c => c.EntityID == 2);
+                Assert.True(template.isTemplate);
+                Assert.Equal("Modello", template.Description);
+                Assert.Equal(PanelTypes.size65, template.panelType);
+                Assert.Equal(7, t.Db.GetSoluzione(2).automatismi[0].listaTrigger.Count);
+            }
+        }
+
+        [Fact]
+        public void Migra_AppliesSizeAndSerial_AndSaves()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t, 1);
+                tab.panelTypeMigra = PanelTypes.size125;
+                tab.serialeCentraleMigra = "04200000000001";
+
+                tab.MigraCommand.Execute(null);
+
+                Soluzione s = t.Db.GetSoluzione(1);
+                Assert.Equal(PanelTypes.size125, s.config.panelType);
+                Assert.Equal("04200000000001", s.config.serialeCentrale);
+                Assert.Equal("04200000000001", s.centrale.serialNumber);
+                Assert.Empty(tab.storici);
+            }
+        }
+    }
+}
