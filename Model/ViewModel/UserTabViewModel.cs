@@ -25,7 +25,7 @@ namespace ViewModel
                 exceptionsViewModel, lineeAttivazioneViewModel, scenariAttivazioneViewModel, automatismiViewModel, autoarmingsViewModel,
                 dispositiviBusViewModel, keyboardsViewModel, readersViewModel, expansionsViewModel, nexusViewModel, sireneViewModel,
                 radiosViewModel, ripetitoriViewModel, radioChiaviViewModel, sensoriRivelatoriViewModel, sireneRadioViewModel,
-                stazioniVigilanzaViewModel, notificheUtenzaViewModel, notificheVigilanzaViewModel
+                stazioniVigilanzaViewModel, notificheUtenzaViewModel, notificheVigilanzaViewModel, loggerViewModel
             };
             foreach (MyViewModelBase sezione in sezioni)
                 sezione.MyParent = this;
@@ -86,6 +86,8 @@ namespace ViewModel
         public NotificheUtenzaViewModel notificheUtenzaViewModel { get; } = new NotificheUtenzaViewModel();
         public NotificheVigilanzaViewModel notificheVigilanzaViewModel { get; } = new NotificheVigilanzaViewModel();
         public MonitorWindowViewModel monitorWindowViewModel { get; } = new MonitorWindowViewModel();
+        /// <summary>The event log read from the panel (loggerRT); the panel read itself has no code here.</summary>
+        public LoggerViewModel loggerViewModel { get; } = new LoggerViewModel();
         public NormativaWindowViewModel normativaWindowViewModel { get; } = new NormativaWindowViewModel();
 
         /// <summary>The sections, in the order the tab's menu lists them.</summary>
