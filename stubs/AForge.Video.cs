@@ -7,7 +7,7 @@ namespace AForge.Video
 {
 	public delegate void NewFrameEventHandler(object sender, NewFrameEventArgs eventArgs);
 
-	public class NewFrameEventArgs : EventArgs
+	public partial class NewFrameEventArgs : EventArgs
 	{
 		public NewFrameEventArgs(System.Drawing.Bitmap frame) { Frame = frame; }
 		public System.Drawing.Bitmap Frame { get; }
@@ -16,25 +16,25 @@ namespace AForge.Video
 
 namespace AForge.Video.DirectShow
 {
-	public static class FilterCategory
+	public static partial class FilterCategory
 	{
 		public static readonly Guid VideoInputDevice = Guid.Empty;
 	}
 
 	/// <summary>A capture device found on the system.</summary>
-	public class FilterInfo
+	public partial class FilterInfo
 	{
 		public string MonikerString { get; set; }
 	}
 
 	/// <summary>The devices of a category: always none here.</summary>
-	public class FilterInfoCollection : ReadOnlyCollection<FilterInfo>
+	public partial class FilterInfoCollection : ReadOnlyCollection<FilterInfo>
 	{
 		public FilterInfoCollection(Guid category) : base(new List<FilterInfo>()) { }
 	}
 
 	/// <summary>A capture device; started, it sends no frames.</summary>
-	public class VideoCaptureDevice
+	public partial class VideoCaptureDevice
 	{
 		public VideoCaptureDevice(string deviceMoniker) { }
 		public event AForge.Video.NewFrameEventHandler NewFrame;

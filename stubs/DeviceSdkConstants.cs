@@ -5,7 +5,7 @@ namespace TalmenexOvvioSDK
 	/// A serial number is 14 characters: a 3-character model prefix, 9 digits and a 2-character
 	/// suffix telling a bus device from a radio device. The values are this stand-in's own.
 	/// </summary>
-	public static class Constants
+	public static partial class Constants
 	{
 		#region Suffixes
 		public const string SUFFIX_BUSDEVICE = "01";

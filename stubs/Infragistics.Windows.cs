@@ -12,7 +12,7 @@ using Infragistics.Windows.DataPresenter.Events;
 
 namespace Infragistics.Windows
 {
-	public static class Utilities
+	public static partial class Utilities
 	{
 		/// <summary>The nearest element of type (or, with allowSubclass, derived from it) from descendant up the visual tree, itself included; null if none.</summary>
 		public static DependencyObject GetAncestorFromType(DependencyObject descendant, Type type, bool allowSubclass)
@@ -42,7 +42,7 @@ namespace Infragistics.Windows.Helpers
 namespace Infragistics.Windows.Editors
 {
 	/// <summary>An entry of a drop-down list: the text shown and the value behind it.</summary>
-	public class ComboBoxDataItem
+	public partial class ComboBoxDataItem
 	{
 		public string DisplayText { get; set; }
 		public object Value { get; set; }
@@ -55,7 +55,7 @@ namespace Infragistics.Windows.DataPresenter
 	/// Base of the data grids: shows DataSource (its items as rows, a column per property), with no
 	/// row for adding items. Each row is a DataRecordCellArea.
 	/// </summary>
-	public class DataPresenterBase : DataGrid
+	public partial class DataPresenterBase : DataGrid
 	{
 		public DataPresenterBase()
 		{
@@ -90,25 +90,25 @@ namespace Infragistics.Windows.DataPresenter
 		}
 	}
 
-	public class XamDataGrid : DataPresenterBase { }
+	public partial class XamDataGrid : DataPresenterBase { }
 
 	/// <summary>The row of a record: the area holding its cells.</summary>
-	public class DataRecordCellArea : DataGridRow { }
+	public partial class DataRecordCellArea : DataGridRow { }
 
 	/// <summary>A row of a grid.</summary>
-	public class Record
+	public partial class Record
 	{
 		public DataPresenterBase DataPresenter { get; set; }
 	}
 
 	/// <summary>A row that shows one item of the grid's DataSource.</summary>
-	public class DataRecord : Record
+	public partial class DataRecord : Record
 	{
 		public object DataItem { get; set; }
 	}
 
 	/// <summary>The element showing one cell; Value is the cell's value.</summary>
-	public class CellValuePresenter : ContentControl
+	public partial class CellValuePresenter : ContentControl
 	{
 		public static readonly DependencyProperty ValueProperty =
 			DependencyProperty.Register("Value", typeof(object), typeof(CellValuePresenter),
@@ -122,15 +122,15 @@ namespace Infragistics.Windows.DataPresenter
 	}
 
 	/// <summary>An entry of a column's filter list.</summary>
-	public class FilterDropDownItem : Editors.ComboBoxDataItem { }
+	public partial class FilterDropDownItem : Editors.ComboBoxDataItem { }
 }
 
 namespace Infragistics.Windows.DataPresenter.Events
 {
-	public class RecordFilterDropDownPopulatingEventArgs : EventArgs
+	public partial class RecordFilterDropDownPopulatingEventArgs : EventArgs
 	{
 		public ObservableCollection<FilterDropDownItem> DropDownItems { get; } = new ObservableCollection<FilterDropDownItem>();
 	}
 
-	public class SelectedItemsChangedEventArgs : EventArgs { }
+	public partial class SelectedItemsChangedEventArgs : EventArgs { }
 }

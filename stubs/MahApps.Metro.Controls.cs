@@ -11,7 +11,7 @@ namespace MahApps.Metro.Controls
 	/// <summary>
 	/// A plain Window whose template lays its Flyouts over the content (Themes/Generic.xaml).
 	/// </summary>
-	public class MetroWindow : Window
+	public partial class MetroWindow : Window
 	{
 		static MetroWindow()
 		{
@@ -31,7 +31,7 @@ namespace MahApps.Metro.Controls
 	/// <summary>
 	/// Holds the window's flyouts, one on top of the other.
 	/// </summary>
-	public class FlyoutsControl : ItemsControl
+	public partial class FlyoutsControl : ItemsControl
 	{
 		static FlyoutsControl()
 		{
@@ -56,7 +56,7 @@ namespace MahApps.Metro.Controls
 	/// button (PART_Close in the template) sets IsOpen to false.
 	/// </summary>
 	[TemplatePart(Name = "PART_Close", Type = typeof(Button))]
-	public class Flyout : ContentControl
+	public partial class Flyout : ContentControl
 	{
 		static Flyout()
 		{

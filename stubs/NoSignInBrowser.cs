@@ -8,7 +8,7 @@ namespace Stubs
 	/// <summary>
 	/// Opens nothing and answers every request with an error result.
 	/// </summary>
-	public class NoSignInBrowser : IBrowser
+	public partial class NoSignInBrowser : IBrowser
 	{
 		public Task<BrowserResult> InvokeAsync(BrowserOptions options, CancellationToken cancellationToken = default)
 		{

@@ -12,7 +12,7 @@ namespace Xceed.Wpf.Toolkit
 	/// <summary>
 	/// Shows its content; while IsBusy is true an overlay with BusyContent covers it (Themes/Generic.xaml).
 	/// </summary>
-	public class BusyIndicator : ContentControl
+	public partial class BusyIndicator : ContentControl
 	{
 		static BusyIndicator()
 		{
@@ -43,7 +43,7 @@ namespace Xceed.Wpf.Toolkit
 	/// </summary>
 	[TemplatePart(Name = "PART_Up", Type = typeof(ButtonBase))]
 	[TemplatePart(Name = "PART_Down", Type = typeof(ButtonBase))]
-	public class IntegerUpDown : Control
+	public partial class IntegerUpDown : Control
 	{
 		static IntegerUpDown()
 		{

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Model
 {
     /// <summary>An automation: what it switches, and its triggers, one list a weekday.</summary>
-    public class Automatismo : BaseEntity
+    public partial class Automatismo : BaseEntity
     {
         /// <summary>One list of triggers a weekday. The constructor fills the seven, so that a
         /// deserialized file appends its own after them (the import then drops the first seven).</summary>
@@ -22,14 +22,14 @@ namespace Model
     }
 
     /// <summary>An automatic arming of partitions, triggered per weekday.</summary>
-    public class AutoArming : BaseEntity
+    public partial class AutoArming : BaseEntity
     {
         public List<List<TriggerAutoinserimento>> listaTrigger { get; set; } = Automatismo.SetteGiorni<TriggerAutoinserimento>();
         public List<TriggerAutoinserimento> listaTriggerAlternativi { get; set; } = new List<TriggerAutoinserimento>();
         public List<Exception> eccezioni { get; set; } = new List<Exception>();
     }
 
-    public class TriggerAutomatismo : BaseEntity
+    public partial class TriggerAutomatismo : BaseEntity
     {
         public DayOfWeek dayStart { get; set; }
         public int oraStart { get; set; }
@@ -39,7 +39,7 @@ namespace Model
         public string eccezioniDescr { get; set; }
     }
 
-    public class TriggerAutoinserimento : BaseEntity
+    public partial class TriggerAutoinserimento : BaseEntity
     {
         public DayOfWeek dayStart { get; set; }
         public int oraStart { get; set; }

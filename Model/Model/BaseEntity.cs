@@ -7,7 +7,7 @@ namespace Model
     /// Base of every entity of a solution: its number inside the solution, its description, and
     /// the check state that the lists use for multiple selection.
     /// </summary>
-    public class BaseEntity : INotifyPropertyChanged
+    public partial class BaseEntity : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -29,14 +29,14 @@ namespace Model
     }
 
     /// <summary>A device wired on the panel's bus.</summary>
-    public class BusDevice : BaseEntity
+    public partial class BusDevice : BaseEntity
     {
         public string serialNumber { get; set; }
         public int deviceType { get; set; }
     }
 
     /// <summary>A device that talks to the panel by radio.</summary>
-    public class RadioDevice : BaseEntity
+    public partial class RadioDevice : BaseEntity
     {
         public string serialNumber { get; set; }
         public int deviceType { get; set; }

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace Model
 {
     /// <summary>The panel's own parameters.</summary>
-    public class Centrale : BaseEntity
+    public partial class Centrale : BaseEntity
     {
         public string serialNumber { get; set; }
         public string bossCode { get; set; }
@@ -36,13 +36,13 @@ namespace Model
     }
 
     /// <summary>SIA code of a panel event.</summary>
-    public class EventoSia : BaseEntity
+    public partial class EventoSia : BaseEntity
     {
         public string codice { get; set; }
     }
 
     /// <summary>How the sirens signal one category of events: flashing, leds, tone and duration.</summary>
-    public class AttivazioneSireneCategoria : BaseEntity
+    public partial class AttivazioneSireneCategoria : BaseEntity
     {
         public TipoLampeggio tipoLampeggio { get; set; }
         public bool lampeggio { get; set; }

@@ -5,7 +5,7 @@ namespace Model
 {
     /// <summary>A keyboard with the basic macros.</summary>
     [XmlInclude(typeof(Keyboard))]
-    public class KeyboardBase : BusDevice
+    public partial class KeyboardBase : BusDevice
     {
         public List<Partition> partitions { get; set; } = new List<Partition>();
         public List<Macro> macroList { get; set; } = new List<Macro>();
@@ -14,7 +14,7 @@ namespace Model
     }
 
     /// <summary>A complete keyboard: six macros.</summary>
-    public class Keyboard : KeyboardBase
+    public partial class Keyboard : KeyboardBase
     {
         public bool macro1_IsAntiintrusione { get; set; }
         public bool macro1_IsAutomazione { get; set; }
@@ -29,7 +29,7 @@ namespace Model
     }
 
     /// <summary>A key reader.</summary>
-    public class Reader : BusDevice
+    public partial class Reader : BusDevice
     {
         public List<Partition> partitions { get; set; } = new List<Partition>();
         public List<Macro> macroList { get; set; } = new List<Macro>();
@@ -46,12 +46,12 @@ namespace Model
     }
 
     /// <summary>A bus expansion with its terminals.</summary>
-    public class Expansion : BusDevice
+    public partial class Expansion : BusDevice
     {
     }
 
     /// <summary>A communicator: its SMS macros and caller-ID macros.</summary>
-    public class Nexus : BusDevice
+    public partial class Nexus : BusDevice
     {
         public List<Macro> macroListSMS { get; set; } = new List<Macro>();
         public List<MacroCallerID> macroListCallerID { get; set; } = new List<MacroCallerID>();
@@ -62,19 +62,19 @@ namespace Model
     }
 
     /// <summary>A radio receiver on the bus.</summary>
-    public class RadioReceiver : BusDevice
+    public partial class RadioReceiver : BusDevice
     {
     }
 
     /// <summary>A radio repeater, linked to the receiver it talks to.</summary>
-    public class Ripetitore : RadioDevice
+    public partial class Ripetitore : RadioDevice
     {
         public int idRicevitore { get; set; }
         public RadioReceiver ricevitore { get; set; }
     }
 
     /// <summary>A radio key and its macros.</summary>
-    public class Radiochiave : RadioDevice
+    public partial class Radiochiave : RadioDevice
     {
         public List<Macro> macroList { get; set; } = new List<Macro>();
         public bool macro0_IsAntiintrusione { get; set; }
@@ -89,14 +89,14 @@ namespace Model
 
     /// <summary>A radio detector.</summary>
     [XmlInclude(typeof(MC200S)), XmlInclude(typeof(MC300)), XmlInclude(typeof(QDT200W)), XmlInclude(typeof(QDT600W)), XmlInclude(typeof(QIR200W))]
-    public class SensoreRivelatoreBase : RadioDevice
+    public partial class SensoreRivelatoreBase : RadioDevice
     {
         public RADIO_DEV_TYPE_T sottoTipo { get; set; }
     }
 
-    public class MC200S : SensoreRivelatoreBase { }
-    public class MC300 : SensoreRivelatoreBase { }
-    public class QDT200W : SensoreRivelatoreBase { }
-    public class QDT600W : SensoreRivelatoreBase { }
-    public class QIR200W : SensoreRivelatoreBase { }
+    public partial class MC200S : SensoreRivelatoreBase { }
+    public partial class MC300 : SensoreRivelatoreBase { }
+    public partial class QDT200W : SensoreRivelatoreBase { }
+    public partial class QDT600W : SensoreRivelatoreBase { }
+    public partial class QIR200W : SensoreRivelatoreBase { }
 }

@@ -3,7 +3,7 @@ using System;
 namespace Model
 {
     /// <summary>Row of the Impostazioni table: language, theme, sign-in tokens and the schema script step reached.</summary>
-    public class Impostazione
+    public partial class Impostazione
     {
         public int ID { get; set; }
         public LanguageList language { get; set; }
@@ -22,7 +22,7 @@ namespace Model
     }
 
     /// <summary>A solution: one installation, a row of the Soluzioni table.</summary>
-    public class Configuration : BaseEntity
+    public partial class Configuration : BaseEntity
     {
         public string versionFW { get; set; }
         public DateTime dataUltimaModifica { get; set; }

@@ -3,7 +3,7 @@ using System;
 namespace Model
 {
     /// <summary>One entry of the panel's event log, as the event-log grid and its report show it.</summary>
-    public class LoggerRT
+    public partial class LoggerRT
     {
         public int Id { get; set; }
         public DateTime TimeDate { get; set; }

@@ -7,31 +7,31 @@ namespace Model
     [XmlInclude(typeof(NotificaUtenzaSMS))]
     [XmlInclude(typeof(NotificaUtenzaEmail))]
     [XmlInclude(typeof(NotificaUtenzaPush))]
-    public class NotificaBase : BaseEntity
+    public partial class NotificaBase : BaseEntity
     {
     }
 
     /// <summary>A notification to a user.</summary>
-    public class NotificaUtenza : NotificaBase
+    public partial class NotificaUtenza : NotificaBase
     {
         public string destinatario { get; set; }
     }
 
-    public class NotificaUtenzaChiamata : NotificaUtenza { }
-    public class NotificaUtenzaSMS : NotificaUtenza { }
-    public class NotificaUtenzaEmail : NotificaUtenza { }
-    public class NotificaUtenzaPush : NotificaUtenza { }
+    public partial class NotificaUtenzaChiamata : NotificaUtenza { }
+    public partial class NotificaUtenzaSMS : NotificaUtenza { }
+    public partial class NotificaUtenzaEmail : NotificaUtenza { }
+    public partial class NotificaUtenzaPush : NotificaUtenza { }
 
     /// <summary>A notification to a supervision station.</summary>
-    public class NotificaVigilanza : NotificaBase
+    public partial class NotificaVigilanza : NotificaBase
     {
     }
 
     /// <summary>A notification to a supervision station's digital receiver.</summary>
-    public class NotificaVigilanzaDigital : NotificaVigilanza { }
+    public partial class NotificaVigilanzaDigital : NotificaVigilanza { }
 
     /// <summary>A supervision (monitoring) station.</summary>
-    public class StazioneVigilanza : BaseEntity
+    public partial class StazioneVigilanza : BaseEntity
     {
         public int tipoNotifica { get; set; }
         public TipoCifratura tipoChiaveCifraturaSIA_IP { get; set; }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Model
 {
     /// <summary>An output of the panel and the events that activate it.</summary>
-    public class Output : BaseEntity
+    public partial class Output : BaseEntity
     {
         public OutputCategory categoria { get; set; }
         public int numAttivazioni { get; set; }
@@ -33,7 +33,7 @@ namespace Model
     }
 
     /// <summary>One activation of an output: the events that drive it and how; the bool flags and enums are packed into causes, modo, eccezione and fromWho.</summary>
-    public class Attivazione : BaseEntity
+    public partial class Attivazione : BaseEntity
     {
         public int UscitaID { get; set; }
         public int SelectedIndexCategoria { get; set; }
@@ -103,14 +103,14 @@ namespace Model
     }
 
     /// <summary>One activation of a siren, packed like an output's.</summary>
-    public class AttivazioneSirene : Attivazione
+    public partial class AttivazioneSirene : Attivazione
     {
         public int SirenaID { get; set; }
         public string sirenaDescr { get; set; }
     }
 
     /// <summary>A wired siren.</summary>
-    public class Sirena : BusDevice
+    public partial class Sirena : BusDevice
     {
         public List<AttivazioneSirene> attivazioni { get; set; } = new List<AttivazioneSirene>();
         public int numAttivazioni { get; set; }
@@ -119,7 +119,7 @@ namespace Model
     }
 
     /// <summary>A radio siren.</summary>
-    public class SirenaRadio : RadioDevice
+    public partial class SirenaRadio : RadioDevice
     {
         public List<AttivazioneSirene> attivazioni { get; set; } = new List<AttivazioneSirene>();
         public int numAttivazioni { get; set; }
@@ -128,18 +128,18 @@ namespace Model
     }
 
     /// <summary>An activation line.</summary>
-    public class LineaAttivazione : BaseEntity
+    public partial class LineaAttivazione : BaseEntity
     {
     }
 
     /// <summary>A scenario: a set of outputs and lines switched together.</summary>
-    public class ScenarioAttivazione : BaseEntity
+    public partial class ScenarioAttivazione : BaseEntity
     {
         public List<AttivazioneScenario> attivazioniScen { get; set; } = new List<AttivazioneScenario>();
     }
 
     /// <summary>One step of a scenario: an output or a line.</summary>
-    public class AttivazioneScenario : BaseEntity
+    public partial class AttivazioneScenario : BaseEntity
     {
         public List<Output> outputs { get; set; } = new List<Output>();
         public List<LineaAttivazione> lineeAttivazione { get; set; } = new List<LineaAttivazione>();

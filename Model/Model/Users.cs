@@ -3,14 +3,14 @@ using System.Collections.Generic;
 namespace Model
 {
     /// <summary>A profile that panel users share: the partitions it may act on.</summary>
-    public class PanelUserProfile : BaseEntity
+    public partial class PanelUserProfile : BaseEntity
     {
         public List<Partition> partitions { get; set; } = new List<Partition>();
         public List<Intervallo> intervalli { get; set; } = new List<Intervallo>();
     }
 
     /// <summary>A time band of a profile or a schedule.</summary>
-    public class Intervallo : BaseEntity
+    public partial class Intervallo : BaseEntity
     {
         public int oraStart { get; set; }
         public int minutoStart { get; set; }
@@ -19,7 +19,7 @@ namespace Model
     }
 
     /// <summary>A user of the panel: code, key, profile and the macros of the user's keys.</summary>
-    public class PanelUser : BaseEntity
+    public partial class PanelUser : BaseEntity
     {
         public string codeKey { get; set; }
         public string pin { get; set; }
@@ -35,7 +35,7 @@ namespace Model
     }
 
     /// <summary>What a key, a code or a message makes the panel do.</summary>
-    public class Macro : BaseEntity
+    public partial class Macro : BaseEntity
     {
         public int selectedArmTypeIndex { get; set; }
         public arm_type intrusioneAttivazione { get; set; }
@@ -61,7 +61,7 @@ namespace Model
     }
 
     /// <summary>A macro started by a call from a known number.</summary>
-    public class MacroCallerID : Macro
+    public partial class MacroCallerID : Macro
     {
         public int selectedIndexUser { get; set; }
         public List<PanelUser> panelUsers { get; set; } = new List<PanelUser>();

@@ -4,14 +4,14 @@ using System.Xml.Serialization;
 namespace Model
 {
     /// <summary>A partition (area) of the panel.</summary>
-    public class Partition : BaseEntity
+    public partial class Partition : BaseEntity
     {
         public bool? isIn { get; set; }
         public bool isInEvid { get; set; }
     }
 
     /// <summary>A time exception: a period of the year in which the schedules change.</summary>
-    public class Exception : BaseEntity
+    public partial class Exception : BaseEntity
     {
         public Months monthStart { get; set; } = Months.January;
         public Months monthStop { get; set; } = Months.January;
@@ -24,7 +24,7 @@ namespace Model
     /// <summary>A zone (input) of the panel, wired or radio.</summary>
     [XmlInclude(typeof(ZonaFilare)), XmlInclude(typeof(ZonaReedRadio)), XmlInclude(typeof(ZonaMemsRadio))]
     [XmlInclude(typeof(ZonaPirRadio)), XmlInclude(typeof(ZonaPirMicrowaveRadio)), XmlInclude(typeof(ZonaAntimaskRadio))]
-    public class ZonaBase : BaseEntity
+    public partial class ZonaBase : BaseEntity
     {
         public int AbsoluteID { get; set; }
         public int terminalID { get; set; }
@@ -34,7 +34,7 @@ namespace Model
         public List<Partition> partitions { get; set; } = new List<Partition>();
     }
 
-    public class ZonaFilare : ZonaBase
+    public partial class ZonaFilare : ZonaBase
     {
         public int tipo { get; set; }
         public int tipoTerminale { get; set; }
@@ -45,7 +45,7 @@ namespace Model
         public ZonaFilare Parent { get; set; }
     }
 
-    public class ZonaFilareProperties : BaseEntity
+    public partial class ZonaFilareProperties : BaseEntity
     {
         public int bilanciamento { get; set; }
         public string bilanciamentoDescr { get; set; }
@@ -53,7 +53,7 @@ namespace Model
         public ZonaFilare Parent { get; set; }
     }
 
-    public class ZonaReedRadio : ZonaBase
+    public partial class ZonaReedRadio : ZonaBase
     {
         public int tipo { get; set; }
         public int tipoTerminale { get; set; }
@@ -61,7 +61,7 @@ namespace Model
         public string tipoZonaDescr { get; set; }
     }
 
-    public class ZonaMemsRadio : ZonaBase
+    public partial class ZonaMemsRadio : ZonaBase
     {
         public int tipo { get; set; }
         public int tipoTerminale { get; set; }
@@ -69,7 +69,7 @@ namespace Model
         public string tipoZonaDescr { get; set; }
     }
 
-    public class ZonaPirRadio : ZonaBase
+    public partial class ZonaPirRadio : ZonaBase
     {
         public int tipo { get; set; }
         public int tipoTerminale { get; set; }
@@ -79,7 +79,7 @@ namespace Model
         public string sensibilitaInfrarossoDescr { get; set; }
     }
 
-    public class ZonaPirMicrowaveRadio : ZonaBase
+    public partial class ZonaPirMicrowaveRadio : ZonaBase
     {
         public int tipo { get; set; }
         public int tipoTerminale { get; set; }
@@ -91,7 +91,7 @@ namespace Model
         public string sensibilitaMicrowaveDescr { get; set; }
     }
 
-    public class ZonaAntimaskRadio : ZonaBase
+    public partial class ZonaAntimaskRadio : ZonaBase
     {
     }
 }

@@ -7,7 +7,7 @@ namespace ViewModel
     /// The event-log section (menu name "LOGGER"). No code reads the panel's log, so loggerRT holds
     /// only what its owner puts in it.
     /// </summary>
-    public class LoggerViewModel : MyViewModelBase
+    public partial class LoggerViewModel : MyViewModelBase
     {
         public LoggerViewModel() { Description = "LOGGER"; }
 

@@ -14,7 +14,7 @@ namespace ViewModel
     /// tabs, the solution being created, export and import, the settings, and the last error for the
     /// view to show.
     /// </summary>
-    public class MainWindowViewModel : BindableBase
+    public partial class MainWindowViewModel : BindableBase
     {
         #region Constructor
         public MainWindowViewModel() : this(new DataBaseManager())

@@ -3,7 +3,7 @@ namespace ViewModel
     /// <summary>
     /// View model of a solution tab's monitor window (one per tab).
     /// </summary>
-    public class MonitorWindowViewModel : MyViewModelBase
+    public partial class MonitorWindowViewModel : MyViewModelBase
     {
         public MonitorWindowViewModel() { Description = "Monitoraggio"; }
     }

@@ -4,7 +4,7 @@ namespace ViewModel
     /// Base of the view models of a solution tab's sections: the tab they belong to, and the name
     /// the tab's menu shows (an Italian key that the view localizes and gives an icon).
     /// </summary>
-    public class MyViewModelBase : BindableBase
+    public partial class MyViewModelBase : BindableBase
     {
         /// <summary>The solution tab holding this section.</summary>
         public UserTabViewModel MyParent { get; set; }

@@ -6,7 +6,7 @@ namespace ViewModel
     /// Detail panel of a zone. A double zone holds its second zone in MyEntity2; the panel's tabs
     /// choose which of the two is the list's selectedZone.
     /// </summary>
-    public class SelectedZoneViewModel : BindableBase
+    public partial class SelectedZoneViewModel : BindableBase
     {
         /// <summary>The zone list the zone belongs to.</summary>
         public ZonesViewModel MyParent { get; set; }

@@ -7,7 +7,7 @@ namespace ViewModel
     /// A section showing one list of the open solution's entities. Assigning a new list (on load or
     /// when a restore point is restored) refreshes every binding of the section.
     /// </summary>
-    public class ListaViewModel<T> : MyViewModelBase
+    public partial class ListaViewModel<T> : MyViewModelBase
     {
         public ListaViewModel(string description)
         {
@@ -23,7 +23,7 @@ namespace ViewModel
     }
 
     #region Sistema
-    public class CentraleViewModel : MyViewModelBase
+    public partial class CentraleViewModel : MyViewModelBase
     {
         public CentraleViewModel() { Description = "Parametri di Centrale"; }
 
@@ -35,13 +35,13 @@ namespace ViewModel
         }
     }
 
-    public class PartitionsViewModel : ListaViewModel<Partition>
+    public partial class PartitionsViewModel : ListaViewModel<Partition>
     {
         public PartitionsViewModel() : base("Aree") { }
         public ObservableCollection<Partition> partitions { get => MyList; set => MyList = value; }
     }
 
-    public class ZonesViewModel : ListaViewModel<ZonaBase>
+    public partial class ZonesViewModel : ListaViewModel<ZonaBase>
     {
         public ZonesViewModel() : base("Zone") { }
         public ObservableCollection<ZonaBase> zones { get => MyList; set => MyList = value; }
@@ -50,19 +50,19 @@ namespace ViewModel
         public ZonaBase selectedZone { get => _selectedZone; set => Set(ref _selectedZone, value); }
     }
 
-    public class OutputsViewModel : ListaViewModel<Output>
+    public partial class OutputsViewModel : ListaViewModel<Output>
     {
         public OutputsViewModel() : base("Uscite") { }
         public ObservableCollection<Output> outputs { get => MyList; set => MyList = value; }
     }
 
-    public class PanelUserProfilesViewModel : ListaViewModel<PanelUserProfile>
+    public partial class PanelUserProfilesViewModel : ListaViewModel<PanelUserProfile>
     {
         public PanelUserProfilesViewModel() : base("Profili") { }
         public ObservableCollection<PanelUserProfile> panelUserProfiles { get => MyList; set => MyList = value; }
     }
 
-    public class PanelUsersViewModel : ListaViewModel<PanelUser>
+    public partial class PanelUsersViewModel : ListaViewModel<PanelUser>
     {
         public PanelUsersViewModel() : base("Utenti") { }
         public ObservableCollection<PanelUser> panelUsers { get => MyList; set => MyList = value; }
@@ -70,31 +70,31 @@ namespace ViewModel
     #endregion Sistema
 
     #region Programmazione
-    public class ExceptionsViewModel : ListaViewModel<Exception>
+    public partial class ExceptionsViewModel : ListaViewModel<Exception>
     {
         public ExceptionsViewModel() : base("Eccezioni temporali") { }
         public ObservableCollection<Exception> exceptions { get => MyList; set => MyList = value; }
     }
 
-    public class LineeAttivazioneViewModel : ListaViewModel<LineaAttivazione>
+    public partial class LineeAttivazioneViewModel : ListaViewModel<LineaAttivazione>
     {
         public LineeAttivazioneViewModel() : base("Linee di Attivazione") { }
         public ObservableCollection<LineaAttivazione> linee { get => MyList; set => MyList = value; }
     }
 
-    public class ScenariAttivazioneViewModel : ListaViewModel<ScenarioAttivazione>
+    public partial class ScenariAttivazioneViewModel : ListaViewModel<ScenarioAttivazione>
     {
         public ScenariAttivazioneViewModel() : base("Scenari di Attivazione") { }
         public ObservableCollection<ScenarioAttivazione> ScenariAttivazione { get => MyList; set => MyList = value; }
     }
 
-    public class AutomatismiViewModel : ListaViewModel<Automatismo>
+    public partial class AutomatismiViewModel : ListaViewModel<Automatismo>
     {
         public AutomatismiViewModel() : base("Automatismi") { }
         public ObservableCollection<Automatismo> automatismi { get => MyList; set => MyList = value; }
     }
 
-    public class AutoarmingsViewModel : ListaViewModel<AutoArming>
+    public partial class AutoarmingsViewModel : ListaViewModel<AutoArming>
     {
         public AutoarmingsViewModel() : base("Autoinserimenti") { }
         public ObservableCollection<AutoArming> autoarmings { get => MyList; set => MyList = value; }
@@ -103,78 +103,78 @@ namespace ViewModel
 
     #region Periferiche
     /// <summary>The page adding and enrolling the devices of every kind.</summary>
-    public class DispositiviBusViewModel : MyViewModelBase
+    public partial class DispositiviBusViewModel : MyViewModelBase
     {
         public DispositiviBusViewModel() { Description = "Periferiche su Bus"; }
     }
 
-    public class KeyboardsViewModel : ListaViewModel<KeyboardBase>
+    public partial class KeyboardsViewModel : ListaViewModel<KeyboardBase>
     {
         public KeyboardsViewModel() : base("Tastiere") { }
         public ObservableCollection<KeyboardBase> keyboards { get => MyList; set => MyList = value; }
     }
 
-    public class ReadersViewModel : ListaViewModel<Reader>
+    public partial class ReadersViewModel : ListaViewModel<Reader>
     {
         public ReadersViewModel() : base("Lettori") { }
         public ObservableCollection<Reader> readers { get => MyList; set => MyList = value; }
     }
 
-    public class ExpansionsViewModel : ListaViewModel<Expansion>
+    public partial class ExpansionsViewModel : ListaViewModel<Expansion>
     {
         public ExpansionsViewModel() : base("Espansioni") { }
         public ObservableCollection<Expansion> expansions { get => MyList; set => MyList = value; }
     }
 
-    public class NexusViewModel : ListaViewModel<Nexus>
+    public partial class NexusViewModel : ListaViewModel<Nexus>
     {
         public NexusViewModel() : base("Nexus") { }
         public ObservableCollection<Nexus> nexusList { get => MyList; set => MyList = value; }
     }
 
-    public class SireneViewModel : ListaViewModel<Sirena>
+    public partial class SireneViewModel : ListaViewModel<Sirena>
     {
         public SireneViewModel() : base("Sirene") { }
     }
 
-    public class RadiosViewModel : ListaViewModel<RadioReceiver>
+    public partial class RadiosViewModel : ListaViewModel<RadioReceiver>
     {
         public RadiosViewModel() : base("Ricevitori radio") { }
         public ObservableCollection<RadioReceiver> radios { get => MyList; set => MyList = value; }
     }
 
-    public class RipetitoriViewModel : ListaViewModel<Ripetitore>
+    public partial class RipetitoriViewModel : ListaViewModel<Ripetitore>
     {
         public RipetitoriViewModel() : base("Ripetitori") { }
         public ObservableCollection<Ripetitore> ripetitori { get => MyList; set => MyList = value; }
     }
 
-    public class RadioChiaviViewModel : ListaViewModel<Radiochiave>
+    public partial class RadioChiaviViewModel : ListaViewModel<Radiochiave>
     {
         public RadioChiaviViewModel() : base("Radio chiavi") { }
         public ObservableCollection<Radiochiave> radioChiavi { get => MyList; set => MyList = value; }
     }
 
-    public class SensoriRivelatoriViewModel : ListaViewModel<SensoreRivelatoreBase>
+    public partial class SensoriRivelatoriViewModel : ListaViewModel<SensoreRivelatoreBase>
     {
         public SensoriRivelatoriViewModel() : base("Sensori e rivelatori") { }
         public ObservableCollection<SensoreRivelatoreBase> sensoriRivelatori { get => MyList; set => MyList = value; }
     }
 
-    public class SireneRadioViewModel : ListaViewModel<SirenaRadio>
+    public partial class SireneRadioViewModel : ListaViewModel<SirenaRadio>
     {
         public SireneRadioViewModel() : base("Sirene Radio") { }
     }
     #endregion Periferiche
 
     #region Notifiche
-    public class StazioniVigilanzaViewModel : ListaViewModel<StazioneVigilanza>
+    public partial class StazioniVigilanzaViewModel : ListaViewModel<StazioneVigilanza>
     {
         public StazioniVigilanzaViewModel() : base("Stazioni Vigilanza") { }
         public ObservableCollection<StazioneVigilanza> stazioniVigilanza { get => MyList; set => MyList = value; }
     }
 
-    public class NotificheUtenzaViewModel : MyViewModelBase
+    public partial class NotificheUtenzaViewModel : MyViewModelBase
     {
         public NotificheUtenzaViewModel() { Description = "Notifiche utenza"; }
 
@@ -192,7 +192,7 @@ namespace ViewModel
     }
 
     /// <summary>Notifications to the supervision stations; the solution files hold none yet, so the list starts empty.</summary>
-    public class NotificheVigilanzaViewModel : ListaViewModel<NotificaVigilanzaDigital>
+    public partial class NotificheVigilanzaViewModel : ListaViewModel<NotificaVigilanzaDigital>
     {
         public NotificheVigilanzaViewModel() : base("Notifiche vigilanza") { }
         public ObservableCollection<NotificaVigilanzaDigital> notificheVigilanzaDigital { get => MyList; set => MyList = value; }
@@ -200,7 +200,7 @@ namespace ViewModel
     #endregion Notifiche
 
     /// <summary>The compliance check window opened from the panel parameters.</summary>
-    public class NormativaWindowViewModel : MyViewModelBase
+    public partial class NormativaWindowViewModel : MyViewModelBase
     {
     }
 }

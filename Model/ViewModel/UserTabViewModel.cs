@@ -12,7 +12,7 @@ namespace ViewModel
     /// View model of one solution tab of the main window: the open solution loaded into its
     /// sections, the tab's dialogs and commands, and the history of the changes not saved yet.
     /// </summary>
-    public class UserTabViewModel : BindableBase
+    public partial class UserTabViewModel : BindableBase
     {
         #region Constructor
         public UserTabViewModel(MainWindowViewModel parent, Soluzione soluzione)

@@ -15,7 +15,7 @@ namespace Microsoft.Reporting.WinForms
 	}
 
 	/// <summary>A named set of rows handed to a report.</summary>
-	public class ReportDataSource
+	public partial class ReportDataSource
 	{
 		public ReportDataSource() { }
 
@@ -30,7 +30,7 @@ namespace Microsoft.Reporting.WinForms
 	}
 
 	/// <summary>A named report parameter and its values.</summary>
-	public class ReportParameter
+	public partial class ReportParameter
 	{
 		public ReportParameter(string name, string value, bool visible)
 		{
@@ -45,7 +45,7 @@ namespace Microsoft.Reporting.WinForms
 	}
 
 	/// <summary>What a subreport asks for: its name, its parameters, and the data sources the handler adds.</summary>
-	public class SubreportProcessingEventArgs : EventArgs
+	public partial class SubreportProcessingEventArgs : EventArgs
 	{
 		public SubreportProcessingEventArgs(string reportPath, Dictionary<string, ReportParameter> parameters)
 		{
@@ -64,7 +64,7 @@ namespace Microsoft.Reporting.WinForms
 	/// The report the viewer shows. ReportPath is kept but not read: no report definition ships, so
 	/// no subreport is named and SubreportProcessing is not raised.
 	/// </summary>
-	public class LocalReport
+	public partial class LocalReport
 	{
 		public string ReportPath { get; set; }
 		public bool EnableExternalImages { get; set; }
@@ -82,7 +82,7 @@ namespace Microsoft.Reporting.WinForms
 	/// <summary>
 	/// Shows the report: its parameters as text, then one grid per data source.
 	/// </summary>
-	public class ReportViewer : UserControl
+	public partial class ReportViewer : UserControl
 	{
 		public LocalReport LocalReport { get; } = new LocalReport();
 		public DisplayMode DisplayMode { get; private set; }

@@ -13,7 +13,7 @@ namespace MahApps.Metro.SimpleChildWindow
 	/// IsOpen to false.
 	/// </summary>
 	[TemplatePart(Name = "PART_Close", Type = typeof(Button))]
-	public class ChildWindow : ContentControl
+	public partial class ChildWindow : ContentControl
 	{
 		static ChildWindow()
 		{
