@@ -1642,6 +1642,8 @@ namespace View
                             db.InsertSensoriRivelatori(new List<SensoreRivelatoreBase>(s.sensoriQIR200W), newID);
 
                             db.InsertSensoriRivelatori(new List<SensoreRivelatoreBase>(s.sensoriQDT200W), newID);
+                            db.InsertNotificheVigilanza(s.notificheVigilanza, newID);
+                            db.InsertTastiereRadio(s.tastiereRadio, newID);
                         }
                     }
 

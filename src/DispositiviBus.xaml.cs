@@ -333,7 +333,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialSensoreRivelatore;
             qRCamera.myImage = ViewingPanelSensori;
             qRCamera.myToggle = btnQrCodeSensori;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
 
         }
 
@@ -342,7 +342,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialKey;
             qRCamera.myImage = ViewingPanelKeypads;
             qRCamera.myToggle = btnQrCodeKeypads;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeExp_Click(object sender, RoutedEventArgs e)
@@ -350,7 +350,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialExp;
             qRCamera.myImage = ViewingPanelExp;
             qRCamera.myToggle = btnQrCodeExp;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeReaders_Click(object sender, RoutedEventArgs e)
@@ -358,7 +358,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialReader;
             qRCamera.myImage = ViewingPanelReaders;
             qRCamera.myToggle = btnQrCodeReaders;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeRadioReceiver_Click(object sender, RoutedEventArgs e)
@@ -366,7 +366,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialRadioReceiver;
             qRCamera.myImage = ViewingPanelRadioReceivers;
             qRCamera.myToggle = btnQrCodeRadioReceiver;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeNexus_Click(object sender, RoutedEventArgs e)
@@ -374,7 +374,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialNexus;
             qRCamera.myImage = ViewingPanelNexus;
             qRCamera.myToggle = btnQrCodeNexus;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeRepeater_Click(object sender, RoutedEventArgs e)
@@ -382,7 +382,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialRipetitore;
             qRCamera.myImage = ViewingPanelRepeater;
             qRCamera.myToggle = btnQrCodeRepeater;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeRadioChiavi_Click(object sender, RoutedEventArgs e)
@@ -390,7 +390,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialRadioChiave;
             qRCamera.myImage = ViewingPanelRadioChiavi;
             qRCamera.myToggle = btnQrCodeRadioChiavi;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnCloseQrcodeExp_Click(object sender, RoutedEventArgs e)
@@ -433,7 +433,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialSirenaRadio;
             qRCamera.myImage = ViewingPanelSireneRadio;
             qRCamera.myToggle = btnQrCodeSireneRadio;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnCloseQrcodeSireneRadio_Click(object sender, RoutedEventArgs e)
@@ -459,7 +459,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialSir;
             qRCamera.myImage = ViewingPanelSir;
             qRCamera.myToggle = btnQrCodeSir;
-            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnCloseQrcodeSir_Click(object sender, RoutedEventArgs e)
@@ -731,9 +731,8 @@ namespace View
 
         /// <summary>
         /// The popup shows for three one-second steps, then enrollError, enrollDone and
-        /// enrollMessage are reset. Cancellation and any other exception reset the same three
-        /// fields but return false. The reset therefore always happens unless the view model itself
-        /// is missing.
+        /// enrollMessage are reset. Cancellation returns false and leaves them, since the caller
+        /// has just shown a new message; any other exception resets them and returns false.
         /// </summary>
         private async Task<bool> timerPopup()
         {
@@ -765,12 +764,9 @@ namespace View
             }
             catch (OperationCanceledException)
             {
-                (this.myVM as MyViewModelBase).MyParent.enrollError = false;
-                (this.myVM as MyViewModelBase).MyParent.enrollDone = false;
-                (this.myVM as MyViewModelBase).MyParent.enrollMessage = "";
                 return false;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 (this.myVM as MyViewModelBase).MyParent.enrollError = false;
                 (this.myVM as MyViewModelBase).MyParent.enrollDone = false;
@@ -805,7 +801,7 @@ namespace View
                         tokenSourceTime.Dispose();
                     }
                     // Fire and forget: the three-second timer resets enrollError, enrollDone and
-                    // enrollMessage when it ends or is cancelled. lastMessage is stored after
+                    // enrollMessage when it ends. lastMessage is stored after
                     // starting it so the next call can compare against it.
                     Task.Run(async () => await timerPopup());
                     lastMessage = (this.myVM as MyViewModelBase).MyParent.enrollMessage;
@@ -1322,10 +1318,9 @@ namespace View
         private void preparaTastiere(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.keyboardsViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            // The slot number is taken from the first entry that is still a candidate. The
-            // combined candidate-and-available lookup just above only decides whether any slot is
-            // offered at all. A null there gives -1, which later becomes the -99 marker.
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.keyboardsViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            // The slot is the first entry both free and not reserved. A null gives -1, which later
+            // becomes the -99 marker.
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             // Clearing availableCandidate reserves the slot inside this session, so the next scan
             // in the same multi-enrol window moves on to the following free slot. Without it, two
             // devices of one type would both receive the same EntityID.
@@ -1351,7 +1346,7 @@ namespace View
         private void preparaLettori(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.readersViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.readersViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1371,7 +1366,7 @@ namespace View
         private void preparaEspansioni(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.expansionsViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.expansionsViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1391,7 +1386,7 @@ namespace View
         private void preparaNexus(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.nexusViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.nexusViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             // Here the EntityID is assigned before the slot is reserved, unlike the other prepara
             // methods. Both steps run before anything reads them, so the order does not change the
             // result.
@@ -1414,7 +1409,7 @@ namespace View
         private void preparaRadioChiavi(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.radioChiaviViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.radioChiaviViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             // Radio keys get no default description here. addDeviceManually has already copied the
             // chosen user's description into newQR before decodeDevice runs.
             if (availableIndex != -1)
@@ -1434,7 +1429,7 @@ namespace View
         private void preparaRipetitori(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.ripetitoriViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.ripetitoriViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             // Repeaters get no default description either. addDeviceManually copies the chosen
             // receiver's description in when the prefix matches.
             if (availableIndex != -1)
@@ -1454,7 +1449,7 @@ namespace View
         private void preparaSensoriRivelatori(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.sensoriRivelatoriViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.sensoriRivelatoriViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1474,7 +1469,7 @@ namespace View
         private void preparaSirene(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.sireneViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.sireneViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1493,7 +1488,7 @@ namespace View
         private void preparaSireneRadio(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.sireneRadioViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.sireneRadioViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1513,7 +1508,7 @@ namespace View
         private void preparaRicevitori(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.radiosViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.radiosViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1596,7 +1591,7 @@ namespace View
                 } while (qRCamera.running);
 
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 throw;
             }

@@ -4,17 +4,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using Model;
-using View.UtilityView;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
-using View.ServerTecnicoService;
 using System.Data.SqlClient;
 using System.Resources;
-using View.Resource.Localization;
-using System.Data.Entity.Core.Objects;
 using System.Windows.Controls.Primitives;
 using ViewModel;
-using MvvmValidation;
 using Xceed.Wpf.Toolkit;
 
 #endregion // Using Directives

@@ -1,13 +1,9 @@
-using GalaSoft.MvvmLight.Messaging;
 using Infragistics.Windows.DataPresenter;
 using MaterialDesignThemes.Wpf;
 using Model;
-using Model.Enum;
-using Model.Manager;
 using System.Net.Cache;
 using System.Windows;
 using System.Windows.Controls;
-using ViewModel.Enum;
 
 namespace View
 {

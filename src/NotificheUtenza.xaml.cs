@@ -1,9 +1,7 @@
-using GalaSoft.MvvmLight.Command;
 using Infragistics.Windows.DataPresenter;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
-using static Model.Constants;
 using Model;
 using MaterialDesignThemes.Wpf;
 

@@ -1,4 +1,3 @@
-using GalaSoft.MvvmLight.Messaging;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Model;

@@ -5,7 +5,6 @@ namespace View
     using Infragistics.Windows.DataPresenter;
     using Infragistics.Windows.DataPresenter.Events;
     using TalmenexOvvioSDK;
-    using TalmenexOvvioSDK.Commands.SET;
     using Model;
     using System;
     using System.Collections.ObjectModel;
@@ -19,7 +18,6 @@ namespace View
     using System.Windows.Input;
     using Utility;
     using ViewModel;
-    using ViewModel.Dialogs;
     using Xceed.Wpf.Toolkit;
     using Xceed.Wpf.Toolkit.Primitives;
     /// <summary>
@@ -128,9 +126,8 @@ namespace View
             vm = this.DataContext as ReadersViewModel;
             XamDataGrid xamDataGrid = e.OriginalSource as XamDataGrid;
 
-            // This adds the same columns when exactly one record is in view. The loop count comes
-            // from the first reader's partitions, but the names still come from vm.partitions, so
-            // both lists must be the same length.
+            // This adds the same columns when exactly one record is in view, one per partition of
+            // vm.partitions.
             if (xamDataGrid.Records.Count == 1)
             {
                 if (vm.readers.Count > 0)
@@ -142,7 +139,7 @@ namespace View
                         return result == "PARTITION";
                     }))
                     {
-                        for (int i = 0; i < readerFromList.partitions.Count; i++)
+                        for (int i = 0; i < vm.partitions.Count; i++)
                         {
                             Field field = new Field();
                             ((FieldItem)field).Name = vm.partitions[i].Description.TrimEnd(Array.Empty<char>());
@@ -295,7 +292,7 @@ namespace View
                 {
                     vm = this.DataContext as ReadersViewModel;
                     // A serial that starts with this prefix switches the subtype to Fruttiera.
-                    if (s.Substring(0, 3) == Constants.PREFIX_LETTOREDAFRUTTO)
+                    if (s.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_LETTOREDAFRUTTO)
                     {
                         vm.Reader.sottoTipo = ReaderSubType.Fruttiera;
                     }
@@ -336,7 +333,7 @@ namespace View
             qRCamera.myTXTSerial = this.txtSerial;
             qRCamera.myImage = this.ViewingPanelReaders;
             qRCamera.myToggle = this.btnQrCodeReaders;
-            qRCamera.initializeCam(((MyViewModelBase)vm).MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((MyViewModelBase)vm).MyParent.myCam);
         }
 
         private void ToggledPopup_Closed(object sender, EventArgs e)

@@ -1,4 +1,3 @@
-using Commons;
 using Infragistics.Controls.Primitives;
 using Microsoft.Win32;
 using Model;

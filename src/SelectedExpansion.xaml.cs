@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Text.RegularExpressions;
-using InimOvvioSDK;
+using TalmenexOvvioSDK;
 using Model;
 using ViewModel;
 using Utility;
@@ -55,7 +55,7 @@ namespace View
                     // has stored it.
                     vm = this.DataContext as SelectedExpansionViewModel;
 
-                    if (word.Substring(0, 3) == Constants.PREFIX_ESPANSIONE5IO)
+                    if (word.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_ESPANSIONE5IO)
                     {
                         vm.MyEntity.sottoTipo = ExpansionSubType.EXPANSION5IO;
                     }
@@ -81,7 +81,7 @@ namespace View
             qRCamera.myToggle = btnQrCode;
             // The camera is a shared instance, so the serial box, preview image and toggle must be
             // pointed at this view before it starts.
-            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)

@@ -6,7 +6,6 @@ using View.UserControls;
 using Utility;
 using ViewModel;
 using Model;
-using GalaSoft.MvvmLight.Messaging;
 using System.Text.RegularExpressions;
 using TalmenexOvvioSDK;
 
@@ -65,7 +64,7 @@ namespace View
                     vm = DataContext as SelectedKeyboardBaseViewModel;
                     // The subtype is only ever set here. A serial with any other prefix keeps
                     // whatever subtype the entity already had.
-                    if (serial.Substring(0, 3) == Constants.PREFIX_TASTIERABASE)
+                    if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_TASTIERABASE)
                     {
                         vm.MyEntity.sottoTipo = KeyboardSubType.STA_30_10C_TF;
                     }
@@ -235,7 +234,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerial;
             qRCamera.myImage = ViewingPanel;
             qRCamera.myToggle = btnQrCode;
-            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
         }
         #endregion
         #endregion

@@ -1,13 +1,10 @@
 using MaterialDesignThemes.Wpf;
 using Microsoft.Win32;
 using Model;
-using Model.Dto;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Windows;
 using System.Windows.Controls;
-using View.Classes;
-using static OvvioServices.Ovvio.Services.UtentiServices;
 using MessageBox = System.Windows.MessageBox;
 namespace View
 {
@@ -15,7 +12,7 @@ public partial class SelectedNotificaUtenza : UserControl
 {
 #region ALLARMI AMBIENTALI SMS
 /// <summary>
-/// Clearing the environmental SMS group clears all seven of its children.
+/// Clearing the environmental SMS group clears all eight of its children.
 /// </summary>
 private void ChkAllarmiAmbientaliSMS_Unchecked(object sender, RoutedEventArgs e)
 {
@@ -34,6 +31,7 @@ if (chkCoSMS.IsChecked == true) chkCoSMS.IsChecked = false;
 if (chkAltaTemperaturaSMS.IsChecked == true) chkAltaTemperaturaSMS.IsChecked = false;
 if (chkBassaTemperaturaSMS.IsChecked == true) chkBassaTemperaturaSMS.IsChecked = false;
 if (chkEmergenzaSMS.IsChecked == true) chkEmergenzaSMS.IsChecked = false;
+if (chkSoccorsoMedicoSMS.IsChecked == true) chkSoccorsoMedicoSMS.IsChecked = false;
 }
 }
 /// <summary>
@@ -48,9 +46,9 @@ CheckBox chk = sender as CheckBox;
 // to mixed) after each one.
 if (chk.IsFocused && (bool)chk.IsChecked)
 if (chkIncendioSMS.IsChecked == true && chkAllagamentoSMS.IsChecked == true && chkGasSMS.IsChecked == true && chkCoSMS.IsChecked == true &&
-chkAltaTemperaturaSMS.IsChecked == true && chkBassaTemperaturaSMS.IsChecked == true && chkEmergenzaSMS.IsChecked == true)
+chkAltaTemperaturaSMS.IsChecked == true && chkBassaTemperaturaSMS.IsChecked == true && chkEmergenzaSMS.IsChecked == true && chkSoccorsoMedicoSMS.IsChecked == true)
 {
-// The group is fully ticked only when all seven children are ticked. One tick out of seven gives
+// The group is fully ticked only when all eight children are ticked. One tick out of eight gives
 // the mixed state instead.
 chkAllarmiAmbientaliSMS.IsChecked = true;
 }
@@ -68,10 +66,10 @@ CheckBox chk = sender as CheckBox;
 // group; children cleared by the group handler leave it untouched.
 if (chk.IsFocused && (bool)!chk.IsChecked)
 if (chkIncendioSMS.IsChecked == false && chkAllagamentoSMS.IsChecked == false && chkGasSMS.IsChecked == false && chkCoSMS.IsChecked == false &&
-chkAltaTemperaturaSMS.IsChecked == false && chkBassaTemperaturaSMS.IsChecked == false && chkEmergenzaSMS.IsChecked == false)
+chkAltaTemperaturaSMS.IsChecked == false && chkBassaTemperaturaSMS.IsChecked == false && chkEmergenzaSMS.IsChecked == false && chkSoccorsoMedicoSMS.IsChecked == false)
 {
-// The group is cleared only when all seven children are clear. Otherwise it goes to the mixed
-// state, so clearing one of seven ticked items turns the group mixed, not empty.
+// The group is cleared only when all eight children are clear. Otherwise it goes to the mixed
+// state, so clearing one of eight ticked items turns the group mixed, not empty.
 chkAllarmiAmbientaliSMS.IsChecked = false;
 }
 else
@@ -80,7 +78,7 @@ chkAllarmiAmbientaliSMS.IsChecked = null;
 
 /// <summary>
 /// Every child handler in this group forwards to the same two helpers, so the group state depends
-/// on the seven children tested there.
+/// on the eight children tested there.
 /// </summary>
 private void ChkIncendioSMS_Checked(object sender, RoutedEventArgs e)
 {
@@ -153,8 +151,7 @@ UncheckAllAllarmiAmbientaliSMS(sender);
 }
 
 /// <summary>
-/// This box forwards to the environmental helpers, but its own state is not one of the values they
-/// test or set.
+/// Medical aid is one of the group's items, as in the grid's environmental group.
 /// </summary>
 private void ChkSoccorsoMedicoSMS_Checked(object sender, RoutedEventArgs e)
 {
@@ -169,7 +166,7 @@ UncheckAllAllarmiAmbientaliSMS(sender);
 
 #region ALLARMI AMBIENTALI R-SMS
 /// <summary>
-/// Ticking the environmental R-SMS group ticks all seven of its children. Children in the mixed
+/// Ticking the environmental R-SMS group ticks all eight of its children. Children in the mixed
 /// (null) state are left as they are, because the tests compare only against false.
 /// </summary>
 private void ChkAllarmiAmbientali_RSMS_Checked(object sender, RoutedEventArgs e)
@@ -188,6 +185,7 @@ if (chkCo_RSMS.IsChecked == false) chkCo_RSMS.IsChecked = true;
 if (chkAltaTemperatura_RSMS.IsChecked == false) chkAltaTemperatura_RSMS.IsChecked = true;
 if (chkBassaTemperatura_RSMS.IsChecked == false) chkBassaTemperatura_RSMS.IsChecked = true;
 if (chkEmergenza_RSMS.IsChecked == false) chkEmergenza_RSMS.IsChecked = true;
+if (chkSoccorsoMedico_RSMS.IsChecked == false) chkSoccorsoMedico_RSMS.IsChecked = true;
 }
 }
 /// <summary>
@@ -206,17 +204,18 @@ if (chkCo_RSMS.IsChecked == true) chkCo_RSMS.IsChecked = false;
 if (chkAltaTemperatura_RSMS.IsChecked == true) chkAltaTemperatura_RSMS.IsChecked = false;
 if (chkBassaTemperatura_RSMS.IsChecked == true) chkBassaTemperatura_RSMS.IsChecked = false;
 if (chkEmergenza_RSMS.IsChecked == true) chkEmergenza_RSMS.IsChecked = false;
+if (chkSoccorsoMedico_RSMS.IsChecked == true) chkSoccorsoMedico_RSMS.IsChecked = false;
 }
 }
 /// <summary>
-/// Ticking the R-SMS group requires all seven R-SMS children to be ticked. Any mix gives null.
+/// Ticking the R-SMS group requires all eight R-SMS children to be ticked. Any mix gives null.
 /// </summary>
 private void checkAllAllarmiAmbientali_RSMS(object sender)
 {
 CheckBox chk = sender as CheckBox;
 if (chk.IsFocused && (bool)chk.IsChecked)
 if (chkIncendio_RSMS.IsChecked == true && chkAllagamento_RSMS.IsChecked == true && chkGas_RSMS.IsChecked == true && chkCo_RSMS.IsChecked == true &&
-chkAltaTemperatura_RSMS.IsChecked == true && chkBassaTemperatura_RSMS.IsChecked == true && chkEmergenza_RSMS.IsChecked == true)
+chkAltaTemperatura_RSMS.IsChecked == true && chkBassaTemperatura_RSMS.IsChecked == true && chkEmergenza_RSMS.IsChecked == true && chkSoccorsoMedico_RSMS.IsChecked == true)
 {
 chkAllarmiAmbientali_RSMS.IsChecked = true;
 }
@@ -224,14 +223,14 @@ else
 chkAllarmiAmbientali_RSMS.IsChecked = null;
 }
 /// <summary>
-/// Clearing the R-SMS group requires all seven R-SMS children to be clear. Any mix gives null.
+/// Clearing the R-SMS group requires all eight R-SMS children to be clear. Any mix gives null.
 /// </summary>
 private void UncheckAllAllarmiAmbientali_RSMS(object sender)
 {
 CheckBox chk = sender as CheckBox;
 if (chk.IsFocused && (bool)!chk.IsChecked)
 if (chkIncendio_RSMS.IsChecked == false && chkAllagamento_RSMS.IsChecked == false && chkGas_RSMS.IsChecked == false && chkCo_RSMS.IsChecked == false &&
-chkAltaTemperatura_RSMS.IsChecked == false && chkBassaTemperatura_RSMS.IsChecked == false && chkEmergenza_RSMS.IsChecked == false)
+chkAltaTemperatura_RSMS.IsChecked == false && chkBassaTemperatura_RSMS.IsChecked == false && chkEmergenza_RSMS.IsChecked == false && chkSoccorsoMedico_RSMS.IsChecked == false)
 {
 chkAllarmiAmbientali_RSMS.IsChecked = false;
 }

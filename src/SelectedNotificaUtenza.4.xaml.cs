@@ -1,5 +1,4 @@
 using MaterialDesignThemes.Wpf;
-using MenuItemContext;
 using Model;
 using System.Windows;
 using System.Windows.Controls;
@@ -32,10 +31,10 @@ namespace View
                     chkCoEmail.IsChecked == false &&
                     chkAltaTemperaturaEmail.IsChecked == false &&
                     chkBassaTemperaturaEmail.IsChecked == false && 
-                    chkEmergenzaEmail.IsChecked == false)
+                    chkEmergenzaEmail.IsChecked == false && chkSoccorsoMedicoEmail.IsChecked == false)
                 {
                     // Every child is clear, so the parent shows empty. Example: one child cleared
-                    // while the other six were already clear gives false.
+                    // while the other seven were already clear gives false.
                     chkAllarmiAmbientaliEmail.IsChecked = false;
                 }
                 else
@@ -143,6 +142,7 @@ namespace View
                 if (chkAltaTemperatura_REmail.IsChecked == false) chkAltaTemperatura_REmail.IsChecked = true;
                 if (chkBassaTemperatura_REmail.IsChecked == false) chkBassaTemperatura_REmail.IsChecked = true;
                 if (chkEmergenza_REmail.IsChecked == false) chkEmergenza_REmail.IsChecked = true;
+                if (chkSoccorsoMedico_REmail.IsChecked == false) chkSoccorsoMedico_REmail.IsChecked = true;
             }
         }
 
@@ -162,6 +162,7 @@ namespace View
                 if (chkAltaTemperatura_REmail.IsChecked == true) chkAltaTemperatura_REmail.IsChecked = false;
                 if (chkBassaTemperatura_REmail.IsChecked == true) chkBassaTemperatura_REmail.IsChecked = false;
                 if (chkEmergenza_REmail.IsChecked == true) chkEmergenza_REmail.IsChecked = false;
+                if (chkSoccorsoMedico_REmail.IsChecked == true) chkSoccorsoMedico_REmail.IsChecked = false;
             }
         }
         #endregion
@@ -169,7 +170,7 @@ namespace View
 
         /// <summary>
         /// This is the mirror of the clear case for the second email channel. After the user ticks
-        /// a child, the parent becomes full only if all seven listed children are true, and partial
+        /// a child, the parent becomes full only if all eight listed children are true, and partial
         /// otherwise.
         /// </summary>
         private void checkAllAllarmiAmbientali_REmail(object sender)
@@ -186,10 +187,10 @@ namespace View
                     chkCo_REmail.IsChecked == true &&
                     chkAltaTemperatura_REmail.IsChecked == true &&
                     chkBassaTemperatura_REmail.IsChecked == true &&
-                    chkEmergenza_REmail.IsChecked == true)
+                    chkEmergenza_REmail.IsChecked == true && chkSoccorsoMedico_REmail.IsChecked == true)
                 {
-                    // All seven children are ticked, so the parent shows full. Example: ticking
-                    // the last of seven unticked children gives true.
+                    // All eight children are ticked, so the parent shows full. Example: ticking
+                    // the last of eight unticked children gives true.
                     chkAllarmiAmbientali_REmail.IsChecked = true;
                 }
                 else
@@ -202,7 +203,7 @@ namespace View
         }
 
         /// <summary>
-        /// Recomputes the second-channel parent after a child is cleared. All seven false gives
+        /// Recomputes the second-channel parent after a child is cleared. All eight false gives
         /// empty, and any other mix gives partial.
         /// </summary>
         private void UncheckAllAllarmiAmbientali_REmail(object sender)
@@ -218,7 +219,7 @@ namespace View
                     chkCo_REmail.IsChecked == false &&
                     chkAltaTemperatura_REmail.IsChecked == false &&
                     chkBassaTemperatura_REmail.IsChecked == false &&
-                    chkEmergenza_REmail.IsChecked == false)
+                    chkEmergenza_REmail.IsChecked == false && chkSoccorsoMedico_REmail.IsChecked == false)
                 {
                     // No child in the group is ticked, so the parent shows empty.
                     chkAllarmiAmbientali_REmail.IsChecked = false;

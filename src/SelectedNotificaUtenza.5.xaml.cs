@@ -1,6 +1,5 @@
 namespace View
 {
-    using Ovvio.DataBridge.Model;
     using System.Windows;
     using System.Windows.Controls;
 

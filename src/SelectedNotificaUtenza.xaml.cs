@@ -20,10 +20,10 @@ namespace View
             // false.
             if (chkAllarmiAmbientaliChiamate.IsFocused && chkAllarmiAmbientaliChiamate.IsChecked == false)
             {
-                // The group box becomes false only when all seven environmental items are false.
+                // The group box becomes false only when all eight environmental items are false.
                 // If any is still true, the group box becomes null, which shows the mixed state.
                 // Example: clearing Gas while Fire is still ticked gives null.
-                if (chkIncendioChiamate.IsChecked == false && chkAllagamentoChiamate.IsChecked == false && chkGasChiamate.IsChecked == false && chkCoChiamate.IsChecked == false && chkAltaTemperaturaChiamate.IsChecked == false && chkBassaTemperaturaChiamate.IsChecked == false && chkEmergenzaChiamate.IsChecked == false)
+                if (chkIncendioChiamate.IsChecked == false && chkAllagamentoChiamate.IsChecked == false && chkGasChiamate.IsChecked == false && chkCoChiamate.IsChecked == false && chkAltaTemperaturaChiamate.IsChecked == false && chkBassaTemperaturaChiamate.IsChecked == false && chkEmergenzaChiamate.IsChecked == false && chkSoccorsoMedicoChiamate.IsChecked == false)
                 {
                     // A false group box set here raises its Unchecked handler, but that handler
                     // acts only while the group box has focus. Here the item has focus, so the
@@ -113,9 +113,7 @@ namespace View
         }
 
         /// <summary>
-        /// These handlers feed the same group updates, but the condition lists in those updates do
-        /// not include this item. Its own state therefore never decides whether the group box is
-        /// on, off or mixed.
+        /// Medical aid is one of the group's items, as in the grid's environmental group.
         /// </summary>
         private void ChkSoccorsoMedicoChiamate_Checked(object sender, RoutedEventArgs e)
         {
@@ -153,6 +151,8 @@ namespace View
                     this.chkBassaTemperatura_RChiamate.IsChecked = true;
                 if (chkEmergenza_RChiamate.IsChecked == false)
                     this.chkEmergenza_RChiamate.IsChecked = true;
+                if (chkSoccorsoMedico_RChiamate.IsChecked == false)
+                    this.chkSoccorsoMedico_RChiamate.IsChecked = true;
             }
         }
         /// <summary>
@@ -178,11 +178,13 @@ namespace View
                     this.chkBassaTemperatura_RChiamate.IsChecked = false;
                 if (chkEmergenza_RChiamate.IsChecked == true)
                     this.chkEmergenza_RChiamate.IsChecked = false;
+                if (chkSoccorsoMedico_RChiamate.IsChecked == true)
+                    this.chkSoccorsoMedico_RChiamate.IsChecked = false;
             }
         }
         /// <summary>
         /// Called with the restore item that was just ticked. The group box becomes true only if
-        /// all seven restore items are true, and null otherwise.
+        /// all eight restore items are true, and null otherwise.
         /// </summary>
         private void checkAllAllarmiAmbientali_RChiamate(object sender)
         {
@@ -191,9 +193,9 @@ namespace View
             // user click on an item recomputes the group box.
             if (chkAllarmiAmbientali_RChiamate.IsFocused && chkAllarmiAmbientali_RChiamate.IsChecked == true)
             {
-                // Example: ticking the seventh item while the other six are already true gives
-                // true. If only six of the seven are true, the result is null.
-                if (chkIncendio_RChiamate.IsChecked == true && chkAllagamento_RChiamate.IsChecked == true && chkGas_RChiamate.IsChecked == true && chkCo_RChiamate.IsChecked == true && chkAltaTemperatura_RChiamate.IsChecked == true && chkBassaTemperatura_RChiamate.IsChecked == true && chkEmergenza_RChiamate.IsChecked == true)
+                // Example: ticking the eighth item while the other seven are already true gives
+                // true. If only seven of the eight are true, the result is null.
+                if (chkIncendio_RChiamate.IsChecked == true && chkAllagamento_RChiamate.IsChecked == true && chkGas_RChiamate.IsChecked == true && chkCo_RChiamate.IsChecked == true && chkAltaTemperatura_RChiamate.IsChecked == true && chkBassaTemperatura_RChiamate.IsChecked == true && chkEmergenza_RChiamate.IsChecked == true && chkSoccorsoMedico_RChiamate.IsChecked == true)
                 {
                     this.chkAllarmiAmbientali_RChiamate.IsChecked = true;
                 }
@@ -205,7 +207,7 @@ namespace View
         }
         /// <summary>
         /// Called with the restore item that was just cleared. The group box becomes false only if
-        /// all seven restore items are false, and null otherwise.
+        /// all eight restore items are false, and null otherwise.
         /// </summary>
         private void UncheckAllAllarmiAmbientali_RChiamate(object sender)
         {
@@ -213,7 +215,7 @@ namespace View
             if (chkAllarmiAmbientali_RChiamate.IsFocused && chkAllarmiAmbientali_RChiamate.IsChecked == false)
             {
                 // Any item still true keeps the group box mixed instead of off.
-                if (chkIncendio_RChiamate.IsChecked == false && chkAllagamento_RChiamate.IsChecked == false && chkGas_RChiamate.IsChecked == false && chkCo_RChiamate.IsChecked == false && chkAltaTemperatura_RChiamate.IsChecked == false && chkBassaTemperatura_RChiamate.IsChecked == false && chkEmergenza_RChiamate.IsChecked == false)
+                if (chkIncendio_RChiamate.IsChecked == false && chkAllagamento_RChiamate.IsChecked == false && chkGas_RChiamate.IsChecked == false && chkCo_RChiamate.IsChecked == false && chkAltaTemperatura_RChiamate.IsChecked == false && chkBassaTemperatura_RChiamate.IsChecked == false && chkEmergenza_RChiamate.IsChecked == false && chkSoccorsoMedico_RChiamate.IsChecked == false)
                 {
                     this.chkAllarmiAmbientali_RChiamate.IsChecked = false;
                 }
@@ -298,8 +300,7 @@ namespace View
         }
 
         /// <summary>
-        /// This item reaches the group updates like the others, yet it is absent from their
-        /// condition lists and from the group tick and clear loops.
+        /// Medical aid is one of the restore group's items, as in the grid's environmental group.
         /// </summary>
         private void ChkSoccorsoMedico_RChiamate_Checked(object sender, RoutedEventArgs e)
         {

@@ -1,15 +1,11 @@
 using Model;
-using Ovvio.DataServices;
 using System.Dynamic;
 using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Security.Policy;
 using System.Windows;
 using System.Windows.Controls;
-using View.Components;
 using View.Converters;
-using ViewModel.NotificheVigilanza;
-using static By_alarmPlusManager.ModuloZoneUscita.ClassZoneUscita;
 
 namespace View
 {

@@ -9,63 +9,24 @@ using static TalmenexOvvioSDK.Constants;
 using MahApps.Metro.IconPacks;
 using Infragistics.Controls.Editors;
 using TalmenexOvvioSDK;
-using Utility.Event;
-using View.Behaviors;
 using Model;
-using Utility.Command;
-using Utility.Command.Register;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Timers;
-using Utility.Exceptions;
-using Utility.Attribute;
-using GalaSoft.MvvmLight.Command;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Helpers;
 using MahApps.Metro.Controls.Dialogs;
 using MaterialDesignThemes.Wpf;
 using Microsoft.Win32;
-using Model.Dispositivi.Abstract;
-using Model.ImpiantoNS;
-using Model.ImpiantoNS.AUXNS;
-using Model.ImpiantoNS.BridgeNS;
-using Model.ImpiantoNS.DomoticaNS;
-using Model.ImpiantoNS.FaseNS;
-using Model.ImpiantoNS.MacroFase;
-using Model.ImpiantoNS.ProgrammatoreOrarioNS;
-using Model.Registri;
-using Ovvio;
-using UtilityLanguageResources;
 using System.Windows.Threading;
-using Model.CloudChiamateInfo;
-using Model.ImpiantoNS.CentraleNS;
-using Utility.Simulators;
-using View.Controls;
-using Utility.Enum;
-using ViewModel.Anagrafica;
 using System.Collections.Concurrent;
-using Utility.Models;
 using System.Linq;
 using Model;
-using Model.Dispositivi.Abstract;
-using Model.ImpiantoNS;
-using Model.ImpiantoNS.AUXNS;
-using Model.ImpiantoNS.BridgeNS;
-using Model.ImpiantoNS.Capabilities;
-using Model.ImpiantoNS.DomoticaNS;
-using Model.ImpiantoNS.FaseNS;
-using Model.ImpiantoNS.ProgrammatoreOrarioNS;
-using Model.Registri;
 using System;
 using System.ComponentModel.Design;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Utility.Command;
-using Utility.Command.Register;
-using Utility.Event;
-using Utility.Simulators;
-using Model.ImpiantoNS.CentraleNS;
 using TalmenexOvvioSDK;
 
 namespace View
@@ -148,7 +109,7 @@ namespace View
             qRCamera.myToggle = btnQrCode;
             // vm is cast to SelectedEntityViewModel, and the camera device is read two parents up;
             // this throws if vm was never set.
-            qRCamera.initializeCam(((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
 
         }
 

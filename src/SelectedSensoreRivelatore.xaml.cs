@@ -9,63 +9,24 @@ using static TalmenexOvvioSDK.Constants;
 using MahApps.Metro.IconPacks;
 using Infragistics.Controls.Editors;
 using TalmenexOvvioSDK;
-using Utility.Event;
-using View.Behaviors;
 using Model;
-using Utility.Command;
-using Utility.Command.Register;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Timers;
-using Utility.Exceptions;
-using Utility.Attribute;
-using GalaSoft.MvvmLight.Command;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Helpers;
 using MahApps.Metro.Controls.Dialogs;
 using MaterialDesignThemes.Wpf;
 using Microsoft.Win32;
-using Model.Dispositivi.Abstract;
-using Model.ImpiantoNS;
-using Model.ImpiantoNS.AUXNS;
-using Model.ImpiantoNS.BridgeNS;
-using Model.ImpiantoNS.DomoticaNS;
-using Model.ImpiantoNS.FaseNS;
-using Model.ImpiantoNS.MacroFase;
-using Model.ImpiantoNS.ProgrammatoreOrarioNS;
-using Model.Registri;
-using Ovvio;
-using UtilityLanguageResources;
 using System.Windows.Threading;
-using Model.CloudChiamateInfo;
-using Model.ImpiantoNS.CentraleNS;
-using Utility.Simulators;
-using View.Controls;
-using Utility.Enum;
-using ViewModel.Anagrafica;
 using System.Collections.Concurrent;
-using Utility.Models;
 using System.Linq;
 using Model;
-using Model.Dispositivi.Abstract;
-using Model.ImpiantoNS;
-using Model.ImpiantoNS.AUXNS;
-using Model.ImpiantoNS.BridgeNS;
-using Model.ImpiantoNS.Capabilities;
-using Model.ImpiantoNS.DomoticaNS;
-using Model.ImpiantoNS.FaseNS;
-using Model.ImpiantoNS.ProgrammatoreOrarioNS;
-using Model.Registri;
 using System;
 using System.ComponentModel.Design;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Utility.Command;
-using Utility.Command.Register;
-using Utility.Event;
-using Utility.Simulators;
-using Model.ImpiantoNS.CentraleNS;
 using TalmenexOvvioSDK;
 
 namespace View
@@ -90,9 +51,8 @@ namespace View
 
         }
         /// <summary>
-        /// Keeps only ASCII letters and digits; this generic panel recognises only the
-        /// PREFIX_MC200S prefix and sets RADIO_DEV_MC200S, leaving the subtype unchanged for any
-        /// other serial.
+        /// Keeps only ASCII letters and digits; a known detector prefix sets the matching subtype,
+        /// leaving the subtype unchanged for any other serial.
         /// </summary>
         private void txtSerial_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -130,6 +90,10 @@ namespace View
                         // sottoTipo directly.
                         vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_MC200S;
                     }
+                    else if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_MC300) vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_MC300;
+                    else if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_QDT600W) vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_QDT600W;
+                    else if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_QIR200W) vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_QIR200W;
+                    else if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_QDT200W) vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_TYPE_QDT200W;
                 }
             }
         }
@@ -151,7 +115,7 @@ namespace View
             qRCamera.myImage = ViewingPanel;
             qRCamera.myToggle = btnQrCode;
             // This throws if vm is null or a parent in the chain is missing.
-            qRCamera.initializeCam(((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
         }
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {

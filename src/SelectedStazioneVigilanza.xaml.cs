@@ -66,6 +66,8 @@ namespace View
         private void cmbtipoCriptazione_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             var myControl = sender as ComboBox;
+            // Only a type the user picks clears the key: a station's panel showing its stored type keeps the stored key.
+            string chiave = myControl.IsKeyboardFocusWithin ? "" : txtChiave.Text;
 
             // SelectedIndex is compared to TipoCifratura values, so the list order must match the
             // enum. MaxLength is the key length in characters.
@@ -89,6 +91,7 @@ namespace View
                 txtChiave.Text = "";
                 txtChiave.MaxLength = 16;
             }
+            txtChiave.Text = chiave;
 
         }
 

@@ -1,6 +1,6 @@
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Windows.Utilities;
+using Infragistics.Windows;
 using Model;
 using System;
 using System.Linq;
@@ -137,7 +137,7 @@ namespace View
                 if (ds == SireneRadioSubType.BASE)
                 {
                     // Choosing BASE replaces whatever serial was there with this fixed default.
-                    vm.Entity.serialNumber = "2C800000000032";
+                    vm.Entity.serialNumber = TalmenexOvvioSDK.Constants.PREFIX_SIRENA_RADIO + "00000000035";
                 }
 
             }
@@ -167,7 +167,7 @@ namespace View
             qRCamera.myToggle = btnQrCodeExp;
             // Uses vm as last assigned by another handler of this control, and the camera comes
             // from the parent view model.
-            qRCamera.initializeCam(vm.MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.myCam);
         }
 
         private void ToggledPopup_Closed(object sender, EventArgs e)

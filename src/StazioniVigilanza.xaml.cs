@@ -1,4 +1,3 @@
-using GalaSoft.MvvmLight.Messaging;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Model;
@@ -127,15 +126,15 @@ namespace View
             }
         }
         /// <summary>
-        /// This runs only when the grid holds exactly one record. It adds the area columns if they
-        /// are still missing, then makes sure each station holds an entry for every area, matched
-        /// by EntityID, adding the missing ones at the end of the list.
+        /// This runs whenever the grid holds records. It adds the area columns if they are still
+        /// missing, then makes sure each station holds an entry for every area, matched by
+        /// EntityID, adding the missing ones at the end of the list.
         /// </summary>
         private void Infragrid_RecordsInViewChanged(object sender, Infragistics.Windows.DataPresenter.Events.RecordsInViewChangedEventArgs e)
         {
             vm = this.DataContext as StazioniVigilanzaViewModel;
             XamDataGrid grid = e.OriginalSource as XamDataGrid;
-            if (grid.Records.Count == 1)
+            if (grid.Records.Count > 0)
             {
                 if (vm.stazioniVigilanza.Count > 0)
                 {

@@ -10,12 +10,11 @@ namespace View
     /// </summary>
     public partial class UcExpansion : UserControl
     {
-        ViewModel.UcExpansionViewModel vm = null;
+        ViewModel.UcExpansionViewModel vm => DataContext as ViewModel.UcExpansionViewModel;
 
         public UcExpansion()
         {
             InitializeComponent();
-            vm = this.DataContext as ViewModel.UcExpansionViewModel;
         }
 
         private void DragSource_Drop(object sender, Infragistics.DragDrop.DropEventArgs e)

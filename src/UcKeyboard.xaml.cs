@@ -10,13 +10,12 @@ namespace View
     /// </summary>
     public partial class UcKeyboard : UserControl
     {
-        ViewModel.UcKeyboardViewModel vm = null;
+        ViewModel.UcKeyboardViewModel vm => DataContext as ViewModel.UcKeyboardViewModel;
 
 
         public UcKeyboard()
         {
             InitializeComponent();
-            vm = DataContext as ViewModel.UcKeyboardViewModel;
         }
 
         int indexOfSource = 0; 

@@ -1,4 +1,3 @@
-using Model.ViewModel.ViewModel_Base;
 using System.Windows.Controls;
 using Utility;
 using static Utility.Utility;

@@ -12,14 +12,12 @@ namespace View
     public partial class UcPanelTerminalModel1 : UserControl
     {
         /// <summary>
-        /// Error display target; captured once in the constructor, so it stays null if DataContext
-        /// is not this view model type at that moment.
+        /// Error display target: the DataContext at the time of the error.
         /// </summary>
-        private UcPanelTerminalViewModelMELVETO vm = null;
+        private UcPanelTerminalViewModelMELVETO vm => DataContext as UcPanelTerminalViewModelMELVETO;
         public UcPanelTerminalModel1()
         {
             InitializeComponent();
-            vm = this.DataContext as UcPanelTerminalViewModelMELVETO;
         }
         /// <summary>
         /// Moves a terminal between bus devices. Any exception, including failed casts or a null
@@ -79,8 +77,6 @@ namespace View
             }
             catch (Exception ex)
             {
-                // If vm was null at construction, this line throws inside the catch and the error
-                // escapes the handler.
                 vm.exception = ex;
                 vm.exceptionVisibility = true;
             }

@@ -15,10 +15,9 @@ namespace View
         public UcQDT600W()
         {
             InitializeComponent();
-            vm = this.DataContext as UcQDT600WViewModel;
         }
 
-        UcQDT600WViewModel vm = null;
+        UcQDT600WViewModel vm => DataContext as UcQDT600WViewModel;
 
         private void DragSource_Drop(object sender, DropEventArgs e)
         {
@@ -56,8 +55,8 @@ namespace View
                     dispPanelViewModel = feUCpanel.DataContext as DispositivoBusViewModel;
                 }
 
-                // This local shadows the field. The drop is delegated to this control's
-                // DataContext, while the catch below uses the field set in the constructor.
+                // This local shadows the vm property. The drop is delegated to this control's
+                // DataContext, while the catch below uses the vm property.
                 var vm = this.DataContext as DispositivoBusViewModel;
 
                 // MELVETO panels keep their own terminals collection, so the target list is taken

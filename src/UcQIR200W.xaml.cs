@@ -15,10 +15,9 @@ namespace View
         public UcQIR200W()
         {
             InitializeComponent();
-            vm = this.DataContext as UcQIR200WViewModel;
         }
 
-        UcQIR200WViewModel vm = null;
+        UcQIR200WViewModel vm => DataContext as UcQIR200WViewModel;
 
         private void DragSource_Drop(object sender, DropEventArgs e)
         {
@@ -37,13 +36,13 @@ namespace View
                 UcTerminalViewModel targetViewModel = ((FrameworkElement)targetControl.Children[0]).DataContext as UcTerminalViewModel;
 
                 // The source list is read from the dragged terminal's direct visual parent, whose
-                // DataContext must be a UcMC300ViewModel.
+                // DataContext must be a UcQIR200WViewModel.
                 DependencyObject parentUC = VisualTreeHelper.GetParent(draggedControl);
                 FrameworkElement feUC = parentUC as FrameworkElement;
-                UcMC300ViewModel UcMC300ViewModel = null;
+                UcQIR200WViewModel UcMC300ViewModel = null;
                 if (feUC != null)
                 {
-                    UcMC300ViewModel = feUC.DataContext as UcMC300ViewModel;
+                    UcMC300ViewModel = feUC.DataContext as UcQIR200WViewModel;
                 }
 
                 // The target panel's direct visual parent holds the DispositivoBusViewModel, which
@@ -56,8 +55,8 @@ namespace View
                     dispPanelViewModel = feUCpanel.DataContext as DispositivoBusViewModel;
                 }
 
-                // This local shadows the field. The drop is delegated to this control's
-                // DataContext, while the catch below uses the field set in the constructor.
+                // This local shadows the vm property. The drop is delegated to this control's
+                // DataContext, while the catch below uses the vm property.
                 var vm = this.DataContext as DispositivoBusViewModel;
 
                 // MELVETO panels keep their own terminals collection, so the target list is taken

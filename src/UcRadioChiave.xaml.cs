@@ -13,11 +13,10 @@ namespace View
     public partial class UcRadioChiave : UserControl
     {
 
-        UcRadioChiaveViewModel vm = null;
+        UcRadioChiaveViewModel vm => DataContext as UcRadioChiaveViewModel;
         public UcRadioChiave()
         {
             InitializeComponent();
-            vm = this.DataContext as UcRadioChiaveViewModel;
         }
 
         private void DragSource_Drop(object sender, DropEventArgs e)

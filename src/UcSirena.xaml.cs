@@ -12,14 +12,12 @@ namespace View
     public partial class UcSirena : UserControl
     {
         /// <summary>
-        /// Captured once in the constructor; remains null if DataContext is not a UcSirenaViewModel
-        /// then.
+        /// The DataContext, read when a drop fails.
         /// </summary>
-        private UcSirenaViewModel vm = null;
+        private UcSirenaViewModel vm => DataContext as UcSirenaViewModel;
         public UcSirena()
         {
             InitializeComponent();
-            vm = this.DataContext as UcSirenaViewModel;
         }
 
         /// <summary>
@@ -86,8 +84,6 @@ namespace View
             }
             catch (Exception ex)
             {
-                // A null vm makes this throw inside the catch, so the original error is not
-                // displayed.
                 vm.exception = ex;
                 vm.exceptionVisibility = true;
             }

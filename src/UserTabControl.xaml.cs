@@ -426,7 +426,7 @@ namespace View
                     // Only the first macro of each user is read, so macroList must not be empty.
                     item.macro0_IsAntiintrusione = item.macroList[0].isAntiintrusione;
                     item.macro0_IsAutomazione = item.macroList[0].isDomotica;
-                    item.descrizioneProfilo = item.profile?.Description;
+                    item.descrizioneProfilo = item.profile.Description;
                     item.linguaDescr = langConverter.Convert(item.lingua, null, null, CultureInfo.CurrentCulture).ToString();
                     // A key serial of all F, all zero or empty counts as not enrolled. Any other
                     // value counts as enrolled.
@@ -535,12 +535,12 @@ namespace View
                         {
                             // Scenario entries are described only when a selected output or line
                             // with EntityID above 0 exists in its list.
-                            if (item2.outputs != null && item2.outputs.Count > 0 && item2.selectedOutput?.EntityID > 0)
+                            if (item2.outputs != null && item2.outputs.Count > 0 && item2.selectedOutput.EntityID > 0)
                                 item2.entitaDescr = item2.outputs.FirstOrDefault(a => a.EntityID == item2.selectedOutput.EntityID).Description;
                         }
                         else if (item2.usciteLinee == UsciteLinee.lines)
                         {
-                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.selectedLinea?.EntityID > 0)
+                            if (item2.lineeAttivazione != null && item2.lineeAttivazione.Count > 0 && item2.selectedLinea.EntityID > 0)
                                 item2.entitaDescr = item2.lineeAttivazione.FirstOrDefault(a => a.EntityID == item2.selectedLinea.EntityID).Description;
                         }
                         item2.scenarioDescr = item.Description;

@@ -31,6 +31,7 @@ namespace View
             {
 
               vm = this.DataContext as ZonesViewModel;
+                vm.AllineaPartizioni();
                 XamDataGrid dataGrid = e.OriginalSource as XamDataGrid;
                 if (vm.zones.Count > 0)
                 {
@@ -65,7 +66,7 @@ namespace View
                 // dinamic colum select 
                 CreateDynamicColumnField();
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // Errors are handed to the view model for display rather than thrown. If
                 // DataContext is not a ZonesViewModel, vm is null here as well.
@@ -78,6 +79,7 @@ namespace View
         private void InfragridZone_RecordsInViewChanged(object sender, RecordsInViewChangedEventArgs e)
         {
             vm = this.DataContext as ZonesViewModel;
+            vm.AllineaPartizioni();
             XamDataGrid dataGrid = e.OriginalSource as XamDataGrid;
 
             // Adds the partition columns when the grid holds exactly one record, for the case

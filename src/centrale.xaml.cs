@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Ovvio.Utility;
 using ViewModel;
 
 using Xceed.Wpf.Toolkit;
@@ -85,9 +84,7 @@ namespace View
             if (uD.Value > 99 && txtPeriodoPollingKNXUnit.Text == Properties.Resources.strDs)
             {
                 txtPeriodoPollingKNXUnit.Text = Properties.Resources.strSec;
-                // This divides by 50, not by 10, so 100 tenths of a second shows as 2 seconds
-                // rather than 10.
-                uD.Value = uD.Value / 50;
+                uD.Value = uD.Value / 10;
 
             }
 
@@ -243,8 +240,7 @@ namespace View
         {
             try
             {
-                // Because this is a local variable set to null, the null check below always
-                // passes, and a new window is built on every click.
+                // The tab's isWindowOpen, not this local, keeps a second window from being built.
                 WinNormativa popupWindow = null;
 
                 vm = DataContext as CentraleViewModel;
@@ -254,7 +250,7 @@ namespace View
                     //Solo per Norma 2 e 3
                     if ((int)vm.MyEntity.ProcedureGrado3 != 0)
                     {
-                        if (popupWindow == null)
+                        if (!vm.MyParent.isWindowOpen)
                         {
 
                             popupWindow = new WinNormativa();
@@ -273,8 +269,7 @@ namespace View
                                 vm.MyParent.normativaWindowViewModel.popolaListaGrado3();
                             }
 
-                            // isWindowOpen on the parent allows only one open window at a time; if
-                            // it is already set, the window built here is never shown.
+                            // isWindowOpen on the parent allows only one open window at a time.
                             if (!vm.MyParent.isWindowOpen)
                             {
                                 vm.MyParent.isWindowOpen = true;

@@ -94,7 +94,7 @@ namespace View
 
 
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
 
                 vm.exception = ex;
@@ -159,7 +159,7 @@ namespace View
 
 
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
 
                 vm.exception = ex;
@@ -189,7 +189,7 @@ namespace View
                     }
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 vm.exception = ex;
                 vm.exceptionVisibility = true;
@@ -226,7 +226,7 @@ namespace View
 
 
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
 
                 vm.exception = ex;
@@ -252,7 +252,7 @@ namespace View
 
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
 
                 vm.exception = ex;
@@ -276,7 +276,7 @@ namespace View
 
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
 
                 vm.exception = ex;
@@ -295,7 +295,7 @@ namespace View
                     e.Handled = true;
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 vm.exception = ex;
                 vm.exceptionVisibility = true;
@@ -374,7 +374,7 @@ namespace View
                 }
 
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 vm.exception = ex;
                 vm.exceptionVisibility = true;

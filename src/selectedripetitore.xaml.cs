@@ -51,7 +51,7 @@ namespace View
                 if (text.Length >= 3)
                 {
                     vm = this.DataContext as SelectedRipetitoreViewModel;
-                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_HOTSPOTRADIO)
+                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_RADIOREPEAT)
                     {
                         vm.MyEntity.sottoTipo = Model.RipetitoriSubType.hotspotRadio;
                     }
@@ -79,7 +79,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerial;
             qRCamera.myImage = ViewingPanel;
             qRCamera.myToggle = btnQrCode;
-            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)

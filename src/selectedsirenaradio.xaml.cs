@@ -50,9 +50,8 @@ namespace View
                 if (text.Length >= 3)
                 {
                     vm = this.DataContext as SelectedSirenaRadioViewModel;
-                    // Note that the prefix compared here is PREFIX_ESPANSIONE5IO, and a match sets
-                    // RADIO_DEVICE_SIRENAIP.
-                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_ESPANSIONE5IO)
+                    // A serial with the radio siren prefix sets RADIO_DEVICE_SIRENAIP.
+                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_SIRENA_RADIO)
                     {
                         vm.MyEntity.sottoTipo = Model.RADIO_DEV_TYPE_T.RADIO_DEVICE_SIRENAIP;
                     }
@@ -80,7 +79,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerial;
             qRCamera.myImage = ViewingPanel;
             qRCamera.myToggle = btnQrCode;
-            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
         }
 
         /// <summary>

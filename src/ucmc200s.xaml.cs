@@ -12,11 +12,10 @@ namespace View
     /// </summary>
     public partial class UcMC200S : UserControl
     {
-        private UcMC200SViewModel vm = null;
+        private UcMC200SViewModel vm => DataContext as UcMC200SViewModel;
         public UcMC200S()
         {
             InitializeComponent();
-            vm = this.DataContext as UcMC200SViewModel;
         }
         private void DragSource_Drop(object sender, DropEventArgs e)
         {
@@ -70,7 +69,7 @@ namespace View
             }
             catch (Exception ee)
             {
-                // The error is reported through the model captured when the control was built.
+                // The error is reported through the control's model.
                 vm.exception = ee;
                 vm.exceptionVisibility = true;
             }

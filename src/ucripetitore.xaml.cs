@@ -12,11 +12,10 @@ namespace View
     /// </summary>
     public partial class UcRipetitore : UserControl
     {
-        private UcRipetitoreViewModel vm = null;
+        private UcRipetitoreViewModel vm => DataContext as UcRipetitoreViewModel;
         public UcRipetitore()
         {
             InitializeComponent();
-            vm = this.DataContext as UcRipetitoreViewModel;
         }
 
         private void DragSource_Drop(object sender, DropEventArgs e)

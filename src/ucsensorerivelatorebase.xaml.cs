@@ -12,11 +12,10 @@ namespace View
     /// </summary>
     public partial class UcSensoreRivelatoreBase : UserControl
     {
-        private UcSensoreRivelatoreBaseViewModel vm = null;
+        private UcSensoreRivelatoreBaseViewModel vm => DataContext as UcSensoreRivelatoreBaseViewModel;
         public UcSensoreRivelatoreBase()
         {
             InitializeComponent();
-            vm = this.DataContext as UcSensoreRivelatoreBaseViewModel;
         }
 
         private void DragSource_Drop(object sender, DropEventArgs e)

@@ -12,11 +12,10 @@ namespace View
     /// </summary>
     public partial class UcSirenaRadio : UserControl
     {
-        private UcSirenaRadioViewModel vm = null;
+        private UcSirenaRadioViewModel vm => DataContext as UcSirenaRadioViewModel;
         public UcSirenaRadio()
         {
             InitializeComponent();
-            vm = this.DataContext as UcSirenaRadioViewModel;
         }
 
         private void DragSource_Drop(object sender, DropEventArgs e)

@@ -12,11 +12,10 @@ namespace View
     /// </summary>
     public partial class UcTastieraRadio : UserControl
     {
-        private UcTastieraRadioViewModel vm = null;
+        private UcTastieraRadioViewModel vm => DataContext as UcTastieraRadioViewModel;
         public UcTastieraRadio()
         {
             InitializeComponent();
-            vm = this.DataContext as UcTastieraRadioViewModel;
         }
 
         private void DragSource_Drop(object sender, DropEventArgs e)
@@ -73,8 +72,7 @@ namespace View
             }
             catch (Exception ee)
             {
-                // Drop failures are shown through the exception fields of the model captured at
-                // construction.
+                // Drop failures are shown through the exception fields of the control's model.
                 vm.exception = ee;
                 vm.exceptionVisibility = true;
             }

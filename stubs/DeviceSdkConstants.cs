@@ -3,12 +3,14 @@ namespace TalmenexOvvioSDK
 {
 	/// <summary>
 	/// A serial number is 14 characters: a 3-character model prefix, 9 digits and a 2-character
-	/// suffix telling a bus device from a radio device. The values are this stand-in's own.
+	/// suffix telling a bus device from a radio device. The values are this stand-in's own, but for
+	/// those of the placeholder serials the views write (the R prefixes, the reader, expansion and
+	/// communicator prefixes, the bus suffix).
 	/// </summary>
 	public static partial class Constants
 	{
 		#region Suffixes
-		public const string SUFFIX_BUSDEVICE = "01";
+		public const string SUFFIX_BUSDEVICE = "32";
 		public const string SUFFIX_RADIODEVICE = "35";
 		#endregion Suffixes
 
@@ -24,10 +26,10 @@ namespace TalmenexOvvioSDK
 		#region Bus devices
 		public const string PREFIX_TASTIERABASE = "043";
 		public const string PREFIX_TASTIERACOMPLETA = "044";
-		public const string PREFIX_LETTOREDAFRUTTO = "045";
-		public const string PREFIX_ESPANSIONE5IO = "046";
-		public const string PREFIX_COMUNICATOREMOBILE = "047";
-		public const string PREFIX_COMUNICATOREMOBILEBAT = "048";
+		public const string PREFIX_LETTOREDAFRUTTO = "2C3";
+		public const string PREFIX_ESPANSIONE5IO = "2C6";
+		public const string PREFIX_COMUNICATOREMOBILE = "2C5";
+		public const string PREFIX_COMUNICATOREMOBILEBAT = "2CA";
 		public const string PREFIX_HOTSPOTRADIO = "049";
 		public const string PREFIX_SIRENA_PIEZO = "050";
 		#endregion Bus devices
@@ -35,8 +37,8 @@ namespace TalmenexOvvioSDK
 		#region Radio devices
 		public const string PREFIX_RADIOREPEAT = "051";
 		public const string PREFIX_RADIOCHIAVI = "052";
-		public const string PREFIX_MC200S = "053";
-		public const string PREFIX_MC300 = "054";
+		public const string PREFIX_MC200S = "R0A";
+		public const string PREFIX_MC300 = "R03";
 		public const string PREFIX_QDT200W = "055";
 		public const string PREFIX_QDT600W = "056";
 		public const string PREFIX_QIR200W = "057";

@@ -1,12 +1,8 @@
-// Stand-in for the third-party WPF data grid library: a plain data grid with the records, events and helpers the views call.
+// Stand-in for the helpers and namespaces of the third-party WPF data grid library (the grid itself is in Infragistics.Windows.DataPresenter.cs).
 using System;
-using System.Collections;
-using System.Collections.ObjectModel;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Markup;
 using System.Windows.Media;
-using Infragistics.Windows.DataPresenter.Events;
 
 [assembly: XmlnsDefinition("http://infragistics.com/DataPresenter", "Infragistics.Windows.DataPresenter")]
 
@@ -49,88 +45,20 @@ namespace Infragistics.Windows.Editors
 	}
 }
 
-namespace Infragistics.Windows.DataPresenter
+namespace Infragistics.Windows.Editors.Events
 {
-	/// <summary>
-	/// Base of the data grids: shows DataSource (its items as rows, a column per property), with no
-	/// row for adding items. Each row is a DataRecordCellArea.
-	/// </summary>
-	public partial class DataPresenterBase : DataGrid
-	{
-		public DataPresenterBase()
-		{
-			CanUserAddRows = false;
-		}
-
-		public static readonly DependencyProperty DataSourceProperty =
-			DependencyProperty.Register("DataSource", typeof(IEnumerable), typeof(DataPresenterBase),
-				new PropertyMetadata(null, (d, e) => ((DataPresenterBase)d).ItemsSource = (IEnumerable)e.NewValue));
-
-		public IEnumerable DataSource
-		{
-			get { return (IEnumerable)GetValue(DataSourceProperty); }
-			set { SetValue(DataSourceProperty, value); }
-		}
-
-		/// <summary>Raised before a column's filter list opens; this grid has no filter lists, so it is not raised.</summary>
-		public event EventHandler<RecordFilterDropDownPopulatingEventArgs> RecordFilterDropDownPopulating;
-
-		/// <summary>Raised when the selected rows change.</summary>
-		public event EventHandler<SelectedItemsChangedEventArgs> SelectedItemsChanged;
-
-		protected override void OnSelectionChanged(SelectionChangedEventArgs e)
-		{
-			base.OnSelectionChanged(e);
-			SelectedItemsChanged?.Invoke(this, new SelectedItemsChangedEventArgs());
-		}
-
-		protected override DependencyObject GetContainerForItemOverride()
-		{
-			return new DataRecordCellArea();
-		}
-	}
-
-	public partial class XamDataGrid : DataPresenterBase { }
-
-	/// <summary>The row of a record: the area holding its cells.</summary>
-	public partial class DataRecordCellArea : DataGridRow { }
-
-	/// <summary>A row of a grid.</summary>
-	public partial class Record
-	{
-		public DataPresenterBase DataPresenter { get; set; }
-	}
-
-	/// <summary>A row that shows one item of the grid's DataSource.</summary>
-	public partial class DataRecord : Record
-	{
-		public object DataItem { get; set; }
-	}
-
-	/// <summary>The element showing one cell; Value is the cell's value.</summary>
-	public partial class CellValuePresenter : ContentControl
-	{
-		public static readonly DependencyProperty ValueProperty =
-			DependencyProperty.Register("Value", typeof(object), typeof(CellValuePresenter),
-				new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
-
-		public object Value
-		{
-			get { return GetValue(ValueProperty); }
-			set { SetValue(ValueProperty, value); }
-		}
-	}
-
-	/// <summary>An entry of a column's filter list.</summary>
-	public partial class FilterDropDownItem : Editors.ComboBoxDataItem { }
+	// The views import this namespace without using any of its types; this type only makes the namespace exist.
+	internal static class EditorsEventsNamespace { }
 }
 
-namespace Infragistics.Windows.DataPresenter.Events
+namespace Infragistics.Collections
 {
-	public partial class RecordFilterDropDownPopulatingEventArgs : EventArgs
-	{
-		public ObservableCollection<FilterDropDownItem> DropDownItems { get; } = new ObservableCollection<FilterDropDownItem>();
-	}
+	// The views import this namespace without using any of its types; this type only makes the namespace exist.
+	internal static class CollectionsNamespace { }
+}
 
-	public partial class SelectedItemsChangedEventArgs : EventArgs { }
+namespace Infragistics.Controls.Primitives
+{
+	// The views import this namespace without using any of its types; this type only makes the namespace exist.
+	internal static class PrimitivesNamespace { }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the window and flyout controls of the third-party window-chrome library: a plain window whose flyouts slide over its content.
+// Stand-in for the window, flyout and header controls of the third-party window-chrome library: a plain window whose flyouts slide over its content.
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
@@ -123,6 +123,23 @@ namespace MahApps.Metro.Controls
 				close.Click += (s, e) => IsOpen = false;
 			}
 		}
+	}
+}
+
+namespace MahApps.Metro.Controls
+{
+	/// <summary>A header above its content, drawn as a plain group box.</summary>
+	public partial class MetroHeader : GroupBox
+	{
+	}
+}
+
+namespace MahApps.Metro.IconPacks
+{
+	// The views import this namespace without using any of its types; this type only makes the
+	// namespace exist.
+	internal static class IconPacksNamespace
+	{
 	}
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for the busy indicator and the integer up-down box of the third-party WPF toolkit.
+// Stand-in for the busy indicator and the integer and decimal up-down boxes of the third-party WPF toolkit.
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -38,7 +38,7 @@ namespace Xceed.Wpf.Toolkit
 		}
 	}
 	/// <summary>
-	/// A whole number typed in a box or stepped by 1 with its two buttons (PART_Up, PART_Down in
+	/// A whole number typed in a box or stepped by Increment (1 unless set) with its two buttons (PART_Up, PART_Down in
 	/// Themes/Generic.xaml), kept between Minimum and Maximum. Each change raises ValueChanged.
 	/// </summary>
 	[TemplatePart(Name = "PART_Up", Type = typeof(ButtonBase))]
@@ -78,6 +78,16 @@ namespace Xceed.Wpf.Toolkit
 			set { SetValue(MaximumProperty, value); }
 		}
 
+		public static readonly DependencyProperty IncrementProperty =
+			DependencyProperty.Register("Increment", typeof(int?), typeof(IntegerUpDown), new PropertyMetadata(1));
+
+		/// <summary>The step of the two buttons.</summary>
+		public int? Increment
+		{
+			get { return (int?)GetValue(IncrementProperty); }
+			set { SetValue(IncrementProperty, value); }
+		}
+
 		public static readonly RoutedEvent ValueChangedEvent =
 			EventManager.RegisterRoutedEvent("ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(IntegerUpDown));
 
@@ -91,9 +101,9 @@ namespace Xceed.Wpf.Toolkit
 		{
 			base.OnApplyTemplate();
 			if (GetTemplateChild("PART_Up") is ButtonBase up)
-				up.Click += (s, e) => Value = Value.HasValue && Value < Maximum ? Value + 1 : Value ?? Math.Max(Minimum, 0);
+				up.Click += (s, e) => Value = Value.HasValue ? (int)Math.Min((long)Value.Value + (Increment ?? 1), Maximum) : Math.Max(Minimum, 0);
 			if (GetTemplateChild("PART_Down") is ButtonBase down)
-				down.Click += (s, e) => Value = Value.HasValue && Value > Minimum ? Value - 1 : Value ?? Math.Min(Maximum, 0);
+				down.Click += (s, e) => Value = Value.HasValue ? (int)Math.Max((long)Value.Value - (Increment ?? 1), Minimum) : Math.Min(Maximum, 0);
 		}
 
 		private static object CoerceValue(DependencyObject d, object value)
@@ -112,4 +122,103 @@ namespace Xceed.Wpf.Toolkit
 			((IntegerUpDown)d).RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
 		}
 	}
+
+	/// <summary>
+	/// A decimal number typed in a box or stepped by Increment (1 unless set) with its two buttons
+	/// (PART_Up, PART_Down in Themes/Generic.xaml), kept between Minimum and Maximum. Each change
+	/// raises ValueChanged.
+	/// </summary>
+	[TemplatePart(Name = "PART_Up", Type = typeof(ButtonBase))]
+	[TemplatePart(Name = "PART_Down", Type = typeof(ButtonBase))]
+	public partial class DoubleUpDown : Control
+	{
+		static DoubleUpDown()
+		{
+			DefaultStyleKeyProperty.OverrideMetadata(typeof(DoubleUpDown), new FrameworkPropertyMetadata(typeof(DoubleUpDown)));
+		}
+
+		public static readonly DependencyProperty ValueProperty =
+			DependencyProperty.Register("Value", typeof(double?), typeof(DoubleUpDown),
+				new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnValueChanged, CoerceValue));
+
+		public double? Value
+		{
+			get { return (double?)GetValue(ValueProperty); }
+			set { SetValue(ValueProperty, value); }
+		}
+
+		public static readonly DependencyProperty MinimumProperty =
+			DependencyProperty.Register("Minimum", typeof(double), typeof(DoubleUpDown), new PropertyMetadata(double.MinValue, OnLimitChanged));
+
+		public double Minimum
+		{
+			get { return (double)GetValue(MinimumProperty); }
+			set { SetValue(MinimumProperty, value); }
+		}
+
+		public static readonly DependencyProperty MaximumProperty =
+			DependencyProperty.Register("Maximum", typeof(double), typeof(DoubleUpDown), new PropertyMetadata(double.MaxValue, OnLimitChanged));
+
+		public double Maximum
+		{
+			get { return (double)GetValue(MaximumProperty); }
+			set { SetValue(MaximumProperty, value); }
+		}
+
+		public static readonly DependencyProperty IncrementProperty =
+			DependencyProperty.Register("Increment", typeof(double?), typeof(DoubleUpDown), new PropertyMetadata(1d));
+
+		/// <summary>The step of the two buttons.</summary>
+		public double? Increment
+		{
+			get { return (double?)GetValue(IncrementProperty); }
+			set { SetValue(IncrementProperty, value); }
+		}
+
+		public static readonly RoutedEvent ValueChangedEvent =
+			EventManager.RegisterRoutedEvent("ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(DoubleUpDown));
+
+		public event RoutedPropertyChangedEventHandler<object> ValueChanged
+		{
+			add { AddHandler(ValueChangedEvent, value); }
+			remove { RemoveHandler(ValueChangedEvent, value); }
+		}
+
+		public override void OnApplyTemplate()
+		{
+			base.OnApplyTemplate();
+			if (GetTemplateChild("PART_Up") is ButtonBase up)
+				up.Click += (s, e) => Value = Value.HasValue ? Value + (Increment ?? 1) : Math.Max(Minimum, 0);
+			if (GetTemplateChild("PART_Down") is ButtonBase down)
+				down.Click += (s, e) => Value = Value.HasValue ? Value - (Increment ?? 1) : Math.Min(Maximum, 0);
+		}
+
+		private static object CoerceValue(DependencyObject d, object value)
+		{
+			var box = (DoubleUpDown)d;
+			return value == null ? null : (object)Math.Max(box.Minimum, Math.Min(box.Maximum, (double)value));
+		}
+
+		private static void OnLimitChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+		{
+			d.CoerceValue(ValueProperty);
+		}
+
+		private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+		{
+			((DoubleUpDown)d).RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
+		}
+	}
+}
+
+namespace Xceed.Wpf.Toolkit.Primitives
+{
+	// The views import this namespace without using any of its types; this type only makes the namespace exist.
+	internal static class PrimitivesNamespace { }
+}
+
+namespace Xceed.Wpf.Toolkit.PropertyGrid.Editors
+{
+	// The views import this namespace without using any of its types; this type only makes the namespace exist.
+	internal static class EditorsNamespace { }
 }

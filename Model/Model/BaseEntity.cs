@@ -31,14 +31,16 @@ namespace Model
     /// <summary>A device wired on the panel's bus.</summary>
     public partial class BusDevice : BaseEntity
     {
-        public string serialNumber { get; set; }
+        private string _serialNumber;
+        public string serialNumber { get => _serialNumber; set { _serialNumber = value; OnPropertyChanged(); } }
         public int deviceType { get; set; }
     }
 
     /// <summary>A device that talks to the panel by radio.</summary>
     public partial class RadioDevice : BaseEntity
     {
-        public string serialNumber { get; set; }
+        private string _serialNumber;
+        public string serialNumber { get => _serialNumber; set { _serialNumber = value; OnPropertyChanged(); } }
         public int deviceType { get; set; }
     }
 }

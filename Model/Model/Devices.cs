@@ -91,7 +91,8 @@ namespace Model
     [XmlInclude(typeof(MC200S)), XmlInclude(typeof(MC300)), XmlInclude(typeof(QDT200W)), XmlInclude(typeof(QDT600W)), XmlInclude(typeof(QIR200W))]
     public partial class SensoreRivelatoreBase : RadioDevice
     {
-        public RADIO_DEV_TYPE_T sottoTipo { get; set; }
+        private RADIO_DEV_TYPE_T _sottoTipo;
+        public RADIO_DEV_TYPE_T sottoTipo { get => _sottoTipo; set { _sottoTipo = value; OnPropertyChanged(); } }
     }
 
     public partial class MC200S : SensoreRivelatoreBase { }

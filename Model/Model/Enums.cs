@@ -18,9 +18,12 @@ namespace Model
         [XmlIgnore] size125 = PANEL4
     }
 
-    public enum TipoLampeggio { sincrono, asincrono }
+    /// <summary>Siren flashing; the tone preview names slow and fast what the defaults call synchronous and asynchronous.</summary>
+    public enum TipoLampeggio { sincrono, asincrono, [XmlIgnore] Lento = sincrono, [XmlIgnore] Veloce = asincrono }
 
-    public enum TipoTonoAcustico { fisso, emergenza, fischio, cinguettio }
+    /// <summary>Siren tones 1 to 5 (the preview plays SuonoN.wav); the defaults name the first four one way, the preview another.</summary>
+    public enum TipoTonoAcustico { fisso, emergenza, fischio, cinguettio, SOS,
+        [XmlIgnore] Sirena = fisso, [XmlIgnore] Intrusione = emergenza, [XmlIgnore] Incendio = fischio, [XmlIgnore] Fuga = cinguettio }
 
     public enum OutputCategory { Generica, Input, Zona, Partizione, OUT, Schedulatore, Mixer, Sirena }
 
@@ -91,21 +94,31 @@ namespace Model
         [XmlIgnore] lines = Line
     }
 
-    public enum UsciteLineeScenari { outputs, lines, scenari }
+    /// <summary>What a macro's automation drives; Nessuno: nothing (a cleared macro).</summary>
+    public enum UsciteLineeScenari { outputs, lines, scenari, Nessuno, [XmlIgnore] none = Nessuno, [XmlIgnore] NONE = Nessuno, [XmlIgnore] no_output = Nessuno }
 
-    /// <summary>How the grade 3 procedures run: daily (grade 2 list) or weekly (grade 3 list).</summary>
+    /// <summary>The standard the panel follows: none, or grade 2 or 3 (whose procedures the standards window checks).</summary>
     public enum OVVIO_LAW_T
     {
-        Giornaliera = 0,
-        Settimanale = 1,
-        [XmlIgnore] _2 = Giornaliera,
-        [XmlIgnore] _3 = Settimanale
+        OVVIO_LAW_NONE = 0,
+        OVVIO_LAW_CEI_EN_50131_GRADE2 = 1,
+        OVVIO_LAW_CEI_EN_50131_GRADE3 = 2,
+        [XmlIgnore] _2 = OVVIO_LAW_CEI_EN_50131_GRADE2,
+        [XmlIgnore] _3 = OVVIO_LAW_CEI_EN_50131_GRADE3,
+        [XmlIgnore] Giornaliera = OVVIO_LAW_CEI_EN_50131_GRADE2,
+        [XmlIgnore] Settimanale = OVVIO_LAW_CEI_EN_50131_GRADE3
     }
 
     /// <summary>The kind of a radio detector; the report files each kind under its own heading.</summary>
-    public enum RADIO_DEV_TYPE_T { NONE = 0, ZONE_SMOKE, PIR, ZONE_TYPE_GAS, ZONE_TYPE_DUAL_ANTI, ZONE_TYPE_DUAL_ANTI_MW }
+    public enum RADIO_DEV_TYPE_T { NONE = 0, ZONE_SMOKE, PIR, ZONE_TYPE_GAS, ZONE_TYPE_DUAL_ANTI, ZONE_TYPE_DUAL_ANTI_MW,
+        [XmlIgnore] MC200S = ZONE_SMOKE, [XmlIgnore] RADIO_DEV_TYPE_MC200S = ZONE_SMOKE, [XmlIgnore] RADIO_DEV_MC200S = ZONE_SMOKE,
+        [XmlIgnore] MC300 = PIR, [XmlIgnore] RADIO_DEV_TYPE_MC300 = PIR, [XmlIgnore] RADIO_DEV_MC300 = PIR,
+        [XmlIgnore] QDT200W = ZONE_TYPE_GAS, [XmlIgnore] RADIO_DEV_TYPE_QDT200W = ZONE_TYPE_GAS,
+        [XmlIgnore] QDT600W = ZONE_TYPE_DUAL_ANTI, [XmlIgnore] RADIO_DEV_TYPE_QDT600W = ZONE_TYPE_DUAL_ANTI, [XmlIgnore] RADIO_DEV_QDT600W = ZONE_TYPE_DUAL_ANTI,
+        [XmlIgnore] QIR200W = ZONE_TYPE_DUAL_ANTI_MW, [XmlIgnore] RADIO_DEV_TYPE_QIR200W = ZONE_TYPE_DUAL_ANTI_MW, [XmlIgnore] RADIO_DEV_QIR200W = ZONE_TYPE_DUAL_ANTI_MW,
+        RADIO_DEV_TYPE_SIREN, [XmlIgnore] RADIO_DEVICE_SIRENAIP = RADIO_DEV_TYPE_SIREN, [XmlIgnore] BY_SIRENA_RADIO = RADIO_DEV_TYPE_SIREN }
 
-    public enum TipoCifratura { Nessuna = 0 }
+    public enum TipoCifratura { Nessuna = 0, AES_128 = 1, AES_192 = 2, AES_256 = 3 }
 
     public enum Months { January = 1, February, March, April, May, June, July, August, September, October, November, December }
 }
@@ -116,6 +129,7 @@ namespace Model
     {
         NONE = 0,
         [System.Xml.Serialization.XmlIgnore] no_action = NONE,
+        [System.Xml.Serialization.XmlIgnore] NESSUN_CONSENSO = NONE,
         [System.Xml.Serialization.XmlIgnore] none = NONE
     }
 

@@ -34,9 +34,10 @@ namespace Model
     public partial class StazioneVigilanza : BaseEntity
     {
         public int tipoNotifica { get; set; }
-        public TipoCifratura tipoChiaveCifraturaSIA_IP { get; set; }
+        public TipoCifratura tipoChiaveCifraturaSIA_IP { get => _tipoChiave; set { _tipoChiave = value; OnPropertyChanged(); } }
+        private TipoCifratura _tipoChiave;
         /// <summary>The station that takes over when this one is unreachable.</summary>
-        public StazioneVigilanza arcBackup { get; set; }
+        [XmlIgnore] public StazioneVigilanza arcBackup { get; set; }
         public string tipoStazioneDescr { get; set; }
         public string tipoCriptazioneDescr { get; set; }
         public string stazioneBackupDescr { get; set; }

@@ -6,7 +6,8 @@ namespace Model
     /// <summary>A partition (area) of the panel.</summary>
     public partial class Partition : BaseEntity
     {
-        public bool? isIn { get; set; }
+        private bool? _isIn;
+        public bool? isIn { get => _isIn; set { _isIn = value; OnPropertyChanged(); } }
         public bool isInEvid { get; set; }
     }
 

@@ -23,9 +23,9 @@ namespace ViewModel
         public static readonly string[] EntityTables =
         {
             "ParametriCentrale", "Stringhe", "CodiciSIA", "AttivazioniSireneCategoria", "Aree", "Eccezioni", "Zone",
-            "Uscite", "PanelUserProfiles", "PanelUsers", "StazioniVigilanza", "NotificheUtenza", "LineeAttivazione",
+            "Uscite", "PanelUserProfiles", "PanelUsers", "StazioniVigilanza", "NotificheUtenza", "NotificheVigilanza", "LineeAttivazione",
             "ScenariAttivazione", "Automatismi", "Autoinserimenti", "Espansioni", "Sirene", "SireneRadio",
-            "RicevitoriRadio", "Ripetitori", "RadioChiavi", "Keyboards", "Readers", "NexusList", "SensoriRivelatori"
+            "RicevitoriRadio", "Ripetitori", "RadioChiavi", "TastiereRadio", "Keyboards", "Readers", "NexusList", "SensoriRivelatori"
         };
 
         private readonly string path;
@@ -271,6 +271,7 @@ namespace ViewModel
             s.utenti = GetRows<PanelUser>("PanelUsers", soluzione);
             s.stazioni = GetRows<StazioneVigilanza>("StazioniVigilanza", soluzione);
             s.notificheUtenza = GetRows<NotificaBase>("NotificheUtenza", soluzione);
+            s.notificheVigilanza = GetRows<NotificaVigilanza>("NotificheVigilanza", soluzione);
             s.linee = GetRows<LineaAttivazione>("LineeAttivazione", soluzione);
             s.scenari = GetRows<ScenarioAttivazione>("ScenariAttivazione", soluzione);
             // The constructors pre-fill seven weekday lists, which the stored ones follow.
@@ -284,6 +285,7 @@ namespace ViewModel
             s.ricevitoriRadio = GetRows<RadioReceiver>("RicevitoriRadio", soluzione);
             s.ripetitoriRadio = GetRows<Ripetitore>("Ripetitori", soluzione);
             s.radiochiavi = GetRows<Radiochiave>("RadioChiavi", soluzione);
+            s.tastiereRadio = GetRows<TastieraRadio>("TastiereRadio", soluzione);
             List<KeyboardBase> tastiere = GetRows<KeyboardBase>("Keyboards", soluzione);
             s.tastiere = tastiere.Where(k => !(k is Keyboard)).ToList();
             s.tastiereComplete = tastiere.OfType<Keyboard>().ToList();
@@ -322,6 +324,7 @@ namespace ViewModel
                 InsertPanelUsers(s.utenti, id);
                 InsertStazioniVigilanza(s.stazioni, id);
                 InsertNotificheUtenza(s.notificheUtenza, id);
+                InsertNotificheVigilanza(s.notificheVigilanza, id);
                 InsertLineeAttivazione(s.linee, id);
                 InsertScenariAttivazione(s.scenari, id);
                 InsertAutomatismi(s.automatismi, id);
@@ -332,6 +335,7 @@ namespace ViewModel
                 InsertRicevitoriRadio(s.ricevitoriRadio, id);
                 InsertRipetitori(s.ripetitoriRadio, id);
                 InsertRadioChiavi(s.radiochiavi, id);
+                InsertTastiereRadio(s.tastiereRadio, id);
                 InsertKeyboards(s.tastiere.Concat(s.tastiereComplete).ToList(), id);
                 InsertReaders(s.lettori, id);
                 InsertNexusList(s.nexus, id);
@@ -390,6 +394,7 @@ namespace ViewModel
         public bool InsertPanelUsers(List<PanelUser> utenti, int soluzione) => InsertRows("PanelUsers", utenti, soluzione);
         public bool InsertStazioniVigilanza(List<StazioneVigilanza> stazioni, int soluzione) => InsertRows("StazioniVigilanza", stazioni, soluzione);
         public bool InsertNotificheUtenza<T>(List<T> notifiche, int soluzione) where T : NotificaBase => InsertRows("NotificheUtenza", notifiche, soluzione);
+        public bool InsertNotificheVigilanza(List<NotificaVigilanza> notifiche, int soluzione) => InsertRows("NotificheVigilanza", notifiche, soluzione);
         public bool InsertLineeAttivazione(List<LineaAttivazione> linee, int soluzione) => InsertRows("LineeAttivazione", linee, soluzione);
         public bool InsertScenariAttivazione(List<ScenarioAttivazione> scenari, int soluzione) => InsertRows("ScenariAttivazione", scenari, soluzione);
         public bool InsertAutomatismi(List<Automatismo> automatismi, int soluzione) => InsertRows("Automatismi", automatismi, soluzione);
@@ -400,6 +405,7 @@ namespace ViewModel
         public bool InsertRicevitoriRadio(List<RadioReceiver> ricevitori, int soluzione) => InsertRows("RicevitoriRadio", ricevitori, soluzione);
         public bool InsertRipetitori(List<Ripetitore> ripetitori, int soluzione) => InsertRows("Ripetitori", ripetitori, soluzione);
         public bool InsertRadioChiavi(List<Radiochiave> chiavi, int soluzione) => InsertRows("RadioChiavi", chiavi, soluzione);
+        public bool InsertTastiereRadio(List<TastieraRadio> tastiere, int soluzione) => InsertRows("TastiereRadio", tastiere, soluzione);
         public bool InsertKeyboards(List<KeyboardBase> tastiere, int soluzione) => InsertRows("Keyboards", tastiere, soluzione);
         public bool InsertReaders(List<Reader> lettori, int soluzione) => InsertRows("Readers", lettori, soluzione);
         public bool InsertNexusList(List<Nexus> nexus, int soluzione) => InsertRows("NexusList", nexus, soluzione);

@@ -191,7 +191,7 @@ namespace ViewModel
         public ObservableCollection<NotificaUtenzaPush> notificheUtenzaPush { get => _notificheUtenzaPush; set => Set(ref _notificheUtenzaPush, value); }
     }
 
-    /// <summary>Notifications to the supervision stations; the solution files hold none yet, so the list starts empty.</summary>
+    /// <summary>Notifications to the supervision stations, digital (MyList) and tones.</summary>
     public partial class NotificheVigilanzaViewModel : ListaViewModel<NotificaVigilanzaDigital>
     {
         public NotificheVigilanzaViewModel() : base("Notifiche vigilanza") { }

@@ -7,7 +7,7 @@ namespace ViewModel
     /// A whole solution as it goes in and out of a template file (.isln, a serialized
     /// List&lt;Soluzione&gt;) and of the database.
     /// </summary>
-    public class Soluzione
+    public partial class Soluzione
     {
         public Configuration config { get; set; }
         public Centrale centrale { get; set; }

@@ -24,7 +24,7 @@ namespace ViewModel
                 centraleViewModel, partitionsViewModel, zonesViewModel, outputsViewModel, panelUserProfilesViewModel, panelUsersViewModel,
                 exceptionsViewModel, lineeAttivazioneViewModel, scenariAttivazioneViewModel, automatismiViewModel, autoarmingsViewModel,
                 dispositiviBusViewModel, keyboardsViewModel, readersViewModel, expansionsViewModel, nexusViewModel, sireneViewModel,
-                radiosViewModel, ripetitoriViewModel, radioChiaviViewModel, sensoriRivelatoriViewModel, sireneRadioViewModel,
+                radiosViewModel, ripetitoriViewModel, radioChiaviViewModel, tastiereRadioViewModel, sensoriRivelatoriViewModel, sireneRadioViewModel,
                 stazioniVigilanzaViewModel, notificheUtenzaViewModel, notificheVigilanzaViewModel, loggerViewModel
             };
             foreach (MyViewModelBase sezione in sezioni)
@@ -155,6 +155,7 @@ namespace ViewModel
             radiosViewModel.radios = new ObservableCollection<RadioReceiver>(s.ricevitoriRadio);
             ripetitoriViewModel.ripetitori = new ObservableCollection<Ripetitore>(s.ripetitoriRadio);
             radioChiaviViewModel.radioChiavi = new ObservableCollection<Radiochiave>(s.radiochiavi);
+            tastiereRadioViewModel.tastiereRadio = new ObservableCollection<TastieraRadio>(s.tastiereRadio);
             sensoriRivelatoriViewModel.sensoriRivelatori = new ObservableCollection<SensoreRivelatoreBase>(s.sensoriMC200S.Cast<SensoreRivelatoreBase>().Concat(s.sensoriMC300).Concat(s.sensoriQDT600W).Concat(s.sensoriQIR200W).Concat(s.sensoriQDT200W));
             sireneRadioViewModel.MyList = new ObservableCollection<SirenaRadio>(s.sireneRadio);
             stazioniVigilanzaViewModel.stazioniVigilanza = new ObservableCollection<StazioneVigilanza>(s.stazioni);
@@ -162,6 +163,7 @@ namespace ViewModel
             notificheUtenzaViewModel.notificheUtenzaSMS = new ObservableCollection<NotificaUtenzaSMS>(s.notificheUtenza.OfType<NotificaUtenzaSMS>());
             notificheUtenzaViewModel.notificheUtenzaEmail = new ObservableCollection<NotificaUtenzaEmail>(s.notificheUtenza.OfType<NotificaUtenzaEmail>());
             notificheUtenzaViewModel.notificheUtenzaPush = new ObservableCollection<NotificaUtenzaPush>(s.notificheUtenza.OfType<NotificaUtenzaPush>());
+            CaricaNotificheVigilanza(s);
         }
 
         /// <summary>The solution as the sections hold it now, in the shape the database and the files take.</summary>
@@ -189,6 +191,7 @@ namespace ViewModel
                 utenti = panelUsersViewModel.panelUsers.ToList(),
                 stazioni = stazioniVigilanzaViewModel.stazioniVigilanza.ToList(),
                 notificheUtenza = n.notificheUtenzaChiamate.Cast<NotificaBase>().Concat(n.notificheUtenzaSMS).Concat(n.notificheUtenzaEmail).Concat(n.notificheUtenzaPush).ToList(),
+                notificheVigilanza = notificheVigilanzaViewModel.notificheVigilanzaDigital.Cast<NotificaVigilanza>().Concat(notificheVigilanzaViewModel.notificheVigilanzaTones).ToList(),
                 linee = lineeAttivazioneViewModel.linee.ToList(),
                 scenari = scenariAttivazioneViewModel.ScenariAttivazione.ToList(),
                 automatismi = automatismiViewModel.automatismi.ToList(),
@@ -199,6 +202,7 @@ namespace ViewModel
                 ricevitoriRadio = radiosViewModel.radios.ToList(),
                 ripetitoriRadio = ripetitoriViewModel.ripetitori.ToList(),
                 radiochiavi = radioChiaviViewModel.radioChiavi.ToList(),
+                tastiereRadio = tastiereRadioViewModel.tastiereRadio.ToList(),
                 tastiere = keyboardsViewModel.keyboards.Where(k => !(k is Keyboard)).ToList(),
                 tastiereComplete = keyboardsViewModel.keyboards.OfType<Keyboard>().ToList(),
                 lettori = readersViewModel.readers.ToList(),

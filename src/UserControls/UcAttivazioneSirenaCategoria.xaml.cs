@@ -186,7 +186,7 @@ namespace View.UserControls
                     }));
                 });
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // Only errors raised on the UI thread reach this catch; exceptions inside the task
                 // are not caught here.

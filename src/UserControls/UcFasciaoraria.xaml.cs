@@ -1,7 +1,4 @@
-using GalaSoft.MvvmLight;
-using GalaSoft.MvvmLight.CommandWpf;
 using System.Windows.Controls;
-using ModelFasceOrarie;
 using View;
 
 namespace View.UserControls

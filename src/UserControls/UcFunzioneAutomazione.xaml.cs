@@ -27,7 +27,7 @@ namespace View.UserControls
                     cmbAttivazione.SelectedIndex = -1;
                 }
             }
-            catch (Exception)
+            catch (System.Exception)
             {
             }
         }

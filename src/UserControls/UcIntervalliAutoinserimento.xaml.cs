@@ -1,4 +1,3 @@
-using ModelIntervalli;
 using System.Windows.Controls;
 using System.Windows.Input;
 

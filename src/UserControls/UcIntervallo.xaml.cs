@@ -1,7 +1,5 @@
-using GalaSoft.MvvmLight;
 using Xceed.Wpf.Toolkit;
 using System.Windows.Controls;
-using ModelIntervalli;
 using View;
 
 namespace View.UserControls

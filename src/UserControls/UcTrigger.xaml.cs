@@ -1,4 +1,3 @@
-using GalaSoft.MvvmLight;
 using Xceed.Wpf.Toolkit;
 using System.Windows.Controls;
 

@@ -1,4 +1,5 @@
 // Stand-in for the child-window control library's ChildWindow: a dialog drawn as an overlay inside its window while IsOpen is true.
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -8,9 +9,10 @@ namespace MahApps.Metro.SimpleChildWindow
 {
 	/// <summary>
 	/// Collapsed while closed; open, it covers the area it is placed in with a dimmed layer and
-	/// shows Title and content in a box in the middle (Themes/Generic.xaml). Every change of
-	/// IsOpen raises IsOpenChanged. With ShowCloseButton its close button (PART_Close) sets
-	/// IsOpen to false.
+	/// shows Title and content in a box in the middle (Themes/Generic.xaml). Closing first raises
+	/// Closing, whose handlers may cancel it (IsOpen then goes back to true). Every change of
+	/// IsOpen that stands raises IsOpenChanged. With ShowCloseButton its close button (PART_Close)
+	/// sets IsOpen to false.
 	/// </summary>
 	[TemplatePart(Name = "PART_Close", Type = typeof(Button))]
 	public partial class ChildWindow : ContentControl
@@ -71,9 +73,28 @@ namespace MahApps.Metro.SimpleChildWindow
 			}
 		}
 
+		/// <summary>Raised when the window is about to close; setting Cancel keeps it open.</summary>
+		public event CancelEventHandler Closing;
+
+		private bool _reopening;
+
 		private static void OnIsOpenChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
 			var child = (ChildWindow)d;
+			if (child._reopening)
+				return;
+			if (!(bool)e.NewValue && child.Closing != null)
+			{
+				var closing = new CancelEventArgs();
+				child.Closing(child, closing);
+				if (closing.Cancel)
+				{
+					child._reopening = true;
+					child.SetCurrentValue(IsOpenProperty, true);
+					child._reopening = false;
+					return;
+				}
+			}
 			child.Visibility = (bool)e.NewValue ? Visibility.Visible : Visibility.Collapsed;
 			child.RaiseEvent(new RoutedEventArgs(IsOpenChangedEvent, child));
 		}

@@ -1,0 +1,199 @@
+using System.Collections.ObjectModel;
+using System.Linq;
+using Model;
+
+namespace ViewModel
+{
+    #region Stazioni vigilanza
+    public partial class StazioniVigilanzaViewModel
+    {
+        /// <summary>The solution's areas: the list shows one column per area, bound to each station's partitions[i].isIn.</summary>
+        public ObservableCollection<Partition> partitions => MyParent?.partitionsViewModel.partitions ?? new ObservableCollection<Partition>();
+
+        /// <summary>The new station's description and notification type.</summary>
+        public string nuovaDescrizione { get; set; }
+        public int nuovoTipoNotifica { get; set; }
+
+        public RelayCommand AggiungiCommand => new RelayCommand(p => Aggiungi());
+        public RelayCommand EliminaCommand => new RelayCommand(p => Elimina());
+
+        /// <summary>Adds a station with the next number, an entry per area (none served) and polling every 60 seconds.</summary>
+        public StazioneVigilanza Aggiungi()
+        {
+            int id = stazioniVigilanza.Select(s => s.EntityID).DefaultIfEmpty(0).Max() + 1;
+            StazioneVigilanza sv = new StazioneVigilanza { EntityID = id, Description = string.IsNullOrWhiteSpace(nuovaDescrizione) ? "Stazione " + id : nuovaDescrizione, tipoNotifica = nuovoTipoNotifica, enable = 1 };
+            sv.partitions.AddRange(partitions.Select(a => new Partition { EntityID = a.EntityID, Description = a.Description, isIn = false }));
+            stazioniVigilanza.Add(sv);
+            return sv;
+        }
+
+        /// <summary>Deletes the checked stations; a station that had one of them as backup is left without backup.</summary>
+        public void Elimina()
+        {
+            foreach (StazioneVigilanza sv in stazioniVigilanza.Where(s => s.isChecked).ToList())
+                stazioniVigilanza.Remove(sv);
+            foreach (StazioneVigilanza sv in stazioniVigilanza.Where(s => s.arcBackup != null && !stazioniVigilanza.Contains(s.arcBackup)))
+                sv.arcBackup = null;
+            selectedStazione = null;
+        }
+
+        private StazioneVigilanza _selectedStazione;
+        /// <summary>The station whose detail panel shows beside the list.</summary>
+        public StazioneVigilanza selectedStazione
+        {
+            get => _selectedStazione;
+            set
+            {
+                Set(ref _selectedStazione, value);
+                selectedViewModel = value == null ? null : new SelectedStazioneVigilanzaViewModel { MyParent = this, MyEntity = value };
+            }
+        }
+    }
+
+    /// <summary>Detail panel of a supervision station.</summary>
+    public partial class SelectedStazioneVigilanzaViewModel : BindableBase
+    {
+        public StazioniVigilanzaViewModel MyParent { get; set; }
+        public StazioneVigilanza MyEntity { get; set; }
+        /// <summary>The stations that can back this one up: all the others.</summary>
+        public StazioneVigilanza[] stazioniBackup => MyParent.stazioniVigilanza.Where(s => s != MyEntity).ToArray();
+    }
+    #endregion Stazioni vigilanza
+
+    #region Notifiche utenza
+    public partial class NotificheUtenzaViewModel
+    {
+        public RelayCommand AggiungiCommand => new RelayCommand(p => Aggiungi(p as string));
+        public RelayCommand EliminaCommand => new RelayCommand(p => Elimina());
+
+        /// <summary>Adds a row to the channel named (Chiamate, SMS, Email, Push), numbered after the channel's last one.</summary>
+        public NotificaUtenza Aggiungi(string canale)
+        {
+            switch (canale)
+            {
+                case "SMS": return Nuova(notificheUtenzaSMS);
+                case "Email": return Nuova(notificheUtenzaEmail);
+                case "Push": return Nuova(notificheUtenzaPush);
+                default: return Nuova(notificheUtenzaChiamate);
+            }
+        }
+
+        private static T Nuova<T>(ObservableCollection<T> lista) where T : NotificaUtenza, new()
+        {
+            T n = new T { EntityID = lista.Select(a => a.EntityID).DefaultIfEmpty(0).Max() + 1, enable = 1 };
+            n.Description = n.EntityID.ToString();
+            lista.Add(n);
+            return n;
+        }
+
+        /// <summary>Deletes the checked rows of every channel.</summary>
+        public void Elimina()
+        {
+            Togli(notificheUtenzaChiamate); Togli(notificheUtenzaSMS); Togli(notificheUtenzaEmail); Togli(notificheUtenzaPush);
+            selectedNotifica = null;
+        }
+
+        private static void Togli<T>(ObservableCollection<T> lista) where T : NotificaBase
+        {
+            foreach (T n in lista.Where(a => a.isChecked).ToList())
+                lista.Remove(n);
+        }
+
+        private NotificaBase _selectedNotifica;
+        /// <summary>The row whose detail panel shows beside the grids.</summary>
+        public NotificaBase selectedNotifica
+        {
+            get => _selectedNotifica;
+            set
+            {
+                Set(ref _selectedNotifica, value);
+                selectedViewModel = value == null ? null : new SelectedNotificaUtenzaViewModel { MyParent = this, MyEntity = value };
+            }
+        }
+    }
+
+    /// <summary>Detail panel of a user notification: the events of its channel, one box each.</summary>
+    public partial class SelectedNotificaUtenzaViewModel : BindableBase
+    {
+        public NotificheUtenzaViewModel MyParent { get; set; }
+        public NotificaBase MyEntity { get; set; }
+        public bool chiamata => MyEntity is NotificaUtenzaChiamata;
+        public bool sms => MyEntity is NotificaUtenzaSMS;
+        public bool email => MyEntity is NotificaUtenzaEmail;
+    }
+    #endregion Notifiche utenza
+
+    #region Notifiche vigilanza
+    public partial class NotificheVigilanzaViewModel
+    {
+        private ObservableCollection<NotificaVigilanzaTones> _notificheVigilanzaTones = new ObservableCollection<NotificaVigilanzaTones>();
+        public ObservableCollection<NotificaVigilanzaTones> notificheVigilanzaTones { get => _notificheVigilanzaTones; set => Set(ref _notificheVigilanzaTones, value); }
+
+        /// <summary>What a new notification is for: the supervision stations of the solution.</summary>
+        public ObservableCollection<StazioneVigilanza> notificheVigilanzaCodiciUtente => MyParent?.stazioniVigilanzaViewModel.stazioniVigilanza;
+        private StazioneVigilanza _codiceUtente;
+        public StazioneVigilanza codiceUtente { get => _codiceUtente; set => Set(ref _codiceUtente, value); }
+
+        private bool _isDigitalOpen, _isTonesOpen, _isDeleteDigitalOpen, _isDeleteTonesOpen;
+        /// <summary>The dialogs childDigital, childTones, childDeleteDigital and childDeleteTones are open.</summary>
+        public bool isDigitalOpen { get => _isDigitalOpen; set => Set(ref _isDigitalOpen, value); }
+        public bool isTonesOpen { get => _isTonesOpen; set => Set(ref _isTonesOpen, value); }
+        public bool isDeleteDigitalOpen { get => _isDeleteDigitalOpen; set => Set(ref _isDeleteDigitalOpen, value); }
+        public bool isDeleteTonesOpen { get => _isDeleteTonesOpen; set => Set(ref _isDeleteTonesOpen, value); }
+
+        /// <summary>Parameter "Digital" or "Tones": opens its add dialog.</summary>
+        public RelayCommand ApriCommand => new RelayCommand(p => { codiceUtente = null; isDigitalOpen = (string)p == "Digital"; isTonesOpen = (string)p == "Tones"; });
+        /// <summary>Parameter "Digital" or "Tones": opens its delete confirmation.</summary>
+        public RelayCommand ApriEliminaCommand => new RelayCommand(p => { isDeleteDigitalOpen = (string)p == "Digital"; isDeleteTonesOpen = (string)p == "Tones"; });
+        public RelayCommand AggiungiCommand => new RelayCommand(p => Aggiungi((string)p));
+        public RelayCommand EliminaCommand => new RelayCommand(p => Elimina((string)p));
+        public RelayCommand AnnullaCommand => new RelayCommand(p => isDigitalOpen = isTonesOpen = isDeleteDigitalOpen = isDeleteTonesOpen = false);
+
+        /// <summary>Adds a digital or tones row for the chosen station (codiceUtente), and closes the dialog; without a station nothing is added.</summary>
+        public NotificaVigilanza Aggiungi(string tipo)
+        {
+            if (codiceUtente == null)
+                return null;
+            NotificaVigilanza n = tipo == "Tones" ? (NotificaVigilanza)new NotificaVigilanzaTones() : new NotificaVigilanzaDigital();
+            n.EntityID = notificheVigilanzaDigital.Cast<NotificaVigilanza>().Concat(notificheVigilanzaTones).Select(a => a.EntityID).DefaultIfEmpty(0).Max() + 1;
+            n.Description = codiceUtente.Description;
+            n.enable = 1;
+            if (n is NotificaVigilanzaTones t) notificheVigilanzaTones.Add(t); else notificheVigilanzaDigital.Add((NotificaVigilanzaDigital)n);
+            isDigitalOpen = isTonesOpen = false;
+            return n;
+        }
+
+        /// <summary>Deletes the checked rows of the digital or tones list, and closes the confirmation.</summary>
+        public void Elimina(string tipo)
+        {
+            if (tipo == "Tones")
+                foreach (NotificaVigilanzaTones n in notificheVigilanzaTones.Where(a => a.isChecked).ToList()) notificheVigilanzaTones.Remove(n);
+            else
+                foreach (NotificaVigilanzaDigital n in notificheVigilanzaDigital.Where(a => a.isChecked).ToList()) notificheVigilanzaDigital.Remove(n);
+            isDeleteDigitalOpen = isDeleteTonesOpen = false;
+            selectedNotifica = null;
+        }
+
+        private NotificaVigilanza _selectedNotifica;
+        /// <summary>The row whose detail panel shows beside the grids.</summary>
+        public NotificaVigilanza selectedNotifica
+        {
+            get => _selectedNotifica;
+            set
+            {
+                Set(ref _selectedNotifica, value);
+                selectedViewModel = value == null ? null : new SelectedNotificaVigilanzaViewModel { MyParent = this, MyEntity = value };
+            }
+        }
+    }
+
+    /// <summary>Detail panel of a supervision notification: the area and zone events of its kind.</summary>
+    public partial class SelectedNotificaVigilanzaViewModel : BindableBase
+    {
+        public NotificheVigilanzaViewModel MyParent { get; set; }
+        public NotificaVigilanza MyEntity { get; set; }
+        public bool tones => MyEntity is NotificaVigilanzaTones;
+        public bool digital => MyEntity is NotificaVigilanzaDigital;
+    }
+    #endregion Notifiche vigilanza
+}

@@ -1,0 +1,247 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Model;
+
+namespace ViewModel
+{
+    #region Lists
+    public partial class ListaViewModel<T>
+    {
+        /// <summary>Removes the ticked devices; the detail panel closes.</summary>
+        protected void EliminaSpuntati()
+        {
+            foreach (T e in MyList.Where(e => (e as BaseEntity)?.isChecked == true).ToList())
+                MyList.Remove(e);
+            selectedViewModel = null;
+        }
+
+        /// <summary>Refuses an add: the reason goes to the view; always false.</summary>
+        protected bool Rifiuta(string messaggio)
+        {
+            exception = new System.Exception(messaggio);
+            exceptionVisibility = true;
+            return false;
+        }
+    }
+
+    public partial class RadiosViewModel
+    {
+        private RadioReceiver _RadioReceiver = Modulo();
+        /// <summary>The add form's receiver.</summary>
+        public RadioReceiver RadioReceiver { get => _RadioReceiver; set => Set(ref _RadioReceiver, value); }
+
+        private static RadioReceiver Modulo() => new RadioReceiver { deviceTypeValues = BaseEntity.Sottotipi<RadioReceiverSubType>() };
+
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        public void Aggiungi()
+        {
+            int id = ProssimoIndice();
+            if (id < 0)
+                return;
+            radios.Add(new RadioReceiver { EntityID = id, enable = 1, serialNumber = RadioReceiver.serialNumber, sottoTipo = RadioReceiver.sottoTipo, Description = Descrizione(RadioReceiver.Description, MyParent?.MyParent?.defValues.RicevitoreRadio, id) });
+            RadioReceiver = Modulo();
+        }
+
+        private RadioReceiver _selected;
+        public RadioReceiver selectedItem
+        {
+            get => _selected;
+            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedRadioReceiverViewModel { MyParent = this, MyEntity = value }; }
+        }
+    }
+
+    public partial class RadioChiaviViewModel
+    {
+        private Radiochiave _Radiochiave = Modulo();
+        /// <summary>The add form's key; idUtente is the panel user chosen for it.</summary>
+        public Radiochiave Radiochiave { get => _Radiochiave; set => Set(ref _Radiochiave, value); }
+
+        private static Radiochiave Modulo() => new Radiochiave { deviceTypeValues = BaseEntity.Sottotipi<RadiochiaviSubType>() };
+
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        /// <summary>Adds the form's key for the chosen panel user (named after the user by default), with the macros of its four keys.</summary>
+        public void Aggiungi()
+        {
+            PanelUser utente = MyParent.panelUsersViewModel.panelUsers.FirstOrDefault(u => u.EntityID == Radiochiave.idUtente);
+            if (utente == null)
+            {
+                Rifiuta("Selezionare un utente");
+                return;
+            }
+            int id = ProssimoIndice();
+            if (id < 0)
+                return;
+            radioChiavi.Add(Nuova(id, Radiochiave.serialNumber, string.IsNullOrEmpty(Radiochiave.Description) ? utente.Description : Radiochiave.Description, utente.EntityID));
+            Radiochiave = Modulo();
+        }
+
+        /// <summary>A key of the user, with the macros of its keys 1 to 4 (InternalID 1 to 4).</summary>
+        public Radiochiave Nuova(int id, string serial, string descr, int idUtente)
+        {
+            Radiochiave k = new Radiochiave { EntityID = id, enable = 1, serialNumber = serial, Description = descr, idUtente = idUtente, macroList = Macros<Macro>(id, 4) };
+            k.macroList.ForEach(m => m.InternalID = m.EntityID);
+            return k;
+        }
+
+        private Radiochiave _selected;
+        public Radiochiave selectedItem
+        {
+            get => _selected;
+            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedRadioChiaveViewModel { MyParent = this, MyEntity = value }; }
+        }
+    }
+
+    /// <summary>The solution's radio keyboards.</summary>
+    public partial class TastiereRadioViewModel : ListaViewModel<TastieraRadio>
+    {
+        public TastiereRadioViewModel() : base("Tastiere Radio") { }
+        public ObservableCollection<TastieraRadio> tastiereRadio { get => MyList; set => MyList = value; }
+
+        private TastieraRadio _TastieraRadio = Modulo();
+        public TastieraRadio TastieraRadio { get => _TastieraRadio; set => Set(ref _TastieraRadio, value); }
+
+        private static TastieraRadio Modulo() => new TastieraRadio { deviceTypeValues = BaseEntity.Sottotipi<TastiereRadioSubType>() };
+
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        public void Aggiungi()
+        {
+            int id = ProssimoIndice();
+            if (id < 0)
+                return;
+            tastiereRadio.Add(new TastieraRadio { EntityID = id, enable = 1, serialNumber = TastieraRadio.serialNumber, sottoTipo = TastieraRadio.sottoTipo, Description = Descrizione(TastieraRadio.Description, "Tastiera radio", id) });
+            TastieraRadio = Modulo();
+        }
+
+        private TastieraRadio _selected;
+        public TastieraRadio selectedItem
+        {
+            get => _selected;
+            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedTastieraRadioViewModel { MyParent = this, MyEntity = value }; }
+        }
+    }
+
+    public partial class SireneRadioViewModel
+    {
+        private SirenaRadio _Entity = Modulo();
+        /// <summary>The add form's siren; its subtype list offers SireneRadioSubType.</summary>
+        public SirenaRadio Entity { get => _Entity; set => Set(ref _Entity, value); }
+
+        private static SirenaRadio Modulo() => new SirenaRadio { deviceTypeValues = BaseEntity.Sottotipi<SireneRadioSubType>() };
+
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        /// <summary>Adds the form's siren where the solution's firmware has radio sirens (ver_1_3_0), as the bus devices page checks.</summary>
+        public void Aggiungi()
+        {
+            if (!MyParent.ver_1_3_0)
+            {
+                Rifiuta("Sirene radio non ammesse da questo firmware");
+                return;
+            }
+            int id = ProssimoIndice();
+            if (id < 0)
+                return;
+            MyList.Add(new SirenaRadio { EntityID = id, enable = 1, serialNumber = Entity.serialNumber, Description = Descrizione(Entity.Description, MyParent.MyParent?.defValues.SirenaRadio, id) });
+            Entity = Modulo();
+        }
+
+        private SirenaRadio _selected;
+        public SirenaRadio selectedItem
+        {
+            get => _selected;
+            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedSirenaRadioViewModel { MyParent = this, MyEntity = value }; }
+        }
+    }
+
+    public partial class RipetitoriViewModel
+    {
+        private Ripetitore _selected;
+        /// <summary>The repeater whose detail panel shows: its serial and its receiver.</summary>
+        public Ripetitore selectedItem
+        {
+            get => _selected;
+            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedRipetitoreViewModel { MyParent = this, MyEntity = value }; }
+        }
+    }
+    #endregion Lists
+
+    #region Detail panels
+    public partial class SelectedRadioReceiverViewModel : BindableBase
+    {
+        public RadiosViewModel MyParent { get; set; }
+        public RadioReceiver MyEntity { get; set; }
+    }
+
+    /// <summary>Detail panel of a radio key: serial, its user and the macros of its four keys.</summary>
+    public partial class SelectedRadioChiaveViewModel : BindableBase
+    {
+        public RadioChiaviViewModel MyParent { get; set; }
+        public Radiochiave MyEntity { get; set; }
+    }
+
+    public partial class SelectedTastieraRadioViewModel : BindableBase
+    {
+        public TastiereRadioViewModel MyParent { get; set; }
+        public TastieraRadio MyEntity { get; set; }
+    }
+
+    /// <summary>Detail panel of a radio siren: serial, activations and autonomous activation.</summary>
+    public partial class SelectedSirenaRadioViewModel : BindableBase
+    {
+        public SireneRadioViewModel MyParent { get; set; }
+        public SirenaRadio MyEntity { get; set; }
+
+        /// <summary>The siren's activations, a new list after each add or delete so that the view redraws.</summary>
+        public List<AttivazioneSirene> attivazioni => MyEntity.attivazioni.ToList();
+        public IEnumerable categorie => BaseEntity.Sottotipi<CategoriaEvento>();
+
+        public RelayCommand AddAttivazioneCommand => new RelayCommand(p => Numera(() => MyEntity.attivazioni.Add(new AttivazioneSirene())));
+        /// <summary>Parameter: the activation to delete.</summary>
+        public RelayCommand DeleteAttivazioneCommand => new RelayCommand(p => Numera(() => MyEntity.attivazioni.Remove(p as AttivazioneSirene)));
+
+        /// <summary>After the change, numbers the activations as the template import does: EntityID their position, SirenaID the siren's, numAttivazioni their count.</summary>
+        private void Numera(Action modifica)
+        {
+            modifica();
+            for (int i = 0; i < MyEntity.attivazioni.Count; i++)
+            {
+                MyEntity.attivazioni[i].EntityID = i;
+                MyEntity.attivazioni[i].SirenaID = MyEntity.EntityID;
+            }
+            MyEntity.numAttivazioni = MyEntity.attivazioni.Count;
+            OnPropertyChanged(nameof(attivazioni));
+        }
+    }
+
+    /// <summary>Detail panel of a repeater: the receiver it talks to, among the solution's receivers.</summary>
+    public partial class SelectedRipetitoreViewModel : BindableBase
+    {
+        public RipetitoriViewModel MyParent { get; set; }
+        public Ripetitore MyEntity { get; set; }
+
+        public ObservableCollection<RadioReceiver> ricevitori => MyParent.MyParent.radiosViewModel.radios;
+
+        /// <summary>The repeater's receiver, found by idRicevitore; choosing one sets idRicevitore and ricevitore.</summary>
+        public RadioReceiver ricevitore
+        {
+            get => ricevitori.FirstOrDefault(r => r.EntityID == MyEntity.idRicevitore);
+            set
+            {
+                MyEntity.ricevitore = value;
+                MyEntity.idRicevitore = value?.EntityID ?? 0;
+                OnPropertyChanged();
+            }
+        }
+    }
+    #endregion Detail panels
+}

@@ -1,0 +1,398 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Model;
+
+namespace ViewModel
+{
+    #region Lists
+    public partial class ListaViewModel<T>
+    {
+        /// <summary>The number after the list's highest.</summary>
+        protected int ProssimoId() => MyList.OfType<BaseEntity>().Select(e => e.EntityID).DefaultIfEmpty(0).Max() + 1;
+
+        /// <summary>The description typed in the add form; an empty one takes the section's name and the number.</summary>
+        public string descrizioneNuova { get; set; }
+
+        /// <summary>Gives e the next number and the form's description, adds it, and empties the form.</summary>
+        protected E Aggiungi<E>(E e) where E : T
+        {
+            BaseEntity b = e as BaseEntity;
+            b.EntityID = ProssimoId();
+            b.Description = string.IsNullOrWhiteSpace(descrizioneNuova) ? Description + " " + b.EntityID : descrizioneNuova;
+            b.enable = 1;
+            MyList.Add(e);
+            descrizioneNuova = null;
+            OnPropertyChanged(nameof(descrizioneNuova));
+            return e;
+        }
+
+        /// <summary>The solution's partitions, none in, for a new entity.</summary>
+        protected List<Partition> NuoveAree() => MyParent.partitionsViewModel.partitions.Select(p => new Partition { EntityID = p.EntityID, Description = p.Description, isIn = false }).ToList();
+    }
+
+    public partial class OutputsViewModel
+    {
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new Output { categoria = OutputCategory.Generica }));
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        /// <summary>The output chosen in the list: the tab shows its activations.</summary>
+        public Output selectedItem
+        {
+            get => (selectedViewModel as SelectedOutputViewModel)?.MyEntity;
+            set => selectedViewModel = value == null ? null : new SelectedOutputViewModel { MyParent = this, MyEntity = value };
+        }
+    }
+
+    public partial class SireneViewModel
+    {
+        /// <summary>The add form's siren; its subtype list offers SireneBusSubType (the bus devices page reads it).</summary>
+        public Sirena Entity { get; } = new Sirena { deviceTypeValues = BaseEntity.Sottotipi<SireneBusSubType>() };
+
+        public RelayCommand AddCommand => new RelayCommand(p => AggiungiSirena());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        /// <summary>Adds a wired siren at the first free index, with the default description.</summary>
+        public Sirena AggiungiSirena()
+        {
+            int id = ProssimoIndice();
+            if (id < 0)
+                return null;
+            Sirena s = new Sirena { EntityID = id, enable = 1, Description = Descrizione(descrizioneNuova, MyParent.MyParent?.defValues.Sirena ?? "Sirena", id) };
+            MyList.Add(s);
+            descrizioneNuova = null;
+            OnPropertyChanged(nameof(descrizioneNuova));
+            return s;
+        }
+
+        public Sirena selectedItem
+        {
+            get => (selectedViewModel as SelectedSirenaViewModel)?.MyEntity;
+            set => selectedViewModel = value == null ? null : new SelectedSirenaViewModel { MyParent = this, MyEntity = value };
+        }
+    }
+
+    public partial class ExceptionsViewModel
+    {
+        /// <summary>The add form's exception: its months and days.</summary>
+        public Model.Exception nuova { get; private set; } = new Model.Exception { dayStart = 1, dayStop = 1 };
+        public Array mesi { get; } = Enum.GetValues(typeof(Months));
+
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        /// <summary>Adds the form's exception, refused when a day is outside 1 to 31.</summary>
+        public bool Aggiungi()
+        {
+            if (nuova.dayStart < 1 || nuova.dayStart > 31 || nuova.dayStop < 1 || nuova.dayStop > 31)
+                return Rifiuta("Giorno non valido");
+            nuova.meseStartString = nuova.monthStart.ToString();
+            nuova.meseStopString = nuova.monthStop.ToString();
+            Aggiungi(nuova);
+            nuova = new Model.Exception { dayStart = 1, dayStop = 1 };
+            OnPropertyChanged(nameof(nuova));
+            return true;
+        }
+    }
+
+    public partial class LineeAttivazioneViewModel
+    {
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new LineaAttivazione()));
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+    }
+
+    public partial class ScenariAttivazioneViewModel
+    {
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new ScenarioAttivazione()));
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        public ScenarioAttivazione selectedItem
+        {
+            get => (selectedViewModel as SelectedScenarioAttivazioneViewModel)?.MyEntity;
+            set => selectedViewModel = value == null ? null : new SelectedScenarioAttivazioneViewModel(this, value);
+        }
+    }
+
+    public partial class PanelUserProfilesViewModel
+    {
+        /// <summary>The solution's partitions: one column each, bound to every profile's partitions[i].isIn.</summary>
+        public ObservableCollection<Partition> partitions => MyParent?.partitionsViewModel.partitions ?? new ObservableCollection<Partition>();
+
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new PanelUserProfile { partitions = NuoveAree() }));
+        /// <summary>Deletes the ticked profiles; a user of one of them is left without profile.</summary>
+        public RelayCommand DeleteCommand => new RelayCommand(p =>
+        {
+            EliminaSpuntati();
+            foreach (PanelUser u in MyParent.panelUsersViewModel.panelUsers.Where(u => u.profile != null && panelUserProfiles.All(q => q.EntityID != u.profile.EntityID)))
+                u.profile = null;
+        });
+    }
+
+    public partial class PanelUsersViewModel
+    {
+        /// <summary>Adds a user with the first profile and the PIN macro (numbered with the user, as the template import wants).</summary>
+        public RelayCommand AddCommand => new RelayCommand(p =>
+        {
+            PanelUser u = Aggiungi(new PanelUser { pin = "", profile = MyParent.panelUserProfilesViewModel.panelUserProfiles.FirstOrDefault() });
+            u.macroList.Add(new Macro { EntityID = 1, deviceID = u.EntityID, partitions = NuoveAree() });
+        });
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        public PanelUser selectedItem
+        {
+            get => (selectedViewModel as SelectedPanelUserViewModel)?.MyEntity;
+            set => selectedViewModel = value == null ? null : new SelectedPanelUserViewModel { MyParent = this, MyEntity = value };
+        }
+    }
+
+    public partial class AutomatismiViewModel
+    {
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new Automatismo()));
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        public Automatismo selectedItem
+        {
+            get => (selectedViewModel as SelectedAutomatismoViewModel)?.MyEntity;
+            set => selectedViewModel = value == null ? null : new SelectedAutomatismoViewModel(this, value);
+        }
+    }
+
+    public partial class AutoarmingsViewModel
+    {
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new AutoArming { funzione = { partitions = NuoveAree() } }));
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        public AutoArming selectedItem
+        {
+            get => (selectedViewModel as SelectedAutoArmingViewModel)?.MyEntity;
+            set
+            {
+                // An auto-arming from a file may come without its partitions: it gets the solution's, none in.
+                if (value?.funzione.partitions.Count == 0)
+                    value.funzione.partitions = NuoveAree();
+                selectedViewModel = value == null ? null : new SelectedAutoArmingViewModel(this, value);
+            }
+        }
+    }
+    #endregion Lists
+
+    #region Detail panels
+    /// <summary>An output's activations, as the report prints them.</summary>
+    public partial class SelectedOutputViewModel : BindableBase
+    {
+        public OutputsViewModel MyParent { get; set; }
+        public Output MyEntity { get; set; }
+    }
+
+    /// <summary>Detail panel of a wired siren: serial, subtype and the timeout without the panel.</summary>
+    public partial class SelectedSirenaViewModel : BindableBase
+    {
+        public SireneViewModel MyParent { get; set; }
+        public Sirena MyEntity { get; set; }
+    }
+
+    /// <summary>Detail panel of a scenario: its activations, each an output or a line of the solution.</summary>
+    public partial class SelectedScenarioAttivazioneViewModel : BindableBase
+    {
+        public SelectedScenarioAttivazioneViewModel(ScenariAttivazioneViewModel parent, ScenarioAttivazione scenario)
+        {
+            MyParent = parent;
+            MyEntity = scenario;
+            // Read back from the database, an activation holds copies: it points at the solution's own output and line again.
+            foreach (AttivazioneScenario a in scenario.attivazioniScen)
+            {
+                a.selectedOutput = uscite.FirstOrDefault(o => o.EntityID == a.selectedOutput?.EntityID);
+                a.selectedLinea = linee.FirstOrDefault(l => l.EntityID == a.selectedLinea?.EntityID);
+            }
+        }
+
+        public ScenariAttivazioneViewModel MyParent { get; }
+        public ScenarioAttivazione MyEntity { get; }
+        public ObservableCollection<Output> uscite => MyParent.MyParent.outputsViewModel.outputs;
+        public ObservableCollection<LineaAttivazione> linee => MyParent.MyParent.lineeAttivazioneViewModel.linee;
+        public UsciteLinee[] tipi { get; } = { UsciteLinee.Uscite, UsciteLinee.Line };
+
+        /// <summary>The scenario's activations, a new list after each add or delete so that the view redraws.</summary>
+        public List<AttivazioneScenario> attivazioni => MyEntity.attivazioniScen.ToList();
+
+        public RelayCommand AddCommand => new RelayCommand(p => Modifica(() => MyEntity.attivazioniScen.Add(new AttivazioneScenario
+        {
+            EntityID = MyEntity.attivazioniScen.Select(a => a.EntityID).DefaultIfEmpty(0).Max() + 1,
+            outputs = uscite.ToList(),
+            lineeAttivazione = linee.ToList()
+        })));
+        /// <summary>Parameter: the activation to delete.</summary>
+        public RelayCommand DeleteCommand => new RelayCommand(p => Modifica(() => MyEntity.attivazioniScen.Remove(p as AttivazioneScenario)));
+
+        private void Modifica(Action modifica)
+        {
+            modifica();
+            OnPropertyChanged(nameof(attivazioni));
+        }
+    }
+
+    /// <summary>Detail panel of a panel user: PIN, phone numbers, profile and the PIN-recognition macro.</summary>
+    public partial class SelectedPanelUserViewModel : BindableBase
+    {
+        public PanelUsersViewModel MyParent { get; set; }
+        public PanelUser MyEntity { get; set; }
+        public ObservableCollection<PanelUserProfile> profili => MyParent.MyParent.panelUserProfilesViewModel.panelUserProfiles;
+
+        /// <summary>The user's profile among the solution's, found by EntityID.</summary>
+        public PanelUserProfile profilo
+        {
+            get => profili.FirstOrDefault(p => p.EntityID == MyEntity.profile?.EntityID);
+            set { MyEntity.profile = value; MyEntity.descrizioneProfilo = value?.Description; }
+        }
+    }
+
+    /// <summary>
+    /// Detail panel of a schedule (automation or auto-arming): one list of time bands a weekday,
+    /// the alternative triggers, the time exceptions it follows, and its function.
+    /// </summary>
+    public abstract partial class SelectedProgrammaViewModel<E, T> : BindableBase where E : BaseEntity where T : BaseEntity, new()
+    {
+        protected SelectedProgrammaViewModel(MyViewModelBase parent, E entity, List<List<T>> fasce, List<T> alternativi, List<Model.Exception> eccezioni)
+        {
+            MyParent = parent;
+            MyEntity = entity;
+            this.fasce = fasce;
+            this.alternativi = alternativi;
+            this.eccezioniScelte = eccezioni;
+        }
+
+        public MyViewModelBase MyParent { get; }
+        public E MyEntity { get; }
+        private readonly List<List<T>> fasce;
+        private readonly List<T> alternativi;
+        private readonly List<Model.Exception> eccezioniScelte;
+
+        /// <summary>The bands of each weekday (0 Sunday), new lists after each change so that the view redraws.</summary>
+        public List<List<T>> giorni => fasce.Select(g => g.ToList()).ToList();
+        public List<T> triggerAlternativi => alternativi.ToList();
+        public List<Model.Exception> eccezioni => eccezioniScelte.ToList();
+        /// <summary>The solution's time exceptions, to choose from.</summary>
+        public ObservableCollection<Model.Exception> eccezioniSoluzione => MyParent.MyParent.exceptionsViewModel.exceptions;
+        public ObservableCollection<Output> uscite => MyParent.MyParent.outputsViewModel.outputs;
+        public ObservableCollection<LineaAttivazione> linee => MyParent.MyParent.lineeAttivazioneViewModel.linee;
+        public ObservableCollection<ScenarioAttivazione> scenari => MyParent.MyParent.scenariAttivazioneViewModel.ScenariAttivazione;
+
+        /// <summary>Parameter: the weekday (0 Sunday … 6), as a number or its text.</summary>
+        public RelayCommand AddFasciaCommand => new RelayCommand(p => AggiungiFascia(Convert.ToInt32(p)));
+        /// <summary>Parameter: the band to delete.</summary>
+        public RelayCommand DeleteFasciaCommand => new RelayCommand(p => Modifica(() => fasce.ForEach(g => g.Remove((T)p))));
+        public RelayCommand AddAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Add(new T { EntityID = alternativi.Count + 1 })));
+        public RelayCommand DeleteAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Remove((T)p)));
+        /// <summary>Parameter: the solution's exception to follow; one already followed is not added twice.</summary>
+        public RelayCommand AddEccezioneCommand => new RelayCommand(p => Modifica(() => { if (p is Model.Exception e && eccezioniScelte.All(x => x.EntityID != e.EntityID)) eccezioniScelte.Add(e); }));
+        public RelayCommand DeleteEccezioneCommand => new RelayCommand(p => Modifica(() => eccezioniScelte.Remove((Model.Exception)p)));
+
+        public T AggiungiFascia(int giorno)
+        {
+            T t = new T { EntityID = fasce[giorno].Count + 1 };
+            Giorno(t, (DayOfWeek)giorno);
+            Modifica(() => fasce[giorno].Add(t));
+            return t;
+        }
+
+        protected abstract void Giorno(T t, DayOfWeek giorno);
+
+        private void Modifica(Action modifica)
+        {
+            modifica();
+            OnPropertyChanged(string.Empty);
+        }
+    }
+
+    public partial class SelectedAutomatismoViewModel : SelectedProgrammaViewModel<Automatismo, TriggerAutomatismo>
+    {
+        public SelectedAutomatismoViewModel(AutomatismiViewModel parent, Automatismo a) : base(parent, a, a.listaTrigger, a.listaTriggerAlternativi, a.eccezioni) { }
+        protected override void Giorno(TriggerAutomatismo t, DayOfWeek giorno) => t.dayStart = giorno;
+        public enOutputEvent[] azioni { get; } = { enOutputEvent.ON, enOutputEvent.OFF, enOutputEvent.TOGGLE };
+
+        /// <summary>
+        /// What the function drives, kept as the report reads it: an output by its AbsoluteID, a line
+        /// or a scenario by its EntityID less one. A cleared choice (null) leaves actionID as it is.
+        /// </summary>
+        public Output uscita
+        {
+            get => Scelta(UsciteLineeScenari.outputs) ? uscite.FirstOrDefault(o => o.AbsoluteID == MyEntity.funzione.actionID) : null;
+            set { if (value != null) MyEntity.funzione.actionID = value.AbsoluteID; }
+        }
+        public LineaAttivazione linea
+        {
+            get => Scelta(UsciteLineeScenari.lines) ? linee.FirstOrDefault(l => l.EntityID == MyEntity.funzione.actionID + 1) : null;
+            set { if (value != null) MyEntity.funzione.actionID = value.EntityID - 1; }
+        }
+        public ScenarioAttivazione scenario
+        {
+            get => Scelta(UsciteLineeScenari.scenari) ? scenari.FirstOrDefault(l => l.EntityID == MyEntity.funzione.actionID + 1) : null;
+            set { if (value != null) MyEntity.funzione.actionID = value.EntityID - 1; }
+        }
+        private bool Scelta(UsciteLineeScenari elemento) => MyEntity.funzione.automazioneElemento == elemento;
+    }
+
+    public partial class SelectedAutoArmingViewModel : SelectedProgrammaViewModel<AutoArming, TriggerAutoinserimento>
+    {
+        public SelectedAutoArmingViewModel(AutoarmingsViewModel parent, AutoArming a) : base(parent, a, a.listaTrigger, a.listaTriggerAlternativi, a.eccezioni) { }
+        protected override void Giorno(TriggerAutoinserimento t, DayOfWeek giorno) => t.dayStart = giorno;
+    }
+    #endregion Detail panels
+
+    #region Standards
+    /// <summary>One rule of a standard's grade and whether the solution keeps it (null: not checked yet).</summary>
+    public class RegolaNormativa : BindableBase
+    {
+        internal Func<UserTabViewModel, bool> verifica;
+        /// <summary>The rule's text key; the view localizes it.</summary>
+        public string Description { get; set; }
+        private bool? _rispettata;
+        public bool? rispettata { get => _rispettata; set => Set(ref _rispettata, value); }
+    }
+
+    public partial class NormativaWindowViewModel
+    {
+        public ObservableCollection<RegolaNormativa> regole { get; } = new ObservableCollection<RegolaNormativa>();
+
+        private static RegolaNormativa Regola(string chiave, Func<UserTabViewModel, bool> verifica) => new RegolaNormativa { Description = chiave, verifica = verifica };
+
+        /// <summary>A time in seconds, from a value and its unit (0 seconds, 1 minutes).</summary>
+        private static int Secondi(int valore, int unita) => unita == 1 ? valore * 60 : valore;
+
+        private static IEnumerable<RegolaNormativa> Grado2() => new[]
+        {
+            Regola("strRegolaRitardoNotifGuastiAlimInf10s", t => t.centraleViewModel.MyEntity.ritardoNotifGuastiAlim <= 10),
+            Regola("strRegolaRitardoNotificaGuastiCommInf1m", t => t.centraleViewModel.MyEntity.ritardoNotifGuastiCom <= 60),
+            Regola("strRegolaDurataSireneInf3m", t => t.centraleViewModel.MyEntity.attivazioniSirene.All(a => Secondi(a.durata, a.durataUM) <= 180)),
+        };
+
+        /// <summary>Grade 3 keeps grade 2's rules and adds the five-digit PIN of every user.</summary>
+        private static IEnumerable<RegolaNormativa> Grado3() => Grado2().Concat(new[]
+        {
+            Regola("strRegolaPinUtenteComposto5Cifre", t => t.panelUsersViewModel.panelUsers.All(u => (u.pin ?? "").Length >= 5)),
+        });
+
+        public void popolaListaGrado2() => Popola(Grado2());
+        public void popolaListaGrado3() => Popola(Grado3());
+        public void valutaListaGrado2() => Valuta(Grado2());
+        public void valutaListaGrado3() => Valuta(Grado3());
+
+        private void Popola(IEnumerable<RegolaNormativa> lista)
+        {
+            regole.Clear();
+            foreach (RegolaNormativa r in lista)
+                regole.Add(r);
+        }
+
+        /// <summary>Checks each rule of the grade against the open solution; the list is the grade's first.</summary>
+        private void Valuta(IEnumerable<RegolaNormativa> lista)
+        {
+            if (!regole.Select(r => r.Description).SequenceEqual(lista.Select(r => r.Description)))
+                Popola(lista);
+            foreach (RegolaNormativa r in regole)
+                r.rispettata = r.verifica(MyParent);
+        }
+    }
+    #endregion Standards
+}

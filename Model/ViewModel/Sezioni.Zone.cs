@@ -1,0 +1,242 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Model;
+
+namespace ViewModel
+{
+    public partial class ZonesViewModel
+    {
+        #region List
+        /// <summary>The solution's partitions; each zone holds one entry per partition, in this order.</summary>
+        public ObservableCollection<Partition> partitions => MyParent?.partitionsViewModel.partitions;
+
+        /// <summary>The attribute the dynamic column shows (index of the header combo); -1 for none.</summary>
+        public int selectedIndexColumnCombo { get; set; } = -1;
+
+        /// <summary>Lines every zone's partitions up with the solution's, by EntityID; a missing one is added, not in.</summary>
+        public void AllineaPartizioni()
+        {
+            foreach (ZonaBase zona in zones)
+                AllineaPartizioni(zona);
+        }
+
+        private void AllineaPartizioni(ZonaBase zona)
+        {
+            if (!zona.partitions.Select(q => q.EntityID).SequenceEqual(partitions.Select(p => p.EntityID)))
+                zona.partitions = partitions.Select(p => zona.partitions.FirstOrDefault(q => q.EntityID == p.EntityID) ?? new Partition { EntityID = p.EntityID, isIn = false }).ToList();
+            for (int i = 0; i < partitions.Count; i++)
+                zona.partitions[i].Description = partitions[i].Description;
+        }
+
+        /// <summary>The zone chosen in the list: the tab shows its detail panel.</summary>
+        public ZonaBase zonaSelezionata
+        {
+            get => (selectedViewModel as SelectedZoneViewModel)?.MyEntity;
+            set
+            {
+                selectedViewModel = value == null ? null : new SelectedZoneViewModel { MyParent = this, MyEntity = value };
+                selectedZone = value;
+            }
+        }
+        #endregion List
+
+        #region Add
+        private int _newEntityID, _newKind = -1, _newZoneType = -1, _newDeviceType;
+        private string _newDescription;
+        private int? _newTerminal;
+        /// <summary>The id of the zone to add; the first free one until one is typed.</summary>
+        public int newEntityID { get => _newEntityID > 0 ? _newEntityID : Enumerable.Range(1, zones.Count + 1).First(i => zones.All(z => z.EntityID != i)); set => Set(ref _newEntityID, value); }
+        public string newDescription { get => _newDescription; set => Set(ref _newDescription, value); }
+        /// <summary>0 wired, 1 reed, 2 MEMS, 3 PIR, 4 PIR-microwave, 5 antimask.</summary>
+        public int newKind { get => _newKind; set => Set(ref _newKind, value); }
+        public int newZoneType { get => _newZoneType; set => Set(ref _newZoneType, value); }
+        /// <summary>Where the terminal is: 0 the panel, 1 a bus device.</summary>
+        public int newDeviceType { get => _newDeviceType; set { Set(ref _newDeviceType, value); OnPropertyChanged(nameof(terminaliLiberi)); } }
+        public int? newTerminal { get => _newTerminal; set => Set(ref _newTerminal, value); }
+
+        /// <summary>The zone types, as the view's converters spell them; a zone's tipo is the index.</summary>
+        public string[] tipiZona { get; } = { "NON_USATA", "ISTANTANEA", "PERCORSO", "ISTANTANEA_PERCORSO", "ISTANTANEA_RIAVVIA_TEMPO_USCITA", "INGRESSO_USCITA",
+            "ISTANTANEA_INGRESSO_USCITA", "INGRESSO_USCITA_PERCORSO", "GIORNO_USCITA_EMERGENZA", "ANTIMASCHERAMENTO", "ORE24", "MANOMISSIONE", "PANICO", "RAPINA",
+            "INCENDIO", "ALLAGAMENTO", "GAS", "CO", "ALTA_TEMPERATURA", "BASSA_TEMPERATURA", "TECNICA", "COMANDO_IMPULSO", "COMANDO_ONOFF", "GUASTO" };
+
+        /// <summary>The terminals of the chosen place that no zone uses.</summary>
+        public IEnumerable<int> terminaliLiberi => Enumerable.Range(1, zones.Count + 1).Where(t => !zones.Any(z => z.deviceType == newDeviceType && z.terminalID == t)).ToList();
+
+        public RelayCommand AddCommand => new RelayCommand(p => Add());
+
+        /// <summary>Adds the zone the form describes; a missing choice or a taken id leaves the list as it is.</summary>
+        public bool Add()
+        {
+            string errore = string.IsNullOrWhiteSpace(newDescription) ? "Descrizione vuota" : newKind < 0 || newZoneType < 0 ? "Selezionare dispositivo e tipo zona"
+                : newTerminal == null ? "Selezionare il terminale" : zones.Any(z => z.EntityID == newEntityID) ? "Id " + newEntityID + " già in uso" : null;
+            if (errore != null)
+            {
+                exception = new System.Exception(errore);
+                exceptionVisibility = true;
+                return false;
+            }
+            ZonaBase zona;
+            switch (newKind)
+            {
+                case 0: zona = new ZonaFilare { tipo = newZoneType }; break;
+                case 1: zona = new ZonaReedRadio { tipo = newZoneType }; break;
+                case 2: zona = new ZonaMemsRadio { tipo = newZoneType }; break;
+                case 3: zona = new ZonaPirRadio { tipo = newZoneType }; break;
+                case 4: zona = new ZonaPirMicrowaveRadio { tipo = newZoneType }; break;
+                default: zona = new ZonaAntimaskRadio(); break;
+            }
+            zona.EntityID = zona.AbsoluteID = newEntityID;
+            zona.Description = newDescription;
+            zona.enable = 1;
+            zona.deviceType = newDeviceType;
+            zona.terminalID = newTerminal.Value;
+            AllineaPartizioni(zona);
+            zones.Add(zona);
+            newEntityID = 0;
+            newDescription = null;
+            newTerminal = null;
+            OnPropertyChanged(nameof(terminaliLiberi));
+            return true;
+        }
+        #endregion Add
+
+        #region Modify and delete
+        private bool _isModifyOpen, _isNoDeleteOpen;
+        /// <summary>The several-zones edit dialog is open.</summary>
+        public bool isModifyOpen { get => _isModifyOpen; set => Set(ref _isModifyOpen, value); }
+        /// <summary>Some ticked zones could not be deleted; the view tells so while true.</summary>
+        public bool isNoDeleteOpen { get => _isNoDeleteOpen; set => Set(ref _isNoDeleteOpen, value); }
+
+        private ZonaFilare _modifica;
+        /// <summary>
+        /// The values the several-zones edit gives the ticked zones: a partition whose isIn is null,
+        /// and a balance of -1 (with its thresholds), leave the zones as they are.
+        /// </summary>
+        public ZonaFilare modifica { get => _modifica; set => Set(ref _modifica, value); }
+
+        public RelayCommand ApriModificaCommand => new RelayCommand(p =>
+        {
+            modifica = new ZonaFilare { ZonaFilareProperties = { bilanciamento = -1 }, partitions = partitions.Select(a => new Partition { EntityID = a.EntityID, Description = a.Description }).ToList() };
+            isModifyOpen = true;
+        });
+
+        public RelayCommand ModifyCommand => new RelayCommand(p => Modify());
+
+        public RelayCommand DeleteCommand => new RelayCommand(p => Delete());
+
+        public void Modify()
+        {
+            foreach (ZonaBase zona in zones.Where(z => z.isChecked))
+            {
+                AllineaPartizioni(zona);
+                for (int i = 0; i < zona.partitions.Count; i++)
+                    zona.partitions[i].isIn = modifica.partitions[i].isIn ?? zona.partitions[i].isIn;
+                if (zona is ZonaFilare filare && modifica.ZonaFilareProperties.bilanciamento >= 0)
+                {
+                    filare.ZonaFilareProperties.bilanciamento = modifica.ZonaFilareProperties.bilanciamento;
+                    filare.ZonaFilareProperties.soglie = (int[])modifica.ZonaFilareProperties.soglie.Clone();
+                }
+            }
+            isModifyOpen = false;
+            // The grid reads the zones again only from a list it has not shown.
+            List<ZonaBase> lista = zones.ToList();
+            zones = new ObservableCollection<ZonaBase>();
+            zones = new ObservableCollection<ZonaBase>(lista);
+        }
+
+        /// <summary>Deletes the ticked zones; one that an output's activation names stays, and the view tells so.</summary>
+        public void Delete()
+        {
+            List<ZonaBase> usate = zones.Where(z => z.isChecked && MyParent.outputsViewModel.outputs.SelectMany(o => o.attivazioni).SelectMany(a => a.zones).Any(q => q.EntityID == z.EntityID)).ToList();
+            foreach (ZonaBase zona in zones.Where(z => z.isChecked).Except(usate).ToList())
+                zones.Remove(zona);
+            if (zonaSelezionata != null && !zones.Contains(zonaSelezionata))
+                zonaSelezionata = null;
+            isNoDeleteOpen = usate.Any();
+            OnPropertyChanged(nameof(terminaliLiberi));
+        }
+        #endregion Modify and delete
+    }
+
+    public partial class PartitionsViewModel
+    {
+        private int? _newEntityID;
+        private string _newDescription;
+        private bool _isModifyOpen;
+        /// <summary>The id chosen for the partition to add, among idLiberi.</summary>
+        public int? newEntityID { get => _newEntityID; set => Set(ref _newEntityID, value); }
+        public string newDescription { get => _newDescription; set => Set(ref _newDescription, value); }
+        public bool isModifyOpen { get => _isModifyOpen; set => Set(ref _isModifyOpen, value); }
+
+        /// <summary>The ids no partition holds.</summary>
+        public IEnumerable<int> idLiberi => Enumerable.Range(1, partitions.Count + 1).Where(i => partitions.All(p => p.EntityID != i)).ToList();
+
+        /// <summary>The partition chosen in the list: the tab shows its detail panel.</summary>
+        public Partition partizioneSelezionata
+        {
+            get => (selectedViewModel as SelectedPartitionViewModel)?.MyEntity;
+            set => selectedViewModel = value == null ? null : new SelectedPartitionViewModel { MyParent = this, MyEntity = value };
+        }
+
+        /// <summary>The value the several-partitions edit gives the ticked partitions.</summary>
+        public Partition modifica { get; } = new Partition();
+
+        public RelayCommand AddCommand => new RelayCommand(p => Add());
+        public RelayCommand ApriModificaCommand => new RelayCommand(p => isModifyOpen = true);
+        public RelayCommand ModifyCommand => new RelayCommand(p => Modify());
+        public RelayCommand DeleteCommand => new RelayCommand(p => Delete());
+
+        /// <summary>Adds the partition in id order; every zone gets it, not in.</summary>
+        public bool Add()
+        {
+            string errore = string.IsNullOrWhiteSpace(newDescription) ? "Descrizione vuota" : newEntityID == null ? "Selezionare l'id" : partitions.Any(p => p.EntityID == newEntityID) ? "Id " + newEntityID + " già in uso" : null;
+            if (errore != null)
+            {
+                exception = new System.Exception(errore);
+                exceptionVisibility = true;
+                return false;
+            }
+            partitions.Insert(partitions.Count(p => p.EntityID < newEntityID), new Partition { EntityID = newEntityID.Value, Description = newDescription, enable = 1, isIn = false });
+            MyParent.zonesViewModel.AllineaPartizioni();
+            newEntityID = null;
+            newDescription = null;
+            OnPropertyChanged(nameof(idLiberi));
+            return true;
+        }
+
+        public void Modify()
+        {
+            foreach (Partition partition in partitions.Where(p => p.isChecked))
+                partition.tempoMonAttivita = modifica.tempoMonAttivita;
+            isModifyOpen = false;
+        }
+
+        /// <summary>Deletes the ticked partitions; they leave every zone.</summary>
+        public void Delete()
+        {
+            foreach (Partition partition in partitions.Where(p => p.isChecked).ToList())
+                partitions.Remove(partition);
+            if (partizioneSelezionata != null && !partitions.Contains(partizioneSelezionata))
+                partizioneSelezionata = null;
+            MyParent.zonesViewModel.AllineaPartizioni();
+            OnPropertyChanged(nameof(idLiberi));
+        }
+    }
+
+    /// <summary>Detail panel of a partition.</summary>
+    public partial class SelectedPartitionViewModel : BindableBase
+    {
+        public PartitionsViewModel MyParent { get; set; }
+        public Partition MyEntity { get; set; }
+
+        /// <summary>The zones in the partition.</summary>
+        public IEnumerable<ZonaBase> zone => MyParent.MyParent.zonesViewModel.zones.Where(z => z.partitions.Any(p => p.EntityID == MyEntity.EntityID && p.isIn == true)).ToList();
+    }
+
+    public partial class SelectedZoneViewModel
+    {
+        /// <summary>The kind of the zone (its class name): the tab picks the detail panel by it.</summary>
+        public string tipoZona => MyEntity?.GetType().Name;
+    }
+}

@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using Model;
+using ViewModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The notification sections as their buttons and group boxes drive them: user notifications, supervision notifications, supervision stations.</summary>
+    public class NotificheTests
+    {
+        /// <summary>The shipped template stored as solution 1, opened in a tab as the main window opens it.</summary>
+        private static UserTabViewModel Apri(TestDatabase t)
+        {
+            if (t.Db.GetSoluzione(1) == null)
+            {
+                Soluzione s;
+                using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
+                    s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
+                s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+                s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+                t.Db.SaveSoluzione(s);
+            }
+            return new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
+        }
+
+        [Fact]
+        public void UserNotifications_EachChannelsRowsAndFlags_AreFoundAgainWhenReopened()
+        {
+            using (TestDatabase t = new TestDatabase().Upgraded())
+            {
+                UserTabViewModel tab = Apri(t);
+                NotificheUtenzaViewModel vm = tab.notificheUtenzaViewModel;
+                // "+" of each grid, then the group boxes: faults on the call row, restore intrusion on the SMS row.
+                NotificaUtenza chiamata = vm.Aggiungi("Chiamate"), sms = vm.Aggiungi("SMS"), email = vm.Aggiungi("Email"), push = vm.Aggiungi("Push");
+                chiamata.mancanza_alimentazione_rete = chiamata.altriGuasti = true;
+                sms.furto_R = sms.panico_R = true;
+                email.soccorsoMedico = true;
+                push.sabotaggio_zona = true;
+                vm.Aggiungi("Chiamate");
+                tab.SaveCommand.Execute(null);
+
+                NotificheUtenzaViewModel riaperta = Apri(t).notificheUtenzaViewModel;
+                Assert.Equal(new[] { 1, 2 }, riaperta.notificheUtenzaChiamate.Select(n => n.EntityID));
+                Assert.True(riaperta.notificheUtenzaChiamate[0].altriGuasti && riaperta.notificheUtenzaChiamate[0].mancanza_alimentazione_rete);
+                Assert.False(riaperta.notificheUtenzaChiamate[1].altriGuasti);
+                Assert.True(riaperta.notificheUtenzaSMS.Single().furto_R && !riaperta.notificheUtenzaSMS.Single().furto);
+                Assert.True(riaperta.notificheUtenzaEmail.Single().soccorsoMedico);
+                Assert.True(riaperta.notificheUtenzaPush.Single().sabotaggio_zona);
+            }
+        }
+
+        [Fact]
+        public void UserNotifications_DeleteRemovesTheCheckedRowsOfEveryChannel_AndTheRowShowsItsDetail()
+        {
+            UserTabViewModel tab = new UserTabViewModel(null, new Soluzione { config = new Configuration() });
+            NotificheUtenzaViewModel vm = tab.notificheUtenzaViewModel;
+            NotificaUtenza a = vm.Aggiungi("SMS"), b = vm.Aggiungi("SMS"), c = vm.Aggiungi("Email");
+
+            vm.selectedNotifica = c;
+            var detail = Assert.IsType<SelectedNotificaUtenzaViewModel>(vm.selectedViewModel);
+            Assert.True(detail.email && !detail.sms && !detail.chiamata);
+
+            a.isChecked = c.isChecked = true;
+            vm.EliminaCommand.Execute(null);
+
+            Assert.Same(b, vm.notificheUtenzaSMS.Single());
+            Assert.Empty(vm.notificheUtenzaEmail);
+            Assert.Null(vm.selectedViewModel);
+        }
+
+        [Fact]
+        public void SupervisionNotifications_DigitalAndTonesRows_AreAddedForAStation_SavedAndDeleted()
+        {
+            using (TestDatabase t = new TestDatabase().Upgraded())
+            {
+                UserTabViewModel tab = Apri(t);
+                NotificheVigilanzaViewModel vm = tab.notificheVigilanzaViewModel;
+                tab.stazioniVigilanzaViewModel.nuovaDescrizione = "Centrale operativa";
+                tab.stazioniVigilanzaViewModel.Aggiungi();
+
+                // Without a station chosen the dialog adds nothing and stays open.
+                vm.ApriCommand.Execute("Digital");
+                vm.AggiungiCommand.Execute("Digital");
+                Assert.Empty(vm.notificheVigilanzaDigital);
+                Assert.True(vm.isDigitalOpen);
+
+                vm.codiceUtente = vm.notificheVigilanzaCodiciUtente.Single();
+                vm.AggiungiCommand.Execute("Digital");
+                vm.ApriCommand.Execute("Tones");
+                vm.codiceUtente = vm.notificheVigilanzaCodiciUtente.Single();
+                vm.AggiungiCommand.Execute("Tones");
+                Assert.False(vm.isDigitalOpen || vm.isTonesOpen);
+                vm.notificheVigilanzaDigital[0].inserita_totale_R = true;
+                vm.notificheVigilanzaTones[0].incendio = true;
+                tab.SaveCommand.Execute(null);
+
+                NotificheVigilanzaViewModel riaperta = Apri(t).notificheVigilanzaViewModel;
+                Assert.Equal("Centrale operativa", riaperta.notificheVigilanzaDigital.Single().Description);
+                Assert.True(riaperta.notificheVigilanzaDigital[0].inserita_totale_R);
+                Assert.True(riaperta.notificheVigilanzaTones.Single().incendio);
+                Assert.Equal(2, riaperta.notificheVigilanzaTones[0].EntityID);
+
+                riaperta.selectedNotifica = riaperta.notificheVigilanzaTones[0];
+                Assert.True(Assert.IsType<SelectedNotificaVigilanzaViewModel>(riaperta.selectedViewModel).tones);
+                riaperta.notificheVigilanzaTones[0].isChecked = true;
+                riaperta.ApriEliminaCommand.Execute("Tones");
+                riaperta.EliminaCommand.Execute("Tones");
+                Assert.Empty(riaperta.notificheVigilanzaTones);
+                Assert.Single(riaperta.notificheVigilanzaDigital);
+                Assert.False(riaperta.isDeleteTonesOpen);
+            }
+        }
+
+        [Fact]
+        public void Stations_PartitionsEncryptionPollingAndBackup_AreFoundAgainWhenReopened()
+        {
+            using (TestDatabase t = new TestDatabase().Upgraded())
+            {
+                UserTabViewModel tab = Apri(t);
+                StazioniVigilanzaViewModel vm = tab.stazioniVigilanzaViewModel;
+                StazioneVigilanza prima = vm.Aggiungi(), seconda = vm.Aggiungi();
+                Assert.Equal(tab.partitionsViewModel.partitions.Count, prima.partitions.Count);
+                prima.partitions[1].isIn = true;
+                vm.selectedStazione = prima;
+                var detail = Assert.IsType<SelectedStazioneVigilanzaViewModel>(vm.selectedViewModel);
+                Assert.Same(seconda, detail.stazioniBackup.Single());
+                prima.arcBackup = seconda;
+                seconda.arcBackup = prima;
+                prima.cifraturaSIA_IP = true;
+                prima.tipoChiaveCifraturaSIA_IP = TipoCifratura.AES_192;
+                prima.chiaveCifraturaSIA_IP = "0123456789ABCDEF01234567";
+                prima.intervalloPolling = 2;
+                prima.unitaPolling = 1;
+                tab.SaveCommand.Execute(null);
+
+                StazioniVigilanzaViewModel riaperta = Apri(t).stazioniVigilanzaViewModel;
+                StazioneVigilanza p = riaperta.stazioniVigilanza[0];
+                Assert.Equal(new bool?[] { false, true, false }, p.partitions.Take(3).Select(a => a.isIn));
+                Assert.Equal(TipoCifratura.AES_192, p.tipoChiaveCifraturaSIA_IP);
+                Assert.Equal(24, p.chiaveCifraturaSIA_IP.Length);
+                Assert.True(p.cifraturaSIA_IP);
+                Assert.Equal(2, p.intervalloPolling);
+                Assert.Equal(1, p.unitaPolling);
+                Assert.Same(riaperta.stazioniVigilanza[1], p.arcBackup);
+                Assert.Same(p, riaperta.stazioniVigilanza[1].arcBackup);
+            }
+        }
+
+        [Fact]
+        public void Stations_DeleteRemovesTheChecked_AndLeavesTheirDependantsWithoutBackup()
+        {
+            UserTabViewModel tab = new UserTabViewModel(null, new Soluzione { config = new Configuration() });
+            StazioniVigilanzaViewModel vm = tab.stazioniVigilanzaViewModel;
+            StazioneVigilanza a = vm.Aggiungi(), b = vm.Aggiungi();
+            Assert.Equal("Stazione 2", b.Description);
+            Assert.Equal(60, b.intervalloPolling);
+            b.arcBackup = a;
+            a.isChecked = true;
+
+            vm.EliminaCommand.Execute(null);
+
+            Assert.Same(b, vm.stazioniVigilanza.Single());
+            Assert.Null(b.arcBackup);
+            Assert.Equal(3, vm.Aggiungi().EntityID);
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using Model;
+using ViewModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Detectors and repeaters: the lists' add and delete, the detail panels, and the device tiles' terminals.</summary>
+    public class RivelatoriTests
+    {
+        private static TestDatabase ConSoluzione()
+        {
+            TestDatabase t = new TestDatabase().Upgraded();
+            Soluzione s;
+            using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
+                s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
+            s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+            s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+            s.ricevitoriRadio.Add(new RadioReceiver { EntityID = 1, Description = "Ricevitore 1", serialNumber = "04900000000001" });
+            t.Db.SaveSoluzione(s);
+            return t;
+        }
+
+        private static UserTabViewModel Apri(TestDatabase t) => new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
+
+        /// <summary>As the add form does: the serial typed, the subtype its prefix sets, the id chosen.</summary>
+        private static void AggiungiSensore(SensoriRivelatoriViewModel vm, string seriale, RADIO_DEV_TYPE_T tipo, int id = 0)
+        {
+            vm.SensoreRivelatore.serialNumber = seriale;
+            vm.SensoreRivelatore.sottoTipo = tipo;
+            vm.idScelto = id;
+            vm.AddCommand.Execute(null);
+        }
+
+        [Fact]
+        public void AddDetectorAndRepeater_AreFoundInTheReopenedSolution()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t);
+                AggiungiSensore(tab.sensoriRivelatoriViewModel, "05500000000035", RADIO_DEV_TYPE_T.RADIO_DEV_TYPE_QDT200W, 3);
+                RipetitoriViewModel r = tab.ripetitoriViewModel;
+                r.Ripetitore.serialNumber = "05100000000035";
+                r.Ripetitore.sottoTipo = RipetitoriSubType.SYNOLOGY_RT2000;
+                r.Ripetitore.ricevitore = r.ricevitori[0];
+                r.AddCommand.Execute(null);
+                tab.SaveCommand.Execute(null);
+
+                UserTabViewModel riaperta = Apri(t);
+                SensoreRivelatoreBase s = Assert.IsType<QDT200W>(riaperta.sensoriRivelatoriViewModel.sensoriRivelatori.Single());
+                Assert.Equal(("05500000000035", 3, "Sensore radio 3", RADIO_DEV_TYPE_T.QDT200W), (s.serialNumber, s.EntityID, s.Description, s.sottoTipo));
+                Ripetitore rip = riaperta.ripetitoriViewModel.ripetitori.Single();
+                Assert.Equal(("05100000000035", 1, RipetitoriSubType.radiorepeater), (rip.serialNumber, rip.idRicevitore, rip.sottoTipo));
+                Assert.Equal("Ricevitore 1", rip.ricevitore.Description);
+
+                riaperta.sensoriRivelatoriViewModel.selectedItem = s;
+                Assert.Same(s, Assert.IsType<SelectedQDT200WViewModel>(riaperta.sensoriRivelatoriViewModel.selectedViewModel).MyEntity);
+            }
+        }
+
+        [Fact]
+        public void DeleteTicked_RemovesOnlyThoseTicked()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                SensoriRivelatoriViewModel vm = Apri(t).sensoriRivelatoriViewModel;
+                AggiungiSensore(vm, "R0A00000000035", RADIO_DEV_TYPE_T.MC200S);
+                AggiungiSensore(vm, "R0300000000035", RADIO_DEV_TYPE_T.RADIO_DEV_MC300);
+                vm.sensoriRivelatori[0].isChecked = true;
+                vm.DeleteCommand.Execute(null);
+                Assert.IsType<MC300>(vm.sensoriRivelatori.Single());
+            }
+        }
+
+        [Fact]
+        public void Add_RefusesUnknownModelRepeatedSerialAndRepeaterWithoutReceiver()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t);
+                SensoriRivelatoriViewModel vm = tab.sensoriRivelatoriViewModel;
+                AggiungiSensore(vm, "99900000000035", RADIO_DEV_TYPE_T.NONE);
+                Assert.True(vm.exceptionVisibility);
+                AggiungiSensore(vm, "05700000000035", RADIO_DEV_TYPE_T.QIR200W);
+                Assert.False(vm.exceptionVisibility);
+                AggiungiSensore(vm, "05700000000035", RADIO_DEV_TYPE_T.QIR200W);
+                Assert.True(vm.exceptionVisibility);
+                Assert.Single(vm.sensoriRivelatori);
+
+                tab.ripetitoriViewModel.Ripetitore.serialNumber = "05100000000035";
+                tab.ripetitoriViewModel.AddCommand.Execute(null);
+                Assert.True(tab.ripetitoriViewModel.exceptionVisibility);
+                Assert.Empty(tab.ripetitoriViewModel.ripetitori);
+            }
+        }
+
+        [Fact]
+        public void DroppedTerminal_LeavesItsListForTheTargets_AndItsZoneRecordsTheNewPlace()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t);
+                AggiungiSensore(tab.sensoriRivelatoriViewModel, "R0A00000000035", RADIO_DEV_TYPE_T.MC200S);
+                List<DispositivoBusViewModel> tiles = tab.dispositiviBusViewModel.dispositivi;
+                DispositivoBusViewModel pannello = Assert.IsType<UcPanelTerminalViewModelMELVETO>(tiles[0]);
+                DispositivoBusViewModel sensore = Assert.IsType<UcMC200SViewModel>(tiles.Last());
+                UcTerminalViewModel trascinato = pannello.terminals[0], bersaglio = sensore.terminals[1];
+                Assert.Equal("Zona 1", trascinato.Description);
+
+                // As the tile's drop handler calls it: on the dragged terminal's tile, with both lists.
+                pannello.Drop(trascinato, bersaglio, pannello.terminals, sensore.terminals);
+
+                Assert.Same(trascinato, sensore.terminals[1]);
+                Assert.Same(bersaglio, pannello.terminals[0]);
+                tab.SaveCommand.Execute(null);
+                ZonaBase z = Apri(t).zonesViewModel.zones.Single(x => x.Description == "Zona 1");
+                Assert.Equal((8, 1, 2), (z.deviceType, z.deviceID, z.terminalID));
+                Assert.Equal("Zona 1", Apri(t).dispositiviBusViewModel.dispositivi.Last().terminals[1].Description);
+            }
+        }
+    }
+}

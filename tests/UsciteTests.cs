@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using Model;
+using ViewModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Outputs, sirens, scenarios and lines, time exceptions, users and profiles, panel parameters, automations: as their buttons drive them.</summary>
+    public class UsciteTests
+    {
+        /// <summary>The shipped template stored as solution 1, opened in a tab as the main window opens it.</summary>
+        private static UserTabViewModel Apri(TestDatabase t)
+        {
+            if (t.Db.GetSoluzione(1) == null)
+            {
+                Soluzione s;
+                using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
+                    s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
+                s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+                s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+                t.Db.SaveSoluzione(s);
+            }
+            return new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
+        }
+
+        /// <summary>Adds one item with the "+" button, then ticks and deletes the list's first one.</summary>
+        private static E AggiungiEliminaPrimo<E>(ListaViewModel<E> vm, string descrizione) where E : BaseEntity
+        {
+            vm.descrizioneNuova = descrizione;
+            ((RelayCommand)vm.GetType().GetProperty("AddCommand").GetValue(vm)).Execute(null);
+            E nuovo = vm.MyList.Last();
+            if (vm.MyList.Count > 1)
+            {
+                vm.MyList[0].isChecked = true;
+                ((RelayCommand)vm.GetType().GetProperty("DeleteCommand").GetValue(vm)).Execute(null);
+            }
+            return nuovo;
+        }
+
+        [Fact]
+        public void EverySection_AddModifyDelete_IsFoundInTheReopenedSolution()
+        {
+            using (TestDatabase t = new TestDatabase().Upgraded())
+            {
+                UserTabViewModel tab = Apri(t);
+                int uscite = tab.outputsViewModel.outputs.Count;
+                Output uscita = AggiungiEliminaPrimo(tab.outputsViewModel, "Luce");
+                LineaAttivazione linea = AggiungiEliminaPrimo(tab.lineeAttivazioneViewModel, "Linea A");
+                ScenarioAttivazione scenario = AggiungiEliminaPrimo(tab.scenariAttivazioneViewModel, "Notte");
+                tab.scenariAttivazioneViewModel.selectedItem = scenario;
+                var dettaglio = (SelectedScenarioAttivazioneViewModel)tab.scenariAttivazioneViewModel.selectedViewModel;
+                dettaglio.AddCommand.Execute(null);
+                dettaglio.attivazioni[0].selectedOutput = uscita;
+                tab.exceptionsViewModel.nuova.monthStart = Months.June;
+                tab.exceptionsViewModel.nuova.dayStart = 30;
+                tab.exceptionsViewModel.AddCommand.Execute(null);
+                PanelUserProfile profilo = AggiungiEliminaPrimo(tab.panelUserProfilesViewModel, "Pulizie");
+                profilo.partitions[0].isIn = true;
+                PanelUser utente = AggiungiEliminaPrimo(tab.panelUsersViewModel, "Mario");
+                tab.panelUsersViewModel.selectedItem = utente;
+                ((SelectedPanelUserViewModel)tab.panelUsersViewModel.selectedViewModel).profilo = profilo;
+                utente.numeroMobile = "+39333";
+                Sirena sirena = tab.sireneViewModel.AggiungiSirena();
+                sirena.serialNumber = "05000000000101";
+                sirena.tempoRilevazioneNoComm = 2;
+                sirena.tempoRilevazioneNoCommUM = 1;
+                tab.centraleViewModel.MyEntity.refreshNTP = 2;
+                tab.centraleViewModel.MyEntity.attivazioniSirene[0].tipoTono = TipoTonoAcustico.SOS;
+                tab.centraleViewModel.MyEntity.attivazioniSirene[1].tipoLampeggio = TipoLampeggio.Veloce;
+                tab.centraleViewModel.MyEntity.ProcedureGrado3 = OVVIO_LAW_T._3;
+                tab.SaveCommand.Execute(null);
+
+                UserTabViewModel r = Apri(t);
+                Assert.Equal(uscite, r.outputsViewModel.outputs.Count);
+                Assert.Equal("Luce", r.outputsViewModel.outputs.Last().Description);
+                // Each list had one item: the added one took the deleted one's place.
+                Assert.Equal("Linea A", r.lineeAttivazioneViewModel.linee.Single().Description);
+                Assert.Equal(new[] { "Notte", "Pulizie", "Mario" }, new[] { r.scenariAttivazioneViewModel.ScenariAttivazione.Single().Description,
+                    r.panelUserProfilesViewModel.panelUserProfiles.Single().Description, r.panelUsersViewModel.panelUsers.Single().Description });
+                r.scenariAttivazioneViewModel.selectedItem = r.scenariAttivazioneViewModel.ScenariAttivazione.Last();
+                // The detail panel points the activation at the reopened solution's own output.
+                Assert.Same(r.outputsViewModel.outputs.Last(), ((SelectedScenarioAttivazioneViewModel)r.scenariAttivazioneViewModel.selectedViewModel).attivazioni.Single().selectedOutput);
+                Model.Exception eccezione = r.exceptionsViewModel.exceptions.Last();
+                Assert.Equal((Months.June, 30, "June"), (eccezione.monthStart, eccezione.dayStart, eccezione.meseStartString));
+                Assert.True(r.panelUserProfilesViewModel.panelUserProfiles.Last().partitions[0].isIn);
+                PanelUser u = r.panelUsersViewModel.panelUsers.Last();
+                Assert.Equal(("Mario", "Pulizie", "+39333"), (u.Description, u.profile.Description, u.numeroMobile));
+                Assert.Single(u.macroList);
+                Sirena s = r.sireneViewModel.MyList.Last();
+                Assert.Equal(("05000000000101", 2, 1), (s.serialNumber, s.tempoRilevazioneNoComm, s.tempoRilevazioneNoCommUM));
+                Assert.Equal(2, r.centraleViewModel.MyEntity.refreshNTP);
+                Assert.Equal(TipoTonoAcustico.SOS, r.centraleViewModel.MyEntity.attivazioniSirene[0].tipoTono);
+                Assert.Equal(TipoLampeggio.asincrono, r.centraleViewModel.MyEntity.attivazioniSirene[1].tipoLampeggio);
+                Assert.Equal(OVVIO_LAW_T.Settimanale, r.centraleViewModel.MyEntity.ProcedureGrado3);
+            }
+        }
+
+        [Fact]
+        public void Automation_KeepsItsSevenWeekdayBands_TriggersExceptionsAndFunction()
+        {
+            using (TestDatabase t = new TestDatabase().Upgraded())
+            {
+                UserTabViewModel tab = Apri(t);
+                tab.exceptionsViewModel.AddCommand.Execute(null);
+                Automatismo a = AggiungiEliminaPrimo(tab.automatismiViewModel, "Irrigazione");
+                tab.automatismiViewModel.selectedItem = a;
+                var d = (SelectedAutomatismoViewModel)tab.automatismiViewModel.selectedViewModel;
+                for (int g = 0; g < 7; g++)
+                    d.AddFasciaCommand.Execute(g.ToString());
+                d.giorni[6][0].oraStart = 22;
+                d.AddFasciaCommand.Execute(6);
+                d.DeleteFasciaCommand.Execute(d.giorni[6][1]);
+                d.AddAlternativoCommand.Execute(null);
+                d.AddEccezioneCommand.Execute(tab.exceptionsViewModel.exceptions.Last());
+                d.AddEccezioneCommand.Execute(tab.exceptionsViewModel.exceptions.Last());
+                tab.lineeAttivazioneViewModel.AddCommand.Execute(null);
+                a.funzione.automazioneElemento = UsciteLineeScenari.lines;
+                d.linea = tab.lineeAttivazioneViewModel.linee.Last();
+                d.linea = null;
+                Assert.Null(d.uscita);
+                AutoArming ins = AggiungiEliminaPrimo(tab.autoarmingsViewModel, "Sera");
+                ins.funzione.partitions[0].isIn = true;
+                tab.SaveCommand.Execute(null);
+
+                Automatismo r = Apri(t).automatismiViewModel.automatismi.Last();
+                Assert.Equal(7, r.listaTrigger.Count);
+                Assert.All(r.listaTrigger, g => Assert.Single(g));
+                Assert.Equal((DayOfWeek.Saturday, 22), (r.listaTrigger[6][0].dayStart, r.listaTrigger[6][0].oraStart));
+                Assert.Single(r.listaTriggerAlternativi);
+                Assert.Single(r.eccezioni);
+                Assert.Equal((UsciteLineeScenari.lines, r.funzione.actionID + 1), (r.funzione.automazioneElemento, Apri(t).lineeAttivazioneViewModel.linee.Last().EntityID));
+                Assert.True(Apri(t).autoarmingsViewModel.autoarmings.Last().funzione.partitions[0].isIn);
+            }
+        }
+
+        [Fact]
+        public void Standards_Grade2And3Lists_AreBuiltAndCheckedFromTheSolution()
+        {
+            UserTabViewModel tab = new UserTabViewModel(null, new Soluzione { config = new Configuration(), centrale = new Centrale() });
+            NormativaWindowViewModel n = tab.normativaWindowViewModel;
+            tab.centraleViewModel.MyEntity.attivazioniSirene.Add(new AttivazioneSireneCategoria { durata = 3, durataUM = 1 });
+            tab.panelUsersViewModel.panelUsers.Add(new PanelUser { pin = "1234" });
+            tab.centraleViewModel.MyEntity.ritardoNotifGuastiAlim = 30;
+
+            n.popolaListaGrado2();
+            Assert.Equal(3, n.regole.Count);
+            Assert.All(n.regole, r => Assert.Null(r.rispettata));
+            n.valutaListaGrado2();
+            Assert.Equal(new bool?[] { false, true, true }, n.regole.Select(r => r.rispettata));
+
+            n.valutaListaGrado3();
+            Assert.Equal("strRegolaPinUtenteComposto5Cifre", n.regole.Last().Description);
+            Assert.False(n.regole.Last().rispettata);
+            tab.centraleViewModel.MyEntity.ritardoNotifGuastiAlim = 10;
+            tab.panelUsersViewModel.panelUsers[0].pin = "12345";
+            tab.centraleViewModel.MyEntity.attivazioniSirene[0].durata = 4;
+            n.valutaListaGrado3();
+            Assert.Equal(new bool?[] { true, true, false, true }, n.regole.Select(r => r.rispettata));
+        }
+
+        [Fact]
+        public void Rules_BadExceptionDayRefused_DeletedProfileLeavesItsUsers_StandardAndToneSpellingsAgree()
+        {
+            UserTabViewModel tab = new UserTabViewModel(null, new Soluzione { config = new Configuration(), centrale = new Centrale() });
+            tab.exceptionsViewModel.nuova.dayStop = 32;
+            Assert.False(tab.exceptionsViewModel.Aggiungi());
+            Assert.True(tab.exceptionsViewModel.exceptionVisibility);
+            Assert.Empty(tab.exceptionsViewModel.exceptions);
+
+            tab.panelUserProfilesViewModel.AddCommand.Execute(null);
+            tab.panelUsersViewModel.AddCommand.Execute(null);
+            Assert.Equal("Profili 1", tab.panelUsersViewModel.panelUsers[0].profile.Description);
+            tab.panelUserProfilesViewModel.panelUserProfiles[0].isChecked = true;
+            tab.panelUserProfilesViewModel.DeleteCommand.Execute(null);
+            Assert.Null(tab.panelUsersViewModel.panelUsers[0].profile);
+
+            Assert.Equal(OVVIO_LAW_T._2, OVVIO_LAW_T.Giornaliera);
+            Assert.NotEqual(0, (int)OVVIO_LAW_T._2);
+            Assert.Equal(TipoTonoAcustico.fisso, TipoTonoAcustico.Sirena);
+            Assert.Equal(TipoLampeggio.asincrono, TipoLampeggio.Veloce);
+        }
+    }
+}

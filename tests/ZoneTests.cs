@@ -1,0 +1,195 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using Model;
+using ViewModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The zones and partitions sections as their views drive them: add, modify and delete, and the partition columns.</summary>
+    public class ZoneTests
+    {
+        /// <summary>The shipped template stored as solution 1 (four partitions; each zone lists only the first).</summary>
+        private static TestDatabase ConSoluzione()
+        {
+            TestDatabase t = new TestDatabase().Upgraded();
+            Soluzione s;
+            using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
+                s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
+            s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+            s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
+            t.Db.SaveSoluzione(s);
+            return t;
+        }
+
+        private static UserTabViewModel Apri(TestDatabase t)
+        {
+            return new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
+        }
+
+        private static IEnumerable<int> Ids(IEnumerable<Partition> partitions)
+        {
+            return partitions.Select(p => p.EntityID);
+        }
+
+        [Fact]
+        public void ZoneGrid_LinesEveryZonesPartitionsUpWithTheSolutions()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                ZonesViewModel vm = Apri(t).zonesViewModel;
+                bool? primaArea = vm.zones[0].partitions[0].isIn;
+
+                vm.AllineaPartizioni();
+
+                Assert.All(vm.zones, z => Assert.Equal(Ids(vm.partitions), Ids(z.partitions)));
+                Assert.Equal(primaArea, vm.zones[0].partitions[0].isIn);
+                Assert.False(vm.zones[0].partitions[3].isIn);
+            }
+        }
+
+        [Fact]
+        public void AddZone_WithItsPartitions_IsInTheReopenedSolution()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t);
+                ZonesViewModel vm = tab.zonesViewModel;
+                int id = vm.newEntityID = vm.zones.Max(z => z.EntityID) + 1;
+                vm.newDescription = "Porta";
+                vm.newKind = 1;
+                vm.newZoneType = 2;
+                vm.newTerminal = vm.terminaliLiberi.First();
+                vm.AddCommand.Execute(null);
+                Assert.Equal(id + 1, vm.newEntityID);
+                vm.zones.Last().partitions[1].isIn = true;
+                tab.Save();
+
+                ZonaBase zona = Apri(t).zonesViewModel.zones.Single(z => z.EntityID == id);
+                Assert.IsType<ZonaReedRadio>(zona);
+                Assert.Equal("Porta", zona.Description);
+                Assert.Equal(2, ((ZonaReedRadio)zona).tipo);
+                Assert.Equal(Ids(vm.partitions), Ids(zona.partitions));
+                Assert.True(zona.partitions[1].isIn);
+                Assert.DoesNotContain(zona.terminalID, vm.terminaliLiberi);
+            }
+        }
+
+        [Fact]
+        public void ModifyTickedZones_ChangesOnlyWhatWasSet()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                ZonesViewModel vm = Apri(t).zonesViewModel;
+                vm.zones[0].isChecked = vm.zones[1].isChecked = true;
+                vm.ApriModificaCommand.Execute(null);
+                Assert.True(vm.isModifyOpen);
+                vm.modifica.partitions[2].isIn = true;
+                vm.modifica.ZonaFilareProperties.bilanciamento = 3;
+                vm.modifica.ZonaFilareProperties.soglie[0] = 40;
+                vm.ModifyCommand.Execute(null);
+
+                Assert.False(vm.isModifyOpen);
+                foreach (ZonaFilare zona in vm.zones.Take(2))
+                {
+                    Assert.True(zona.partitions[0].isIn);
+                    Assert.True(zona.partitions[2].isIn);
+                    Assert.Equal(3, zona.ZonaFilareProperties.bilanciamento);
+                    Assert.Equal(40, zona.ZonaFilareProperties.soglie[0]);
+                }
+                Assert.Equal(0, ((ZonaFilare)vm.zones[2]).ZonaFilareProperties.bilanciamento);
+            }
+        }
+
+        [Fact]
+        public void DeleteTickedZones_OneAnOutputUsesStays()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t);
+                ZonesViewModel vm = tab.zonesViewModel;
+                ZonaBase usata = vm.zones[0], libera = vm.zones[1];
+                tab.outputsViewModel.outputs[0].attivazioni[0].zones.Add(new ZonaFilare { EntityID = usata.EntityID });
+                usata.isChecked = libera.isChecked = true;
+                vm.DeleteCommand.Execute(null);
+
+                Assert.Contains(usata, vm.zones);
+                Assert.DoesNotContain(libera, vm.zones);
+                Assert.True(vm.isNoDeleteOpen);
+                tab.Save();
+                Assert.DoesNotContain(Apri(t).zonesViewModel.zones, z => z.EntityID == libera.EntityID);
+            }
+        }
+
+        [Fact]
+        public void AddAndDeletePartition_EveryZoneFollowsInOrder()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t);
+                PartitionsViewModel vm = tab.partitionsViewModel;
+                vm.partitions[1].isChecked = true;
+                vm.DeleteCommand.Execute(null);
+                Assert.Equal(new[] { 1, 3, 4 }, Ids(vm.partitions));
+                Assert.All(tab.zonesViewModel.zones, z => Assert.Equal(new[] { 1, 3, 4 }, Ids(z.partitions)));
+
+                vm.newEntityID = vm.idLiberi.First();
+                vm.newDescription = "Garage";
+                vm.AddCommand.Execute(null);
+
+                Assert.Equal(new[] { 1, 2, 3, 4 }, Ids(vm.partitions));
+                Assert.Equal("Garage", vm.partitions[1].Description);
+                Assert.All(tab.zonesViewModel.zones, z => Assert.Equal(new[] { 1, 2, 3, 4 }, Ids(z.partitions)));
+                Assert.All(tab.zonesViewModel.zones, z => Assert.False(z.partitions[1].isIn));
+            }
+        }
+
+        [Fact]
+        public void PartitionDetail_ListsTheZonesInIt()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t);
+                tab.partitionsViewModel.partizioneSelezionata = tab.partitionsViewModel.partitions[0];
+                tab.zonesViewModel.zonaSelezionata = tab.zonesViewModel.zones[0];
+
+                var partition = (SelectedPartitionViewModel)tab.partitionsViewModel.selectedViewModel;
+                Assert.Equal(tab.zonesViewModel.zones.Count, partition.zone.Count());
+                var zona = (SelectedZoneViewModel)tab.zonesViewModel.selectedViewModel;
+                Assert.Equal("ZonaFilare", zona.tipoZona);
+                Assert.Same(zona.MyEntity, tab.zonesViewModel.selectedZone);
+            }
+        }
+
+        [Fact]
+        public void Add_RefusesMissingChoicesAndTakenIds()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = Apri(t);
+                ZonesViewModel zone = tab.zonesViewModel;
+                int quante = zone.zones.Count;
+                zone.newDescription = "Finestra";
+                zone.newKind = 0;
+                zone.newZoneType = 1;
+                Assert.False(zone.Add());
+                Assert.True(zone.exceptionVisibility);
+                zone.newTerminal = zone.terminaliLiberi.First();
+                zone.newEntityID = zone.zones[0].EntityID;
+                Assert.False(zone.Add());
+                Assert.Equal(quante, zone.zones.Count);
+
+                PartitionsViewModel aree = tab.partitionsViewModel;
+                aree.newEntityID = aree.idLiberi.First();
+                Assert.False(aree.Add());
+                aree.newDescription = "Area";
+                aree.newEntityID = 1;
+                Assert.False(aree.Add());
+                Assert.Equal(4, aree.partitions.Count);
+            }
+        }
+    }
+}
