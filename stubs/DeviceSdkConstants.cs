@@ -36,7 +36,7 @@ namespace TalmenexOvvioSDK
 
 		#region Radio devices
 		public const string PREFIX_RADIOREPEAT = "051";
-		public const string PREFIX_RADIOCHIAVI = "052";
+		public const string PREFIX_RADIOCHIAVI = "R04";
 		public const string PREFIX_MC200S = "R0A";
 		public const string PREFIX_MC300 = "R03";
 		public const string PREFIX_QDT200W = "055";

@@ -1,4 +1,4 @@
-// Stand-in for the third-party drag-and-drop manager: elements marked as drag sources are dragged with WPF's DragDrop onto elements marked as drop targets, and the source raises DragOver and Drop.
+// Stand-in for the third-party drag-and-drop manager: elements marked as drag sources are dragged with System.Windows.DragDrop onto elements marked as drop targets, and the source raises DragOver and Drop.
 using System;
 using System.Windows;
 using System.Windows.Input;
@@ -86,14 +86,14 @@ namespace Infragistics.DragDrop
 			var element = d as UIElement;
 			if (element == null)
 				return;
-			element.DragOver -= Target_DragOver;
-			element.Drop -= Target_Drop;
+			element.DragOver -= Target_DragOverOrDrop;
+			element.Drop -= Target_DragOverOrDrop;
 			var target = e.NewValue as DropTarget;
 			element.AllowDrop = target != null;
 			if (target != null)
 			{
-				element.DragOver += Target_DragOver;
-				element.Drop += Target_Drop;
+				element.DragOver += Target_DragOverOrDrop;
+				element.Drop += Target_DragOverOrDrop;
 			}
 		}
 
@@ -102,19 +102,11 @@ namespace Infragistics.DragDrop
 			return e.Data.GetDataPresent(DataFormat) ? e.Data.GetData(DataFormat) as DragInfo : null;
 		}
 
-		private static void Target_DragOver(object sender, DragEventArgs e)
-		{
-			var element = (UIElement)sender;
-			DragInfo info = GetInfo(e);
-			DropTarget target = GetDropTarget(element);
-			if (info == null || target == null || !target.IsDropTarget)
-				return;
-			e.Effects = DragDropEffects.Move;
-			e.Handled = true;
-			info.Source.RaiseDragOver(new DragDropMoveEventArgs { DragSource = info.Element, DropTarget = element });
-		}
-
-		private static void Target_Drop(object sender, DragEventArgs e)
+		/// <summary>
+		/// Over a drop target, takes the drag as a move and tells the source: DragOver while the dragged
+		/// element moves over the target, Drop when it is dropped on it.
+		/// </summary>
+		private static void Target_DragOverOrDrop(object sender, DragEventArgs e)
 		{
 			var element = (UIElement)sender;
 			DragInfo info = GetInfo(e);
@@ -122,7 +114,15 @@ namespace Infragistics.DragDrop
 			if (info == null || target == null || !target.IsDropTarget)
 				return;
 			e.Handled = true;
-			info.Source.RaiseDrop(new DropEventArgs { DragSource = info.Element, DropTarget = element });
+			if (e.RoutedEvent == UIElement.DropEvent)
+			{
+				info.Source.RaiseDrop(new DropEventArgs { DragSource = info.Element, DropTarget = element });
+			}
+			else
+			{
+				e.Effects = DragDropEffects.Move;
+				info.Source.RaiseDragOver(new DragDropMoveEventArgs { DragSource = info.Element, DropTarget = element });
+			}
 		}
 
 		/// <summary>What is being dragged: the source settings and the element they are set on.</summary>

@@ -25,9 +25,8 @@ namespace Infragistics.Windows.DataPresenter
 	public partial class DataPresenterBase : DataGrid
 	{
 		private readonly Dictionary<Field, DataGridColumn> _columns = new Dictionary<Field, DataGridColumn>();
+		private readonly HashSet<Action> _pending = new HashSet<Action>();
 		private INotifyCollectionChanged _observedSource;
-		private bool _columnsPending;
-		private bool _recordsInViewPending;
 
 		public DataPresenterBase()
 		{
@@ -37,11 +36,26 @@ namespace Infragistics.Windows.DataPresenter
 			FieldLayouts.CollectionChanged += (s, e) =>
 			{
 				foreach (FieldLayout layout in e.NewItems ?? new FieldLayout[0])
-					layout.Changed += (ls, le) => ScheduleColumns();
-				ScheduleColumns();
+					layout.Changed += (ls, le) => RunOnce(UpdateColumns);
+				RunOnce(UpdateColumns);
 			};
 			Loaded += (s, e) => InitializeLayouts();
-			AddHandler(ScrollViewer.ScrollChangedEvent, new ScrollChangedEventHandler((s, e) => ScheduleRecordsInView()));
+			AddHandler(ScrollViewer.ScrollChangedEvent, new ScrollChangedEventHandler((s, e) => RunOnce(RaiseRecordsInViewChanged)));
+		}
+
+		/// <summary>
+		/// Runs action once at Loaded priority, however often it is asked for before then (delegates of
+		/// the same method on the same grid are equal, so each method is queued at most once).
+		/// </summary>
+		private void RunOnce(Action action)
+		{
+			if (!_pending.Add(action))
+				return;
+			Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new Action(() =>
+			{
+				_pending.Remove(action);
+				action();
+			}));
 		}
 
 		#region DataSource and records
@@ -118,7 +132,7 @@ namespace Infragistics.Windows.DataPresenter
 
 			foreach (DataRecord record in created)
 				RaiseEvent(new InitializeRecordEventArgs(record) { RoutedEvent = InitializeRecordEvent });
-			ScheduleRecordsInView();
+			RunOnce(RaiseRecordsInViewChanged);
 		}
 
 		#endregion
@@ -161,18 +175,6 @@ namespace Infragistics.Windows.DataPresenter
 				RaiseEvent(new FieldLayoutInitializedEventArgs(layout) { RoutedEvent = FieldLayoutInitializedEvent });
 			}
 			UpdateColumns();
-		}
-
-		private void ScheduleColumns()
-		{
-			if (_columnsPending)
-				return;
-			_columnsPending = true;
-			Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new Action(() =>
-			{
-				_columnsPending = false;
-				UpdateColumns();
-			}));
 		}
 
 		/// <summary>One column per field of the first layout, in the layout's order; columns of fields no longer there go.</summary>
@@ -277,16 +279,9 @@ namespace Infragistics.Windows.DataPresenter
 			remove { RemoveHandler(RecordsInViewChangedEvent, value); }
 		}
 
-		private void ScheduleRecordsInView()
+		private void RaiseRecordsInViewChanged()
 		{
-			if (_recordsInViewPending)
-				return;
-			_recordsInViewPending = true;
-			Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new Action(() =>
-			{
-				_recordsInViewPending = false;
-				RaiseEvent(new RecordsInViewChangedEventArgs { RoutedEvent = RecordsInViewChangedEvent });
-			}));
+			RaiseEvent(new RecordsInViewChangedEventArgs { RoutedEvent = RecordsInViewChangedEvent });
 		}
 
 		/// <summary>Raised before a column's filter list opens; this grid has no filter lists, so it is not raised.</summary>

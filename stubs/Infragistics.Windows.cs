@@ -1,4 +1,4 @@
-// Stand-in for the helpers and namespaces of the third-party WPF data grid library (the grid itself is in Infragistics.Windows.DataPresenter.cs).
+// Stand-in for the helpers and namespaces of the third-party data grid library (the grid itself has a file of its own).
 using System;
 using System.Windows;
 using System.Windows.Markup;

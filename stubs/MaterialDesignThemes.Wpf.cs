@@ -1,4 +1,4 @@
-// Stand-in for the namespace of the third-party material theme library, which the views import without using any of its types.
+// Stand-in for the namespace of the third-party theme library, which the views import without using any of its types.
 namespace MaterialDesignThemes.Wpf
 {
 	// This type only makes the namespace exist.

@@ -1,5 +1,6 @@
-// Stand-in for the busy indicator and the integer and decimal up-down boxes of the third-party WPF toolkit.
+// Stand-in for the busy indicator and the integer and decimal up-down boxes of the third-party control toolkit.
 using System;
+using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -37,59 +38,57 @@ namespace Xceed.Wpf.Toolkit
 			set { SetValue(BusyContentProperty, value); }
 		}
 	}
+
 	/// <summary>
-	/// A whole number typed in a box or stepped by Increment (1 unless set) with its two buttons (PART_Up, PART_Down in
-	/// Themes/Generic.xaml), kept between Minimum and Maximum. Each change raises ValueChanged.
+	/// The logic of the two up-down boxes: a number of type T typed in a box or stepped by Increment
+	/// (1 unless set) with its two buttons (PART_Up, PART_Down in Themes/Generic.xaml), kept between
+	/// Minimum and Maximum (the limits of T unless set). Each change raises ValueChanged. The sums are
+	/// worked out as double, which is exact for int.
 	/// </summary>
 	[TemplatePart(Name = "PART_Up", Type = typeof(ButtonBase))]
 	[TemplatePart(Name = "PART_Down", Type = typeof(ButtonBase))]
-	public partial class IntegerUpDown : Control
+	public abstract partial class NumericUpDown<T> : Control where T : struct, IConvertible
 	{
-		static IntegerUpDown()
-		{
-			DefaultStyleKeyProperty.OverrideMetadata(typeof(IntegerUpDown), new FrameworkPropertyMetadata(typeof(IntegerUpDown)));
-		}
-
 		public static readonly DependencyProperty ValueProperty =
-			DependencyProperty.Register("Value", typeof(int?), typeof(IntegerUpDown),
+			DependencyProperty.Register("Value", typeof(T?), typeof(NumericUpDown<T>),
 				new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnValueChanged, CoerceValue));
 
-		public int? Value
+		public T? Value
 		{
-			get { return (int?)GetValue(ValueProperty); }
+			get { return (T?)GetValue(ValueProperty); }
 			set { SetValue(ValueProperty, value); }
 		}
 
 		public static readonly DependencyProperty MinimumProperty =
-			DependencyProperty.Register("Minimum", typeof(int), typeof(IntegerUpDown), new PropertyMetadata(int.MinValue, OnLimitChanged));
+			DependencyProperty.Register("Minimum", typeof(T), typeof(NumericUpDown<T>), new PropertyMetadata(default(T), OnLimitChanged));
 
-		public int Minimum
+		public T Minimum
 		{
-			get { return (int)GetValue(MinimumProperty); }
+			get { return (T)GetValue(MinimumProperty); }
 			set { SetValue(MinimumProperty, value); }
 		}
 
 		public static readonly DependencyProperty MaximumProperty =
-			DependencyProperty.Register("Maximum", typeof(int), typeof(IntegerUpDown), new PropertyMetadata(int.MaxValue, OnLimitChanged));
+			DependencyProperty.Register("Maximum", typeof(T), typeof(NumericUpDown<T>), new PropertyMetadata(default(T), OnLimitChanged));
 
-		public int Maximum
+		public T Maximum
 		{
-			get { return (int)GetValue(MaximumProperty); }
+			get { return (T)GetValue(MaximumProperty); }
 			set { SetValue(MaximumProperty, value); }
 		}
 
 		public static readonly DependencyProperty IncrementProperty =
-			DependencyProperty.Register("Increment", typeof(int?), typeof(IntegerUpDown), new PropertyMetadata(1));
+			DependencyProperty.Register("Increment", typeof(T?), typeof(NumericUpDown<T>), new PropertyMetadata(null));
 
 		/// <summary>The step of the two buttons.</summary>
-		public int? Increment
+		public T? Increment
 		{
-			get { return (int?)GetValue(IncrementProperty); }
+			get { return (T?)GetValue(IncrementProperty); }
 			set { SetValue(IncrementProperty, value); }
 		}
 
 		public static readonly RoutedEvent ValueChangedEvent =
-			EventManager.RegisterRoutedEvent("ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(IntegerUpDown));
+			EventManager.RegisterRoutedEvent("ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(NumericUpDown<T>));
 
 		public event RoutedPropertyChangedEventHandler<object> ValueChanged
 		{
@@ -97,19 +96,48 @@ namespace Xceed.Wpf.Toolkit
 			remove { RemoveHandler(ValueChangedEvent, value); }
 		}
 
+		/// <summary>For the static constructor of a subclass: its own look and the defaults of Minimum, Maximum and Increment.</summary>
+		protected static void OverrideDefaults(Type owner, T minimum, T maximum, T increment)
+		{
+			DefaultStyleKeyProperty.OverrideMetadata(owner, new FrameworkPropertyMetadata(owner));
+			MinimumProperty.OverrideMetadata(owner, new PropertyMetadata(minimum));
+			MaximumProperty.OverrideMetadata(owner, new PropertyMetadata(maximum));
+			IncrementProperty.OverrideMetadata(owner, new PropertyMetadata((T?)increment));
+		}
+
 		public override void OnApplyTemplate()
 		{
 			base.OnApplyTemplate();
 			if (GetTemplateChild("PART_Up") is ButtonBase up)
-				up.Click += (s, e) => Value = Value.HasValue ? (int)Math.Min((long)Value.Value + (Increment ?? 1), Maximum) : Math.Max(Minimum, 0);
+				up.Click += (s, e) => Step(+1);
 			if (GetTemplateChild("PART_Down") is ButtonBase down)
-				down.Click += (s, e) => Value = Value.HasValue ? (int)Math.Max((long)Value.Value - (Increment ?? 1), Minimum) : Math.Min(Maximum, 0);
+				down.Click += (s, e) => Step(-1);
+		}
+
+		/// <summary>Moves Value one Increment up (+1) or down (-1); with no Value, starts from 0 kept between Minimum and Maximum.</summary>
+		private void Step(int direction)
+		{
+			Value = Clamp(Value.HasValue ? ToDouble(Value.Value) + direction * ToDouble(Increment ?? FromDouble(1)) : 0);
 		}
 
 		private static object CoerceValue(DependencyObject d, object value)
 		{
-			var box = (IntegerUpDown)d;
-			return value == null ? null : (object)Math.Max(box.Minimum, Math.Min(box.Maximum, (int)value));
+			return value == null ? null : (object)((NumericUpDown<T>)d).Clamp(ToDouble((T)value));
+		}
+
+		private T Clamp(double value)
+		{
+			return FromDouble(Math.Max(ToDouble(Minimum), Math.Min(ToDouble(Maximum), value)));
+		}
+
+		private static double ToDouble(T value)
+		{
+			return value.ToDouble(CultureInfo.InvariantCulture);
+		}
+
+		private static T FromDouble(double value)
+		{
+			return (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
 		}
 
 		private static void OnLimitChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -119,94 +147,25 @@ namespace Xceed.Wpf.Toolkit
 
 		private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
-			((IntegerUpDown)d).RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
+			((UIElement)d).RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
 		}
 	}
 
-	/// <summary>
-	/// A decimal number typed in a box or stepped by Increment (1 unless set) with its two buttons
-	/// (PART_Up, PART_Down in Themes/Generic.xaml), kept between Minimum and Maximum. Each change
-	/// raises ValueChanged.
-	/// </summary>
-	[TemplatePart(Name = "PART_Up", Type = typeof(ButtonBase))]
-	[TemplatePart(Name = "PART_Down", Type = typeof(ButtonBase))]
-	public partial class DoubleUpDown : Control
+	/// <summary>A whole number in a box with up and down buttons (see NumericUpDown).</summary>
+	public partial class IntegerUpDown : NumericUpDown<int>
+	{
+		static IntegerUpDown()
+		{
+			OverrideDefaults(typeof(IntegerUpDown), int.MinValue, int.MaxValue, 1);
+		}
+	}
+
+	/// <summary>A decimal number in a box with up and down buttons (see NumericUpDown).</summary>
+	public partial class DoubleUpDown : NumericUpDown<double>
 	{
 		static DoubleUpDown()
 		{
-			DefaultStyleKeyProperty.OverrideMetadata(typeof(DoubleUpDown), new FrameworkPropertyMetadata(typeof(DoubleUpDown)));
-		}
-
-		public static readonly DependencyProperty ValueProperty =
-			DependencyProperty.Register("Value", typeof(double?), typeof(DoubleUpDown),
-				new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnValueChanged, CoerceValue));
-
-		public double? Value
-		{
-			get { return (double?)GetValue(ValueProperty); }
-			set { SetValue(ValueProperty, value); }
-		}
-
-		public static readonly DependencyProperty MinimumProperty =
-			DependencyProperty.Register("Minimum", typeof(double), typeof(DoubleUpDown), new PropertyMetadata(double.MinValue, OnLimitChanged));
-
-		public double Minimum
-		{
-			get { return (double)GetValue(MinimumProperty); }
-			set { SetValue(MinimumProperty, value); }
-		}
-
-		public static readonly DependencyProperty MaximumProperty =
-			DependencyProperty.Register("Maximum", typeof(double), typeof(DoubleUpDown), new PropertyMetadata(double.MaxValue, OnLimitChanged));
-
-		public double Maximum
-		{
-			get { return (double)GetValue(MaximumProperty); }
-			set { SetValue(MaximumProperty, value); }
-		}
-
-		public static readonly DependencyProperty IncrementProperty =
-			DependencyProperty.Register("Increment", typeof(double?), typeof(DoubleUpDown), new PropertyMetadata(1d));
-
-		/// <summary>The step of the two buttons.</summary>
-		public double? Increment
-		{
-			get { return (double?)GetValue(IncrementProperty); }
-			set { SetValue(IncrementProperty, value); }
-		}
-
-		public static readonly RoutedEvent ValueChangedEvent =
-			EventManager.RegisterRoutedEvent("ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(DoubleUpDown));
-
-		public event RoutedPropertyChangedEventHandler<object> ValueChanged
-		{
-			add { AddHandler(ValueChangedEvent, value); }
-			remove { RemoveHandler(ValueChangedEvent, value); }
-		}
-
-		public override void OnApplyTemplate()
-		{
-			base.OnApplyTemplate();
-			if (GetTemplateChild("PART_Up") is ButtonBase up)
-				up.Click += (s, e) => Value = Value.HasValue ? Value + (Increment ?? 1) : Math.Max(Minimum, 0);
-			if (GetTemplateChild("PART_Down") is ButtonBase down)
-				down.Click += (s, e) => Value = Value.HasValue ? Value - (Increment ?? 1) : Math.Min(Maximum, 0);
-		}
-
-		private static object CoerceValue(DependencyObject d, object value)
-		{
-			var box = (DoubleUpDown)d;
-			return value == null ? null : (object)Math.Max(box.Minimum, Math.Min(box.Maximum, (double)value));
-		}
-
-		private static void OnLimitChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
-		{
-			d.CoerceValue(ValueProperty);
-		}
-
-		private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
-		{
-			((DoubleUpDown)d).RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
+			OverrideDefaults(typeof(DoubleUpDown), double.MinValue, double.MaxValue, 1d);
 		}
 	}
 }

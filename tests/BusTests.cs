@@ -1,9 +1,5 @@
-using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Model;
 using ViewModel;
 using Xunit;
@@ -13,20 +9,6 @@ namespace Tests
     /// <summary>Bus devices: the keyboard, reader, expansion and communicator lists, and enrolment by serial on the bus devices page.</summary>
     public class BusTests
     {
-        private static TestDatabase ConSoluzione()
-        {
-            TestDatabase t = new TestDatabase().Upgraded();
-            Soluzione s;
-            using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
-                s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
-            s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            t.Db.SaveSoluzione(s);
-            return t;
-        }
-
-        private static UserTabViewModel Apri(TestDatabase t) => new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
-
         /// <summary>As the page's prepara* methods do: the first index free and not reserved is reserved for the device.</summary>
         private static QRDevice Arruola<T>(ListaViewModel<T> lista, OVVIO_ENT_PRG_ID_T tipo, object sottoTipo, string seriale)
         {
@@ -38,9 +20,9 @@ namespace Tests
         [Fact]
         public void AddKeyboard_WithPartitionsAndMacros_IsFoundInTheReopenedSolution()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 KeyboardsViewModel vm = tab.keyboardsViewModel;
                 vm.Keyboard.serialNumber = "04400000000001";
                 vm.Keyboard.sottoTipo = KeyboardSubType.TOUCHKEYPAD;
@@ -53,7 +35,7 @@ namespace Tests
                 ((SelectedKeyboardViewModel)vm.selectedViewModel).MyEntity.macroList[5].act_type = act_type.no_action;
                 tab.SaveCommand.Execute(null);
 
-                Keyboard riletta = Apri(t).keyboardsViewModel.keyboards.OfType<Keyboard>().Single();
+                Keyboard riletta = t.OpenTab().keyboardsViewModel.keyboards.OfType<Keyboard>().Single();
                 Assert.Equal("04400000000001", riletta.serialNumber);
                 Assert.Equal(tab.partitionsViewModel.partitions.Count, riletta.partitions.Count);
                 Assert.True(riletta.partitions[0].isIn);
@@ -65,9 +47,9 @@ namespace Tests
         [Fact]
         public void ListPages_AddAndDeleteTicked()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 tab.readersViewModel.Reader.serialNumber = "04500000000001";
                 tab.readersViewModel.AddCommand.Execute(null);
                 tab.expansionsViewModel.idScelto = 3;
@@ -88,9 +70,9 @@ namespace Tests
         [Fact]
         public void ConfirmedEnrolment_PutsEachKindInItsListAtTheReservedIndex()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 tab.qrList = new ObservableCollection<QRDevice>
                 {
                     Arruola(tab.keyboardsViewModel, OVVIO_ENT_PRG_ID_T.KEYBOARD, KeyboardSubType.basilare, "04300000000001"),
@@ -122,9 +104,9 @@ namespace Tests
         [Fact]
         public void KindWithNoFreeIndex_HasNoneToGive()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 tab.keyboardsViewModel.capacita = 2;
                 tab.qrList = new ObservableCollection<QRDevice> { Arruola(tab.keyboardsViewModel, OVVIO_ENT_PRG_ID_T.KEYBOARD, KeyboardSubType.basilare, "04300000000001") };
 
@@ -138,9 +120,9 @@ namespace Tests
         [Fact]
         public void CancelledEnrolment_FreesItsReservedIndexes()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 tab.qrList = new ObservableCollection<QRDevice> { Arruola(tab.readersViewModel, OVVIO_ENT_PRG_ID_T.READER, ReaderSubType.dafrutto, "04500000000001") };
                 Assert.Equal(2, tab.readersViewModel.avaibleIndexes.First(a => a.availableCandidate && a.available).index);
 
@@ -154,9 +136,9 @@ namespace Tests
         [Fact]
         public void RadioKeyUsers_LeaveOutThoseGivenAKey()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 PanelUser utente = tab.panelUsersViewModel.panelUsers[0];
                 QRDevice chiave = Arruola(tab.radioChiaviViewModel, OVVIO_ENT_PRG_ID_T.RADIO_CHIAVI, RadiochiaviSubType.Radiochiavi, "05200000000035");
                 chiave.idUtente = utente.EntityID;

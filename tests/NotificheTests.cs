@@ -1,8 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Model;
 using ViewModel;
 using Xunit;
@@ -12,27 +8,12 @@ namespace Tests
     /// <summary>The notification sections as their buttons and group boxes drive them: user notifications, supervision notifications, supervision stations.</summary>
     public class NotificheTests
     {
-        /// <summary>The shipped template stored as solution 1, opened in a tab as the main window opens it.</summary>
-        private static UserTabViewModel Apri(TestDatabase t)
-        {
-            if (t.Db.GetSoluzione(1) == null)
-            {
-                Soluzione s;
-                using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
-                    s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
-                s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-                s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-                t.Db.SaveSoluzione(s);
-            }
-            return new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
-        }
-
         [Fact]
         public void UserNotifications_EachChannelsRowsAndFlags_AreFoundAgainWhenReopened()
         {
-            using (TestDatabase t = new TestDatabase().Upgraded())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 NotificheUtenzaViewModel vm = tab.notificheUtenzaViewModel;
                 // "+" of each grid, then the group boxes: faults on the call row, restore intrusion on the SMS row.
                 NotificaUtenza chiamata = vm.Aggiungi("Chiamate"), sms = vm.Aggiungi("SMS"), email = vm.Aggiungi("Email"), push = vm.Aggiungi("Push");
@@ -43,7 +24,7 @@ namespace Tests
                 vm.Aggiungi("Chiamate");
                 tab.SaveCommand.Execute(null);
 
-                NotificheUtenzaViewModel riaperta = Apri(t).notificheUtenzaViewModel;
+                NotificheUtenzaViewModel riaperta = t.OpenTab().notificheUtenzaViewModel;
                 Assert.Equal(new[] { 1, 2 }, riaperta.notificheUtenzaChiamate.Select(n => n.EntityID));
                 Assert.True(riaperta.notificheUtenzaChiamate[0].altriGuasti && riaperta.notificheUtenzaChiamate[0].mancanza_alimentazione_rete);
                 Assert.False(riaperta.notificheUtenzaChiamate[1].altriGuasti);
@@ -56,7 +37,7 @@ namespace Tests
         [Fact]
         public void UserNotifications_DeleteRemovesTheCheckedRowsOfEveryChannel_AndTheRowShowsItsDetail()
         {
-            UserTabViewModel tab = new UserTabViewModel(null, new Soluzione { config = new Configuration() });
+            UserTabViewModel tab = TestDatabase.TabWithoutDatabase();
             NotificheUtenzaViewModel vm = tab.notificheUtenzaViewModel;
             NotificaUtenza a = vm.Aggiungi("SMS"), b = vm.Aggiungi("SMS"), c = vm.Aggiungi("Email");
 
@@ -75,9 +56,9 @@ namespace Tests
         [Fact]
         public void SupervisionNotifications_DigitalAndTonesRows_AreAddedForAStation_SavedAndDeleted()
         {
-            using (TestDatabase t = new TestDatabase().Upgraded())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 NotificheVigilanzaViewModel vm = tab.notificheVigilanzaViewModel;
                 tab.stazioniVigilanzaViewModel.nuovaDescrizione = "Centrale operativa";
                 tab.stazioniVigilanzaViewModel.Aggiungi();
@@ -98,7 +79,7 @@ namespace Tests
                 vm.notificheVigilanzaTones[0].incendio = true;
                 tab.SaveCommand.Execute(null);
 
-                NotificheVigilanzaViewModel riaperta = Apri(t).notificheVigilanzaViewModel;
+                NotificheVigilanzaViewModel riaperta = t.OpenTab().notificheVigilanzaViewModel;
                 Assert.Equal("Centrale operativa", riaperta.notificheVigilanzaDigital.Single().Description);
                 Assert.True(riaperta.notificheVigilanzaDigital[0].inserita_totale_R);
                 Assert.True(riaperta.notificheVigilanzaTones.Single().incendio);
@@ -118,9 +99,9 @@ namespace Tests
         [Fact]
         public void Stations_PartitionsEncryptionPollingAndBackup_AreFoundAgainWhenReopened()
         {
-            using (TestDatabase t = new TestDatabase().Upgraded())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 StazioniVigilanzaViewModel vm = tab.stazioniVigilanzaViewModel;
                 StazioneVigilanza prima = vm.Aggiungi(), seconda = vm.Aggiungi();
                 Assert.Equal(tab.partitionsViewModel.partitions.Count, prima.partitions.Count);
@@ -137,7 +118,7 @@ namespace Tests
                 prima.unitaPolling = 1;
                 tab.SaveCommand.Execute(null);
 
-                StazioniVigilanzaViewModel riaperta = Apri(t).stazioniVigilanzaViewModel;
+                StazioniVigilanzaViewModel riaperta = t.OpenTab().stazioniVigilanzaViewModel;
                 StazioneVigilanza p = riaperta.stazioniVigilanza[0];
                 Assert.Equal(new bool?[] { false, true, false }, p.partitions.Take(3).Select(a => a.isIn));
                 Assert.Equal(TipoCifratura.AES_192, p.tipoChiaveCifraturaSIA_IP);
@@ -153,7 +134,7 @@ namespace Tests
         [Fact]
         public void Stations_DeleteRemovesTheChecked_AndLeavesTheirDependantsWithoutBackup()
         {
-            UserTabViewModel tab = new UserTabViewModel(null, new Soluzione { config = new Configuration() });
+            UserTabViewModel tab = TestDatabase.TabWithoutDatabase();
             StazioniVigilanzaViewModel vm = tab.stazioniVigilanzaViewModel;
             StazioneVigilanza a = vm.Aggiungi(), b = vm.Aggiungi();
             Assert.Equal("Stazione 2", b.Description);

@@ -1,8 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Model;
 using ViewModel;
 using Xunit;
@@ -12,26 +8,12 @@ namespace Tests
     /// <summary>Radio devices: receivers, radio keys, radio keyboards, radio sirens and the repeater's detail panel.</summary>
     public class RadioTests
     {
-        private static TestDatabase ConSoluzione()
-        {
-            TestDatabase t = new TestDatabase().Upgraded();
-            Soluzione s;
-            using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
-                s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
-            s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            t.Db.SaveSoluzione(s);
-            return t;
-        }
-
-        private static UserTabViewModel Apri(TestDatabase t) => new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
-
         [Fact]
         public void AddEveryRadioKind_IsFoundInTheReopenedSolution()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 tab.radiosViewModel.RadioReceiver.serialNumber = "04900000000001";
                 tab.radiosViewModel.AddCommand.Execute(null);
                 tab.radioChiaviViewModel.Radiochiave.serialNumber = "05200000000035";
@@ -48,7 +30,7 @@ namespace Tests
                 sirena.attivazioni[0].intrusione = true;
                 tab.SaveCommand.Execute(null);
 
-                UserTabViewModel riaperta = Apri(t);
+                UserTabViewModel riaperta = t.OpenTab();
                 Assert.Contains(riaperta.sezioni, s => s == riaperta.tastiereRadioViewModel);
                 RadioReceiver r = riaperta.radiosViewModel.radios.Single();
                 Assert.Equal(("04900000000001", "Ricevitore radio 1"), (r.serialNumber, r.Description));
@@ -66,9 +48,9 @@ namespace Tests
         [Fact]
         public void RepeaterDetail_TiesItToItsReceiver()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 tab.radiosViewModel.AddCommand.Execute(null);
                 tab.radiosViewModel.AddCommand.Execute(null);
                 tab.ripetitoriViewModel.ripetitori.Add(new Ripetitore { EntityID = 1, serialNumber = "05100000000035" });
@@ -78,7 +60,7 @@ namespace Tests
                 dettaglio.ricevitore = dettaglio.ricevitori[1];
                 tab.SaveCommand.Execute(null);
 
-                UserTabViewModel riaperta = Apri(t);
+                UserTabViewModel riaperta = t.OpenTab();
                 riaperta.ripetitoriViewModel.selectedItem = riaperta.ripetitoriViewModel.ripetitori[0];
                 dettaglio = (SelectedRipetitoreViewModel)riaperta.ripetitoriViewModel.selectedViewModel;
                 Assert.Equal(2, dettaglio.MyEntity.idRicevitore);
@@ -89,9 +71,9 @@ namespace Tests
         [Fact]
         public void Rules_KeyNeedsAUser_SirensNeedFirmware13_DeleteTicked()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 tab.radioChiaviViewModel.AddCommand.Execute(null);
                 Assert.Empty(tab.radioChiaviViewModel.radioChiavi);
                 Assert.True(tab.radioChiaviViewModel.exceptionVisibility);

@@ -1,8 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Model;
 using ViewModel;
 using Xunit;
@@ -12,20 +9,9 @@ namespace Tests
     /// <summary>Detectors and repeaters: the lists' add and delete, the detail panels, and the device tiles' terminals.</summary>
     public class RivelatoriTests
     {
-        private static TestDatabase ConSoluzione()
-        {
-            TestDatabase t = new TestDatabase().Upgraded();
-            Soluzione s;
-            using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
-                s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
-            s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            s.ricevitoriRadio.Add(new RadioReceiver { EntityID = 1, Description = "Ricevitore 1", serialNumber = "04900000000001" });
-            t.Db.SaveSoluzione(s);
-            return t;
-        }
-
-        private static UserTabViewModel Apri(TestDatabase t) => new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
+        /// <summary>The shipped template with one radio receiver, for the repeaters.</summary>
+        private static TestDatabase ConSoluzione() =>
+            TestDatabase.WithTemplate(s => s.ricevitoriRadio.Add(new RadioReceiver { EntityID = 1, Description = "Ricevitore 1", serialNumber = "04900000000001" }));
 
         /// <summary>As the add form does: the serial typed, the subtype its prefix sets, the id chosen.</summary>
         private static void AggiungiSensore(SensoriRivelatoriViewModel vm, string seriale, RADIO_DEV_TYPE_T tipo, int id = 0)
@@ -41,7 +27,7 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 AggiungiSensore(tab.sensoriRivelatoriViewModel, "05500000000035", RADIO_DEV_TYPE_T.RADIO_DEV_TYPE_QDT200W, 3);
                 RipetitoriViewModel r = tab.ripetitoriViewModel;
                 r.Ripetitore.serialNumber = "05100000000035";
@@ -50,7 +36,7 @@ namespace Tests
                 r.AddCommand.Execute(null);
                 tab.SaveCommand.Execute(null);
 
-                UserTabViewModel riaperta = Apri(t);
+                UserTabViewModel riaperta = t.OpenTab();
                 SensoreRivelatoreBase s = Assert.IsType<QDT200W>(riaperta.sensoriRivelatoriViewModel.sensoriRivelatori.Single());
                 Assert.Equal(("05500000000035", 3, "Sensore radio 3", RADIO_DEV_TYPE_T.QDT200W), (s.serialNumber, s.EntityID, s.Description, s.sottoTipo));
                 Ripetitore rip = riaperta.ripetitoriViewModel.ripetitori.Single();
@@ -67,7 +53,7 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                SensoriRivelatoriViewModel vm = Apri(t).sensoriRivelatoriViewModel;
+                SensoriRivelatoriViewModel vm = t.OpenTab().sensoriRivelatoriViewModel;
                 AggiungiSensore(vm, "R0A00000000035", RADIO_DEV_TYPE_T.MC200S);
                 AggiungiSensore(vm, "R0300000000035", RADIO_DEV_TYPE_T.RADIO_DEV_MC300);
                 vm.sensoriRivelatori[0].isChecked = true;
@@ -81,7 +67,7 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 SensoriRivelatoriViewModel vm = tab.sensoriRivelatoriViewModel;
                 AggiungiSensore(vm, "99900000000035", RADIO_DEV_TYPE_T.NONE);
                 Assert.True(vm.exceptionVisibility);
@@ -103,7 +89,7 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 AggiungiSensore(tab.sensoriRivelatoriViewModel, "R0A00000000035", RADIO_DEV_TYPE_T.MC200S);
                 List<DispositivoBusViewModel> tiles = tab.dispositiviBusViewModel.dispositivi;
                 DispositivoBusViewModel pannello = Assert.IsType<UcPanelTerminalViewModelMELVETO>(tiles[0]);
@@ -117,9 +103,9 @@ namespace Tests
                 Assert.Same(trascinato, sensore.terminals[1]);
                 Assert.Same(bersaglio, pannello.terminals[0]);
                 tab.SaveCommand.Execute(null);
-                ZonaBase z = Apri(t).zonesViewModel.zones.Single(x => x.Description == "Zona 1");
+                ZonaBase z = t.OpenTab().zonesViewModel.zones.Single(x => x.Description == "Zona 1");
                 Assert.Equal((8, 1, 2), (z.deviceType, z.deviceID, z.terminalID));
-                Assert.Equal("Zona 1", Apri(t).dispositiviBusViewModel.dispositivi.Last().terminals[1].Description);
+                Assert.Equal("Zona 1", t.OpenTab().dispositiviBusViewModel.dispositivi.Last().terminals[1].Description);
             }
         }
     }

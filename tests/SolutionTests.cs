@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Xml.Serialization;
 using Model;
 using ViewModel;
 using Xunit;
@@ -22,18 +20,12 @@ namespace Tests
             return vm;
         }
 
-        private static List<Soluzione> Leggi(string path)
-        {
-            using (var reader = new StreamReader(path))
-                return (List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader);
-        }
-
         /// <summary>What App.ImportTemplates does with a file: read it, decode the codes, store each solution under a new number.</summary>
         private static Func<string, bool> ImportaComeApp(DataBaseManager db)
         {
             return path =>
             {
-                foreach (Soluzione s in Leggi(path))
+                foreach (Soluzione s in TestDatabase.ReadSolutions(path))
                 {
                     s.centrale.serialNumber = Encoding.UTF8.GetString(Convert.FromBase64String(s.centrale.serialNumber));
                     s.config.EntityID = db.GetMaxIdVarie("Soluzioni", "EntityID") + 1;
@@ -118,9 +110,9 @@ namespace Tests
                 vm.soluzioni[0].isChecked = vm.templates[0].isChecked = true;
                 vm.ExportSolutionsCommand.Execute(fileSol);
                 vm.ExportTemplatesCommand.Execute(fileTpl);
-                Soluzione s = Assert.Single(Leggi(fileSol));
+                Soluzione s = Assert.Single(TestDatabase.ReadSolutions(fileSol));
                 Assert.Equal("0380001", Encoding.UTF8.GetString(Convert.FromBase64String(s.centrale.serialNumber)));
-                Assert.True(Assert.Single(Leggi(fileTpl)).config.isTemplate);
+                Assert.True(Assert.Single(TestDatabase.ReadSolutions(fileTpl)).config.isTemplate);
 
                 vm.ImportTemplates = ImportaComeApp(t.Db);
                 vm.ImportCommand.Execute(fileSol + ";" + fileTpl);

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Model;
 using ViewModel;
 using Xunit;
@@ -52,9 +50,7 @@ namespace Tests
         {
             using (var t = new TestDatabase().Upgraded())
             {
-                List<Soluzione> soluzioni;
-                using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
-                    soluzioni = (List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader);
+                List<Soluzione> soluzioni = TestDatabase.ReadSolutions(TestDatabase.TemplateFile);
                 Soluzione s = Assert.Single(soluzioni);
 
                 // As ImportTemplates: a fresh number, the solution row, then its entities.

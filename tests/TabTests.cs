@@ -1,8 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Model;
 using ViewModel;
 using Xunit;
@@ -12,25 +8,8 @@ namespace Tests
     /// <summary>A solution tab as the main window opens it and its buttons drive it: load, edit, save, save as, template, migrate, history.</summary>
     public class TabTests
     {
-        /// <summary>The shipped template stored as solution 1, as the template import leaves it.</summary>
-        private static TestDatabase ConSoluzione()
-        {
-            TestDatabase t = new TestDatabase().Upgraded();
-            Soluzione s;
-            using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
-                s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
-            s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            s.config.isTemplate = false;
-            t.Db.SaveSoluzione(s);
-            return t;
-        }
-
-        private static UserTabViewModel Apri(TestDatabase t, int id)
-        {
-            // As the main window opens a tab: the tab saves through the window's database.
-            return new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(id));
-        }
+        /// <summary>The shipped template stored as solution 1, as the template import leaves it, and not a template.</summary>
+        private static TestDatabase ConSoluzione() => TestDatabase.WithTemplate(s => s.config.isTemplate = false);
 
         [Fact]
         public void OpenSolution_FillsEverySectionFromTheDatabase()
@@ -38,7 +17,7 @@ namespace Tests
             using (TestDatabase t = ConSoluzione())
             {
                 Soluzione s = t.Db.GetSoluzione(1);
-                UserTabViewModel tab = Apri(t, 1);
+                UserTabViewModel tab = t.OpenTab(1);
 
                 Assert.Equal(s.aree.Count, tab.partitionsViewModel.partitions.Count);
                 Assert.Equal(s.zoneFilari.Count, tab.zonesViewModel.zones.Count);
@@ -57,14 +36,14 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                UserTabViewModel tab = Apri(t, 1);
+                UserTabViewModel tab = t.OpenTab(1);
                 tab.zonesViewModel.zones[0].Description = "Ingresso";
                 Assert.NotEmpty(tab.storici);
 
                 tab.SaveCommand.Execute(null);
 
                 Assert.Empty(tab.storici);
-                UserTabViewModel reopened = Apri(t, 1);
+                UserTabViewModel reopened = t.OpenTab(1);
                 Assert.Equal("Ingresso", reopened.zonesViewModel.zones[0].Description);
                 Assert.Empty(reopened.storici);
                 Assert.Equal(7, reopened.automatismiViewModel.automatismi[0].listaTrigger.Count);
@@ -76,7 +55,7 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                UserTabViewModel tab = Apri(t, 1);
+                UserTabViewModel tab = t.OpenTab(1);
                 tab.NuovoPuntoRipristinoCommand.Execute("prima");
                 tab.zonesViewModel.zones[0].Description = "Ingresso";
 
@@ -92,7 +71,7 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                UserTabViewModel tab = Apri(t, 1);
+                UserTabViewModel tab = t.OpenTab(1);
                 string nome = tab.configuration.Description;
 
                 tab.SaveAsCommand.Execute("Copia");
@@ -108,7 +87,7 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                UserTabViewModel tab = Apri(t, 1);
+                UserTabViewModel tab = t.OpenTab(1);
                 tab.SaveAsCommand.Execute(" ");
                 tab.SaveAsTemplateCommand.Execute("");
 
@@ -122,7 +101,7 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                UserTabViewModel tab = Apri(t, 1);
+                UserTabViewModel tab = t.OpenTab(1);
                 tab.panelTypeTemplate = PanelTypes.size65;
 
                 tab.SaveAsTemplateCommand.Execute("Modello");
@@ -141,7 +120,7 @@ namespace Tests
         {
             using (TestDatabase t = ConSoluzione())
             {
-                UserTabViewModel tab = Apri(t, 1);
+                UserTabViewModel tab = t.OpenTab(1);
                 tab.panelTypeMigra = PanelTypes.size125;
                 tab.serialeCentraleMigra = "04200000000001";
 

@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Model;
 using ViewModel;
 using Xunit;
@@ -12,21 +9,6 @@ namespace Tests
     /// <summary>Outputs, sirens, scenarios and lines, time exceptions, users and profiles, panel parameters, automations: as their buttons drive them.</summary>
     public class UsciteTests
     {
-        /// <summary>The shipped template stored as solution 1, opened in a tab as the main window opens it.</summary>
-        private static UserTabViewModel Apri(TestDatabase t)
-        {
-            if (t.Db.GetSoluzione(1) == null)
-            {
-                Soluzione s;
-                using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
-                    s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
-                s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-                s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-                t.Db.SaveSoluzione(s);
-            }
-            return new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
-        }
-
         /// <summary>Adds one item with the "+" button, then ticks and deletes the list's first one.</summary>
         private static E AggiungiEliminaPrimo<E>(ListaViewModel<E> vm, string descrizione) where E : BaseEntity
         {
@@ -44,9 +26,9 @@ namespace Tests
         [Fact]
         public void EverySection_AddModifyDelete_IsFoundInTheReopenedSolution()
         {
-            using (TestDatabase t = new TestDatabase().Upgraded())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 int uscite = tab.outputsViewModel.outputs.Count;
                 Output uscita = AggiungiEliminaPrimo(tab.outputsViewModel, "Luce");
                 LineaAttivazione linea = AggiungiEliminaPrimo(tab.lineeAttivazioneViewModel, "Linea A");
@@ -74,7 +56,7 @@ namespace Tests
                 tab.centraleViewModel.MyEntity.ProcedureGrado3 = OVVIO_LAW_T._3;
                 tab.SaveCommand.Execute(null);
 
-                UserTabViewModel r = Apri(t);
+                UserTabViewModel r = t.OpenTab();
                 Assert.Equal(uscite, r.outputsViewModel.outputs.Count);
                 Assert.Equal("Luce", r.outputsViewModel.outputs.Last().Description);
                 // Each list had one item: the added one took the deleted one's place.
@@ -102,9 +84,9 @@ namespace Tests
         [Fact]
         public void Automation_KeepsItsSevenWeekdayBands_TriggersExceptionsAndFunction()
         {
-            using (TestDatabase t = new TestDatabase().Upgraded())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 tab.exceptionsViewModel.AddCommand.Execute(null);
                 Automatismo a = AggiungiEliminaPrimo(tab.automatismiViewModel, "Irrigazione");
                 tab.automatismiViewModel.selectedItem = a;
@@ -126,21 +108,21 @@ namespace Tests
                 ins.funzione.partitions[0].isIn = true;
                 tab.SaveCommand.Execute(null);
 
-                Automatismo r = Apri(t).automatismiViewModel.automatismi.Last();
+                Automatismo r = t.OpenTab().automatismiViewModel.automatismi.Last();
                 Assert.Equal(7, r.listaTrigger.Count);
                 Assert.All(r.listaTrigger, g => Assert.Single(g));
                 Assert.Equal((DayOfWeek.Saturday, 22), (r.listaTrigger[6][0].dayStart, r.listaTrigger[6][0].oraStart));
                 Assert.Single(r.listaTriggerAlternativi);
                 Assert.Single(r.eccezioni);
-                Assert.Equal((UsciteLineeScenari.lines, r.funzione.actionID + 1), (r.funzione.automazioneElemento, Apri(t).lineeAttivazioneViewModel.linee.Last().EntityID));
-                Assert.True(Apri(t).autoarmingsViewModel.autoarmings.Last().funzione.partitions[0].isIn);
+                Assert.Equal((UsciteLineeScenari.lines, r.funzione.actionID + 1), (r.funzione.automazioneElemento, t.OpenTab().lineeAttivazioneViewModel.linee.Last().EntityID));
+                Assert.True(t.OpenTab().autoarmingsViewModel.autoarmings.Last().funzione.partitions[0].isIn);
             }
         }
 
         [Fact]
         public void Standards_Grade2And3Lists_AreBuiltAndCheckedFromTheSolution()
         {
-            UserTabViewModel tab = new UserTabViewModel(null, new Soluzione { config = new Configuration(), centrale = new Centrale() });
+            UserTabViewModel tab = TestDatabase.TabWithoutDatabase();
             NormativaWindowViewModel n = tab.normativaWindowViewModel;
             tab.centraleViewModel.MyEntity.attivazioniSirene.Add(new AttivazioneSireneCategoria { durata = 3, durataUM = 1 });
             tab.panelUsersViewModel.panelUsers.Add(new PanelUser { pin = "1234" });
@@ -165,7 +147,7 @@ namespace Tests
         [Fact]
         public void Rules_BadExceptionDayRefused_DeletedProfileLeavesItsUsers_StandardAndToneSpellingsAgree()
         {
-            UserTabViewModel tab = new UserTabViewModel(null, new Soluzione { config = new Configuration(), centrale = new Centrale() });
+            UserTabViewModel tab = TestDatabase.TabWithoutDatabase();
             tab.exceptionsViewModel.nuova.dayStop = 32;
             Assert.False(tab.exceptionsViewModel.Aggiungi());
             Assert.True(tab.exceptionsViewModel.exceptionVisibility);

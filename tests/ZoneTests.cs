@@ -1,8 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Model;
 using ViewModel;
 using Xunit;
@@ -12,24 +9,6 @@ namespace Tests
     /// <summary>The zones and partitions sections as their views drive them: add, modify and delete, and the partition columns.</summary>
     public class ZoneTests
     {
-        /// <summary>The shipped template stored as solution 1 (four partitions; each zone lists only the first).</summary>
-        private static TestDatabase ConSoluzione()
-        {
-            TestDatabase t = new TestDatabase().Upgraded();
-            Soluzione s;
-            using (var reader = new StreamReader(Path.Combine(AppContext.BaseDirectory, "temp", "Template1_3_0.isln")))
-                s = ((List<Soluzione>)new XmlSerializer(typeof(List<Soluzione>)).Deserialize(reader))[0];
-            s.automatismi.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            s.autoarmings.ForEach(a => a.listaTrigger.RemoveRange(0, 7));
-            t.Db.SaveSoluzione(s);
-            return t;
-        }
-
-        private static UserTabViewModel Apri(TestDatabase t)
-        {
-            return new UserTabViewModel(new MainWindowViewModel(t.Db), t.Db.GetSoluzione(1));
-        }
-
         private static IEnumerable<int> Ids(IEnumerable<Partition> partitions)
         {
             return partitions.Select(p => p.EntityID);
@@ -38,9 +17,9 @@ namespace Tests
         [Fact]
         public void ZoneGrid_LinesEveryZonesPartitionsUpWithTheSolutions()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                ZonesViewModel vm = Apri(t).zonesViewModel;
+                ZonesViewModel vm = t.OpenTab().zonesViewModel;
                 bool? primaArea = vm.zones[0].partitions[0].isIn;
 
                 vm.AllineaPartizioni();
@@ -54,9 +33,9 @@ namespace Tests
         [Fact]
         public void AddZone_WithItsPartitions_IsInTheReopenedSolution()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 ZonesViewModel vm = tab.zonesViewModel;
                 int id = vm.newEntityID = vm.zones.Max(z => z.EntityID) + 1;
                 vm.newDescription = "Porta";
@@ -68,7 +47,7 @@ namespace Tests
                 vm.zones.Last().partitions[1].isIn = true;
                 tab.Save();
 
-                ZonaBase zona = Apri(t).zonesViewModel.zones.Single(z => z.EntityID == id);
+                ZonaBase zona = t.OpenTab().zonesViewModel.zones.Single(z => z.EntityID == id);
                 Assert.IsType<ZonaReedRadio>(zona);
                 Assert.Equal("Porta", zona.Description);
                 Assert.Equal(2, ((ZonaReedRadio)zona).tipo);
@@ -81,9 +60,9 @@ namespace Tests
         [Fact]
         public void ModifyTickedZones_ChangesOnlyWhatWasSet()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                ZonesViewModel vm = Apri(t).zonesViewModel;
+                ZonesViewModel vm = t.OpenTab().zonesViewModel;
                 vm.zones[0].isChecked = vm.zones[1].isChecked = true;
                 vm.ApriModificaCommand.Execute(null);
                 Assert.True(vm.isModifyOpen);
@@ -107,9 +86,9 @@ namespace Tests
         [Fact]
         public void DeleteTickedZones_OneAnOutputUsesStays()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 ZonesViewModel vm = tab.zonesViewModel;
                 ZonaBase usata = vm.zones[0], libera = vm.zones[1];
                 tab.outputsViewModel.outputs[0].attivazioni[0].zones.Add(new ZonaFilare { EntityID = usata.EntityID });
@@ -120,16 +99,16 @@ namespace Tests
                 Assert.DoesNotContain(libera, vm.zones);
                 Assert.True(vm.isNoDeleteOpen);
                 tab.Save();
-                Assert.DoesNotContain(Apri(t).zonesViewModel.zones, z => z.EntityID == libera.EntityID);
+                Assert.DoesNotContain(t.OpenTab().zonesViewModel.zones, z => z.EntityID == libera.EntityID);
             }
         }
 
         [Fact]
         public void AddAndDeletePartition_EveryZoneFollowsInOrder()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 PartitionsViewModel vm = tab.partitionsViewModel;
                 vm.partitions[1].isChecked = true;
                 vm.DeleteCommand.Execute(null);
@@ -150,9 +129,9 @@ namespace Tests
         [Fact]
         public void PartitionDetail_ListsTheZonesInIt()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 tab.partitionsViewModel.partizioneSelezionata = tab.partitionsViewModel.partitions[0];
                 tab.zonesViewModel.zonaSelezionata = tab.zonesViewModel.zones[0];
 
@@ -167,9 +146,9 @@ namespace Tests
         [Fact]
         public void Add_RefusesMissingChoicesAndTakenIds()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = Apri(t);
+                UserTabViewModel tab = t.OpenTab();
                 ZonesViewModel zone = tab.zonesViewModel;
                 int quante = zone.zones.Count;
                 zone.newDescription = "Finestra";

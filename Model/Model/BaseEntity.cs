@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Runtime.CompilerServices;
 
 namespace Model
@@ -26,6 +28,9 @@ namespace Model
             get { return _isChecked; }
             set { _isChecked = value; OnPropertyChanged(); }
         }
+
+        /// <summary>The number after the highest EntityID of entita; 1 when there is none.</summary>
+        public static int ProssimoId(IEnumerable<BaseEntity> entita) => entita.Select(e => e.EntityID).DefaultIfEmpty(0).Max() + 1;
     }
 
     /// <summary>A device wired on the panel's bus.</summary>

@@ -40,6 +40,17 @@ namespace ViewModel
             get { return _exceptionVisibility; }
             set { Set(ref _exceptionVisibility, value); }
         }
+
+        /// <summary>Shows the error to the view; always false, for the refusals that return it.</summary>
+        protected bool Errore(System.Exception errore)
+        {
+            exception = errore;
+            exceptionVisibility = true;
+            return false;
+        }
+
+        /// <summary>Refuses an action: the reason goes to the view; always false.</summary>
+        protected bool Rifiuta(string messaggio) => Errore(new System.Exception(messaggio));
         #endregion Errors
     }
 }

@@ -46,11 +46,6 @@ namespace ViewModel
         /// <summary>Imports the solutions of an .isln file into the database (App.ImportTemplates); the view sets it.</summary>
         public Func<string, bool> ImportTemplates { get; set; }
 
-        private void Errore(System.Exception ex)
-        {
-            exception = ex;
-            exceptionVisibility = true;
-        }
         #endregion Database
 
         #region Tabs

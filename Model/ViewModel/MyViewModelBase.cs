@@ -1,3 +1,9 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Model;
+
 namespace ViewModel
 {
     /// <summary>
@@ -18,6 +24,20 @@ namespace ViewModel
         {
             get { return _selectedViewModel; }
             set { Set(ref _selectedViewModel, value); }
+        }
+
+        /// <summary>Sets the entity chosen (notifying nome) and shows the detail panel dettaglio makes for it; null shows none.</summary>
+        protected void Scegli<E>(ref E scelta, E valore, Func<object> dettaglio, [CallerMemberName] string nome = null) where E : class
+        {
+            Set(ref scelta, valore, nome);
+            selectedViewModel = valore == null ? null : dettaglio();
+        }
+
+        /// <summary>Removes the ticked entities of lista.</summary>
+        protected static void TogliSpuntati<E>(ObservableCollection<E> lista)
+        {
+            foreach (E e in lista.Where(e => (e as BaseEntity)?.isChecked == true).ToList())
+                lista.Remove(e);
         }
     }
 }

@@ -6,12 +6,8 @@ namespace ViewModel
     /// Detail panel of a zone. A double zone holds its second zone in MyEntity2; the panel's tabs
     /// choose which of the two is the list's selectedZone.
     /// </summary>
-    public partial class SelectedZoneViewModel : BindableBase
+    public partial class SelectedZoneViewModel : SelectedEntityViewModel<ZonesViewModel, ZonaBase>
     {
-        /// <summary>The zone list the zone belongs to.</summary>
-        public ZonesViewModel MyParent { get; set; }
-
-        public ZonaBase MyEntity { get; set; }
         public ZonaBase MyEntity2 { get; set; }
     }
 }

@@ -37,18 +37,25 @@ namespace ViewModel
             IEnumerable<int> liberi = indiciLiberi;
             int id = liberi.Contains(idScelto) ? idScelto : liberi.DefaultIfEmpty(-1).First();
             if (id < 0)
-            {
-                exception = new System.Exception("Dispositivi di questo tipo esauriti");
-                exceptionVisibility = true;
-            }
+                Rifiuta("Dispositivi di questo tipo esauriti");
             idScelto = 0;
             return id;
+        }
+
+        /// <summary>Adds the device nuovo makes for the next index (ProssimoIndice); false, with the error shown, when the kind has none left.</summary>
+        protected bool AggiungiAlProssimoIndice(System.Func<int, T> nuovo)
+        {
+            int id = ProssimoIndice();
+            if (id < 0)
+                return false;
+            MyList.Add(nuovo(id));
+            return true;
         }
 
         /// <summary>The description typed, or the kind's default followed by the index.</summary>
         protected static string Descrizione(string descr, string predefinita, int id) => string.IsNullOrEmpty(descr) ? predefinita + " " + id : descr;
 
-        /// <summary>The solution's partitions, none ticked, for a new device.</summary>
+        /// <summary>The solution's partitions, none ticked, for a new entity.</summary>
         protected List<Partition> Aree() => MyParent.partitionsViewModel.partitions.Select(p => new Partition { EntityID = p.EntityID, Description = p.Description, isIn = false }).ToList();
 
         /// <summary>n empty macros of device id.</summary>
@@ -74,11 +81,8 @@ namespace ViewModel
         /// <summary>Adds the form's keyboard at the chosen or first free index; a complete keyboard has six key macros, a basic one its PIN macro.</summary>
         public void Aggiungi()
         {
-            int id = ProssimoIndice();
-            if (id < 0)
-                return;
-            keyboards.Add(Nuova(id, Keyboard.serialNumber, Keyboard.Description, Keyboard.sottoTipo));
-            Keyboard = Modulo();
+            if (AggiungiAlProssimoIndice(id => Nuova(id, Keyboard.serialNumber, Keyboard.Description, Keyboard.sottoTipo)))
+                Keyboard = Modulo();
         }
 
         public KeyboardBase Nuova(int id, string serial, string descr, KeyboardSubType tipo)
@@ -117,11 +121,8 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            int id = ProssimoIndice();
-            if (id < 0)
-                return;
-            readers.Add(Nuovo(id, Reader.serialNumber, Reader.Description));
-            Reader = Modulo();
+            if (AggiungiAlProssimoIndice(id => Nuovo(id, Reader.serialNumber, Reader.Description)))
+                Reader = Modulo();
         }
 
         /// <summary>A reader with its partitions and five macros: key, red, blue, green, yellow.</summary>
@@ -150,11 +151,8 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            int id = ProssimoIndice();
-            if (id < 0)
-                return;
-            expansions.Add(new Expansion { EntityID = id, enable = 1, serialNumber = Expansion.serialNumber, sottoTipo = Expansion.sottoTipo, Description = Descrizione(Expansion.Description, MyParent?.MyParent?.defValues.EspansioneFilare, id) });
-            Expansion = Modulo();
+            if (AggiungiAlProssimoIndice(id => new Expansion { EntityID = id, enable = 1, serialNumber = Expansion.serialNumber, sottoTipo = Expansion.sottoTipo, Description = Descrizione(Expansion.Description, MyParent?.MyParent?.defValues.EspansioneFilare, id) }))
+                Expansion = Modulo();
         }
 
         public Expansion selectedItem
@@ -176,11 +174,8 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            int id = ProssimoIndice();
-            if (id < 0)
-                return;
-            nexusList.Add(new Nexus { EntityID = id, enable = 1, serialNumber = Nexus.serialNumber, sottoTipo = Nexus.sottoTipo, Description = Descrizione(Nexus.Description, MyParent?.MyParent?.defValues.Comunicatore, id) });
-            Nexus = Modulo();
+            if (AggiungiAlProssimoIndice(id => new Nexus { EntityID = id, enable = 1, serialNumber = Nexus.serialNumber, sottoTipo = Nexus.sottoTipo, Description = Descrizione(Nexus.Description, MyParent?.MyParent?.defValues.Comunicatore, id) }))
+                Nexus = Modulo();
         }
 
         public Nexus selectedItem
@@ -193,38 +188,19 @@ namespace ViewModel
 
     #region Dettagli
     /// <summary>Detail panel of a complete keyboard: serial and the macros of its six keys (PIN, key, red, blue, green, yellow).</summary>
-    public partial class SelectedKeyboardViewModel : BindableBase
-    {
-        public KeyboardsViewModel MyParent { get; set; }
-        public KeyboardBase MyEntity { get; set; }
-    }
+    public partial class SelectedKeyboardViewModel : SelectedEntityViewModel<KeyboardsViewModel, KeyboardBase> { }
 
     /// <summary>Detail panel of a basic keyboard: serial and its PIN macro.</summary>
-    public partial class SelectedKeyboardBaseViewModel : BindableBase
-    {
-        public KeyboardsViewModel MyParent { get; set; }
-        public KeyboardBase MyEntity { get; set; }
-    }
+    public partial class SelectedKeyboardBaseViewModel : SelectedEntityViewModel<KeyboardsViewModel, KeyboardBase> { }
 
     /// <summary>Detail panel of a reader: serial and the macros of its key and four colours.</summary>
-    public partial class SelectedReaderViewModel : BindableBase
-    {
-        public ReadersViewModel MyParent { get; set; }
-        public Reader MyEntity { get; set; }
-    }
+    public partial class SelectedReaderViewModel : SelectedEntityViewModel<ReadersViewModel, Reader> { }
 
-    public partial class SelectedExpansionViewModel : BindableBase
-    {
-        public ExpansionsViewModel MyParent { get; set; }
-        public Expansion MyEntity { get; set; }
-    }
+    public partial class SelectedExpansionViewModel : SelectedEntityViewModel<ExpansionsViewModel, Expansion> { }
 
     /// <summary>Detail panel of a communicator: serial, SMS macros and caller-ID macros.</summary>
-    public partial class SelectedNexusViewModel : BindableBase
+    public partial class SelectedNexusViewModel : SelectedEntityViewModel<NexusViewModel, Nexus>
     {
-        public NexusViewModel MyParent { get; set; }
-        public Nexus MyEntity { get; set; }
-
         // A new list each time, so that the panel's lists show the macro added.
         public RelayCommand AddMacroSMSCommand => new RelayCommand(p =>
         {
@@ -277,16 +253,14 @@ namespace ViewModel
                     case OVVIO_ENT_PRG_ID_T.NEXUS: Nexus n = Bus<Nexus>(d); n.sottoTipo = (NexusSubType)d.sottoTipo; t.nexusViewModel.nexusList.Add(n); break;
                     case OVVIO_ENT_PRG_ID_T.SIRENA_BUS: t.sireneViewModel.MyList.Add(Bus<Sirena>(d)); break;
                     case OVVIO_ENT_PRG_ID_T.RADIORECEIVER: t.radiosViewModel.radios.Add(Bus<RadioReceiver>(d)); break;
-                    case OVVIO_ENT_PRG_ID_T.RADIO_CHIAVI: Radiochiave c = Radio<Radiochiave>(d); c.idUtente = d.idUtente; c.macroList = ListaViewModel<Radiochiave>.Macros<Macro>(d.EntityID, 4); t.radioChiaviViewModel.radioChiavi.Add(c); break;
+                    case OVVIO_ENT_PRG_ID_T.RADIO_CHIAVI: t.radioChiaviViewModel.radioChiavi.Add(t.radioChiaviViewModel.Nuova(d.EntityID, d.serialNumber, d.Description, d.idUtente)); break;
                     case OVVIO_ENT_PRG_ID_T.RIPETITORI: Ripetitore r = Radio<Ripetitore>(d); r.idRicevitore = d.idRicevitore; r.ricevitore = d.ricevitore; t.ripetitoriViewModel.ripetitori.Add(r); break;
                     case OVVIO_ENT_PRG_ID_T.SIRENA_RADIO: t.sireneRadioViewModel.MyList.Add(Radio<SirenaRadio>(d)); break;
                     case OVVIO_ENT_PRG_ID_T.RADIO_DEVICE:
-                        SensoreRivelatoreBase s = (RADIO_DEV_TYPE_T)d.sottoTipo switch
-                        {
-                            RADIO_DEV_TYPE_T.MC200S => new MC200S(), RADIO_DEV_TYPE_T.MC300 => new MC300(), RADIO_DEV_TYPE_T.QDT200W => new QDT200W(),
-                            RADIO_DEV_TYPE_T.QDT600W => new QDT600W(), _ => new QIR200W()
-                        };
-                        s.EntityID = d.EntityID; s.enable = 1; s.serialNumber = d.serialNumber; s.Description = d.Description; s.sottoTipo = (RADIO_DEV_TYPE_T)d.sottoTipo;
+                        RADIO_DEV_TYPE_T modello = (RADIO_DEV_TYPE_T)d.sottoTipo;
+                        // A subtype that names no detector model enrols as a QIR200W.
+                        SensoreRivelatoreBase s = SensoriRivelatoriViewModel.Nuovo(modello) ?? new QIR200W { sottoTipo = modello };
+                        s.EntityID = d.EntityID; s.enable = 1; s.serialNumber = d.serialNumber; s.Description = d.Description;
                         t.sensoriRivelatoriViewModel.sensoriRivelatori.Add(s);
                         break;
                 }

@@ -20,9 +20,9 @@ namespace ViewModel
         /// <summary>Adds a station with the next number, an entry per area (none served) and polling every 60 seconds.</summary>
         public StazioneVigilanza Aggiungi()
         {
-            int id = stazioniVigilanza.Select(s => s.EntityID).DefaultIfEmpty(0).Max() + 1;
+            int id = ProssimoId();
             StazioneVigilanza sv = new StazioneVigilanza { EntityID = id, Description = string.IsNullOrWhiteSpace(nuovaDescrizione) ? "Stazione " + id : nuovaDescrizione, tipoNotifica = nuovoTipoNotifica, enable = 1 };
-            sv.partitions.AddRange(partitions.Select(a => new Partition { EntityID = a.EntityID, Description = a.Description, isIn = false }));
+            sv.partitions.AddRange(Aree());
             stazioniVigilanza.Add(sv);
             return sv;
         }
@@ -30,8 +30,7 @@ namespace ViewModel
         /// <summary>Deletes the checked stations; a station that had one of them as backup is left without backup.</summary>
         public void Elimina()
         {
-            foreach (StazioneVigilanza sv in stazioniVigilanza.Where(s => s.isChecked).ToList())
-                stazioniVigilanza.Remove(sv);
+            TogliSpuntati(stazioniVigilanza);
             foreach (StazioneVigilanza sv in stazioniVigilanza.Where(s => s.arcBackup != null && !stazioniVigilanza.Contains(s.arcBackup)))
                 sv.arcBackup = null;
             selectedStazione = null;
@@ -42,19 +41,13 @@ namespace ViewModel
         public StazioneVigilanza selectedStazione
         {
             get => _selectedStazione;
-            set
-            {
-                Set(ref _selectedStazione, value);
-                selectedViewModel = value == null ? null : new SelectedStazioneVigilanzaViewModel { MyParent = this, MyEntity = value };
-            }
+            set => Scegli(ref _selectedStazione, value, () => new SelectedStazioneVigilanzaViewModel { MyParent = this, MyEntity = value });
         }
     }
 
     /// <summary>Detail panel of a supervision station.</summary>
-    public partial class SelectedStazioneVigilanzaViewModel : BindableBase
+    public partial class SelectedStazioneVigilanzaViewModel : SelectedEntityViewModel<StazioniVigilanzaViewModel, StazioneVigilanza>
     {
-        public StazioniVigilanzaViewModel MyParent { get; set; }
-        public StazioneVigilanza MyEntity { get; set; }
         /// <summary>The stations that can back this one up: all the others.</summary>
         public StazioneVigilanza[] stazioniBackup => MyParent.stazioniVigilanza.Where(s => s != MyEntity).ToArray();
     }
@@ -80,7 +73,7 @@ namespace ViewModel
 
         private static T Nuova<T>(ObservableCollection<T> lista) where T : NotificaUtenza, new()
         {
-            T n = new T { EntityID = lista.Select(a => a.EntityID).DefaultIfEmpty(0).Max() + 1, enable = 1 };
+            T n = new T { EntityID = BaseEntity.ProssimoId(lista), enable = 1 };
             n.Description = n.EntityID.ToString();
             lista.Add(n);
             return n;
@@ -89,14 +82,8 @@ namespace ViewModel
         /// <summary>Deletes the checked rows of every channel.</summary>
         public void Elimina()
         {
-            Togli(notificheUtenzaChiamate); Togli(notificheUtenzaSMS); Togli(notificheUtenzaEmail); Togli(notificheUtenzaPush);
+            TogliSpuntati(notificheUtenzaChiamate); TogliSpuntati(notificheUtenzaSMS); TogliSpuntati(notificheUtenzaEmail); TogliSpuntati(notificheUtenzaPush);
             selectedNotifica = null;
-        }
-
-        private static void Togli<T>(ObservableCollection<T> lista) where T : NotificaBase
-        {
-            foreach (T n in lista.Where(a => a.isChecked).ToList())
-                lista.Remove(n);
         }
 
         private NotificaBase _selectedNotifica;
@@ -104,19 +91,13 @@ namespace ViewModel
         public NotificaBase selectedNotifica
         {
             get => _selectedNotifica;
-            set
-            {
-                Set(ref _selectedNotifica, value);
-                selectedViewModel = value == null ? null : new SelectedNotificaUtenzaViewModel { MyParent = this, MyEntity = value };
-            }
+            set => Scegli(ref _selectedNotifica, value, () => new SelectedNotificaUtenzaViewModel { MyParent = this, MyEntity = value });
         }
     }
 
     /// <summary>Detail panel of a user notification: the events of its channel, one box each.</summary>
-    public partial class SelectedNotificaUtenzaViewModel : BindableBase
+    public partial class SelectedNotificaUtenzaViewModel : SelectedEntityViewModel<NotificheUtenzaViewModel, NotificaBase>
     {
-        public NotificheUtenzaViewModel MyParent { get; set; }
-        public NotificaBase MyEntity { get; set; }
         public bool chiamata => MyEntity is NotificaUtenzaChiamata;
         public bool sms => MyEntity is NotificaUtenzaSMS;
         public bool email => MyEntity is NotificaUtenzaEmail;
@@ -155,7 +136,7 @@ namespace ViewModel
             if (codiceUtente == null)
                 return null;
             NotificaVigilanza n = tipo == "Tones" ? (NotificaVigilanza)new NotificaVigilanzaTones() : new NotificaVigilanzaDigital();
-            n.EntityID = notificheVigilanzaDigital.Cast<NotificaVigilanza>().Concat(notificheVigilanzaTones).Select(a => a.EntityID).DefaultIfEmpty(0).Max() + 1;
+            n.EntityID = BaseEntity.ProssimoId(notificheVigilanzaDigital.Cast<NotificaVigilanza>().Concat(notificheVigilanzaTones));
             n.Description = codiceUtente.Description;
             n.enable = 1;
             if (n is NotificaVigilanzaTones t) notificheVigilanzaTones.Add(t); else notificheVigilanzaDigital.Add((NotificaVigilanzaDigital)n);
@@ -167,9 +148,9 @@ namespace ViewModel
         public void Elimina(string tipo)
         {
             if (tipo == "Tones")
-                foreach (NotificaVigilanzaTones n in notificheVigilanzaTones.Where(a => a.isChecked).ToList()) notificheVigilanzaTones.Remove(n);
+                TogliSpuntati(notificheVigilanzaTones);
             else
-                foreach (NotificaVigilanzaDigital n in notificheVigilanzaDigital.Where(a => a.isChecked).ToList()) notificheVigilanzaDigital.Remove(n);
+                TogliSpuntati(notificheVigilanzaDigital);
             isDeleteDigitalOpen = isDeleteTonesOpen = false;
             selectedNotifica = null;
         }
@@ -179,19 +160,13 @@ namespace ViewModel
         public NotificaVigilanza selectedNotifica
         {
             get => _selectedNotifica;
-            set
-            {
-                Set(ref _selectedNotifica, value);
-                selectedViewModel = value == null ? null : new SelectedNotificaVigilanzaViewModel { MyParent = this, MyEntity = value };
-            }
+            set => Scegli(ref _selectedNotifica, value, () => new SelectedNotificaVigilanzaViewModel { MyParent = this, MyEntity = value });
         }
     }
 
     /// <summary>Detail panel of a supervision notification: the area and zone events of its kind.</summary>
-    public partial class SelectedNotificaVigilanzaViewModel : BindableBase
+    public partial class SelectedNotificaVigilanzaViewModel : SelectedEntityViewModel<NotificheVigilanzaViewModel, NotificaVigilanza>
     {
-        public NotificheVigilanzaViewModel MyParent { get; set; }
-        public NotificaVigilanza MyEntity { get; set; }
         public bool tones => MyEntity is NotificaVigilanzaTones;
         public bool digital => MyEntity is NotificaVigilanzaDigital;
     }

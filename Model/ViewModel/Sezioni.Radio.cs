@@ -13,17 +13,8 @@ namespace ViewModel
         /// <summary>Removes the ticked devices; the detail panel closes.</summary>
         protected void EliminaSpuntati()
         {
-            foreach (T e in MyList.Where(e => (e as BaseEntity)?.isChecked == true).ToList())
-                MyList.Remove(e);
+            TogliSpuntati(MyList);
             selectedViewModel = null;
-        }
-
-        /// <summary>Refuses an add: the reason goes to the view; always false.</summary>
-        protected bool Rifiuta(string messaggio)
-        {
-            exception = new System.Exception(messaggio);
-            exceptionVisibility = true;
-            return false;
         }
     }
 
@@ -40,18 +31,15 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            int id = ProssimoIndice();
-            if (id < 0)
-                return;
-            radios.Add(new RadioReceiver { EntityID = id, enable = 1, serialNumber = RadioReceiver.serialNumber, sottoTipo = RadioReceiver.sottoTipo, Description = Descrizione(RadioReceiver.Description, MyParent?.MyParent?.defValues.RicevitoreRadio, id) });
-            RadioReceiver = Modulo();
+            if (AggiungiAlProssimoIndice(id => new RadioReceiver { EntityID = id, enable = 1, serialNumber = RadioReceiver.serialNumber, sottoTipo = RadioReceiver.sottoTipo, Description = Descrizione(RadioReceiver.Description, MyParent?.MyParent?.defValues.RicevitoreRadio, id) }))
+                RadioReceiver = Modulo();
         }
 
         private RadioReceiver _selected;
         public RadioReceiver selectedItem
         {
             get => _selected;
-            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedRadioReceiverViewModel { MyParent = this, MyEntity = value }; }
+            set => Scegli(ref _selected, value, () => new SelectedRadioReceiverViewModel { MyParent = this, MyEntity = value });
         }
     }
 
@@ -75,11 +63,8 @@ namespace ViewModel
                 Rifiuta("Selezionare un utente");
                 return;
             }
-            int id = ProssimoIndice();
-            if (id < 0)
-                return;
-            radioChiavi.Add(Nuova(id, Radiochiave.serialNumber, string.IsNullOrEmpty(Radiochiave.Description) ? utente.Description : Radiochiave.Description, utente.EntityID));
-            Radiochiave = Modulo();
+            if (AggiungiAlProssimoIndice(id => Nuova(id, Radiochiave.serialNumber, string.IsNullOrEmpty(Radiochiave.Description) ? utente.Description : Radiochiave.Description, utente.EntityID)))
+                Radiochiave = Modulo();
         }
 
         /// <summary>A key of the user, with the macros of its keys 1 to 4 (InternalID 1 to 4).</summary>
@@ -94,7 +79,7 @@ namespace ViewModel
         public Radiochiave selectedItem
         {
             get => _selected;
-            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedRadioChiaveViewModel { MyParent = this, MyEntity = value }; }
+            set => Scegli(ref _selected, value, () => new SelectedRadioChiaveViewModel { MyParent = this, MyEntity = value });
         }
     }
 
@@ -114,18 +99,15 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            int id = ProssimoIndice();
-            if (id < 0)
-                return;
-            tastiereRadio.Add(new TastieraRadio { EntityID = id, enable = 1, serialNumber = TastieraRadio.serialNumber, sottoTipo = TastieraRadio.sottoTipo, Description = Descrizione(TastieraRadio.Description, "Tastiera radio", id) });
-            TastieraRadio = Modulo();
+            if (AggiungiAlProssimoIndice(id => new TastieraRadio { EntityID = id, enable = 1, serialNumber = TastieraRadio.serialNumber, sottoTipo = TastieraRadio.sottoTipo, Description = Descrizione(TastieraRadio.Description, "Tastiera radio", id) }))
+                TastieraRadio = Modulo();
         }
 
         private TastieraRadio _selected;
         public TastieraRadio selectedItem
         {
             get => _selected;
-            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedTastieraRadioViewModel { MyParent = this, MyEntity = value }; }
+            set => Scegli(ref _selected, value, () => new SelectedTastieraRadioViewModel { MyParent = this, MyEntity = value });
         }
     }
 
@@ -148,18 +130,15 @@ namespace ViewModel
                 Rifiuta("Sirene radio non ammesse da questo firmware");
                 return;
             }
-            int id = ProssimoIndice();
-            if (id < 0)
-                return;
-            MyList.Add(new SirenaRadio { EntityID = id, enable = 1, serialNumber = Entity.serialNumber, Description = Descrizione(Entity.Description, MyParent.MyParent?.defValues.SirenaRadio, id) });
-            Entity = Modulo();
+            if (AggiungiAlProssimoIndice(id => new SirenaRadio { EntityID = id, enable = 1, serialNumber = Entity.serialNumber, Description = Descrizione(Entity.Description, MyParent.MyParent?.defValues.SirenaRadio, id) }))
+                Entity = Modulo();
         }
 
         private SirenaRadio _selected;
         public SirenaRadio selectedItem
         {
             get => _selected;
-            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedSirenaRadioViewModel { MyParent = this, MyEntity = value }; }
+            set => Scegli(ref _selected, value, () => new SelectedSirenaRadioViewModel { MyParent = this, MyEntity = value });
         }
     }
 
@@ -170,37 +149,22 @@ namespace ViewModel
         public Ripetitore selectedItem
         {
             get => _selected;
-            set { Set(ref _selected, value); selectedViewModel = value == null ? null : new SelectedRipetitoreViewModel { MyParent = this, MyEntity = value }; }
+            set => Scegli(ref _selected, value, () => new SelectedRipetitoreViewModel { MyParent = this, MyEntity = value });
         }
     }
     #endregion Lists
 
     #region Detail panels
-    public partial class SelectedRadioReceiverViewModel : BindableBase
-    {
-        public RadiosViewModel MyParent { get; set; }
-        public RadioReceiver MyEntity { get; set; }
-    }
+    public partial class SelectedRadioReceiverViewModel : SelectedEntityViewModel<RadiosViewModel, RadioReceiver> { }
 
     /// <summary>Detail panel of a radio key: serial, its user and the macros of its four keys.</summary>
-    public partial class SelectedRadioChiaveViewModel : BindableBase
-    {
-        public RadioChiaviViewModel MyParent { get; set; }
-        public Radiochiave MyEntity { get; set; }
-    }
+    public partial class SelectedRadioChiaveViewModel : SelectedEntityViewModel<RadioChiaviViewModel, Radiochiave> { }
 
-    public partial class SelectedTastieraRadioViewModel : BindableBase
-    {
-        public TastiereRadioViewModel MyParent { get; set; }
-        public TastieraRadio MyEntity { get; set; }
-    }
+    public partial class SelectedTastieraRadioViewModel : SelectedEntityViewModel<TastiereRadioViewModel, TastieraRadio> { }
 
     /// <summary>Detail panel of a radio siren: serial, activations and autonomous activation.</summary>
-    public partial class SelectedSirenaRadioViewModel : BindableBase
+    public partial class SelectedSirenaRadioViewModel : SelectedEntityViewModel<SireneRadioViewModel, SirenaRadio>
     {
-        public SireneRadioViewModel MyParent { get; set; }
-        public SirenaRadio MyEntity { get; set; }
-
         /// <summary>The siren's activations, a new list after each add or delete so that the view redraws.</summary>
         public List<AttivazioneSirene> attivazioni => MyEntity.attivazioni.ToList();
         public IEnumerable categorie => BaseEntity.Sottotipi<CategoriaEvento>();
@@ -224,11 +188,8 @@ namespace ViewModel
     }
 
     /// <summary>Detail panel of a repeater: the receiver it talks to, among the solution's receivers.</summary>
-    public partial class SelectedRipetitoreViewModel : BindableBase
+    public partial class SelectedRipetitoreViewModel : SelectedEntityViewModel<RipetitoriViewModel, Ripetitore>
     {
-        public RipetitoriViewModel MyParent { get; set; }
-        public Ripetitore MyEntity { get; set; }
-
         public ObservableCollection<RadioReceiver> ricevitori => MyParent.MyParent.radiosViewModel.radios;
 
         /// <summary>The repeater's receiver, found by idRicevitore; choosing one sets idRicevitore and ricevitore.</summary>

@@ -33,28 +33,22 @@ namespace ViewModel
         }
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => Elimina(sensoriRivelatori));
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
         /// <summary>Adds the form's detector, of its model's class, at the chosen or first free index.</summary>
         public bool Aggiungi()
         {
             SensoreRivelatoreBase s = Nuovo(SensoreRivelatore.sottoTipo);
             if (s == null)
-                return Errore("Tipo dispositivo non riconosciuto");
-            if (SensoreRivelatore.serialNumber?.Length != 14 || sensoriRivelatori.Any(d => d.serialNumber == SensoreRivelatore.serialNumber))
-                return Errore("Numero di serie non valido o già acquisito");
-            int id = ProssimoIndice();
-            if (id < 0)
-                return false;
-            s.EntityID = id;
-            s.enable = 1;
-            s.serialNumber = SensoreRivelatore.serialNumber;
-            s.Description = Descrizione(SensoreRivelatore.Description, MyParent?.MyParent?.defValues.SensoreRadio, id);
-            sensoriRivelatori.Add(s);
-            SensoreRivelatore = Modulo();
-            OnPropertyChanged(nameof(indiciLiberi));
-            exceptionVisibility = false;
-            return true;
+                return Rifiuta("Tipo dispositivo non riconosciuto");
+            return AggiungiPerSeriale(SensoreRivelatore.serialNumber, id =>
+            {
+                s.EntityID = id;
+                s.enable = 1;
+                s.serialNumber = SensoreRivelatore.serialNumber;
+                s.Description = Descrizione(SensoreRivelatore.Description, MyParent?.MyParent?.defValues.SensoreRadio, id);
+                return s;
+            }, () => SensoreRivelatore = Modulo());
         }
 
         /// <summary>The detector chosen in the list: the tab shows its model's detail panel.</summary>
@@ -85,7 +79,7 @@ namespace ViewModel
         public ObservableCollection<RadioReceiver> ricevitori => MyParent?.radiosViewModel.radios;
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => Elimina(ripetitori));
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
         public RelayCommand ApriAddCommand => new RelayCommand(p => isAddOpen = true);
 
         private bool _isAddOpen;
@@ -96,42 +90,42 @@ namespace ViewModel
         public bool Aggiungi()
         {
             if (Ripetitore.ricevitore == null)
-                return Errore("Selezionare il ricevitore");
-            if (Ripetitore.serialNumber?.Length != 14 || ripetitori.Any(d => d.serialNumber == Ripetitore.serialNumber))
-                return Errore("Numero di serie non valido o già acquisito");
-            int id = ProssimoIndice();
-            if (id < 0)
-                return false;
-            ripetitori.Add(new Ripetitore
+                return Rifiuta("Selezionare il ricevitore");
+            if (!AggiungiPerSeriale(Ripetitore.serialNumber, id => new Ripetitore
             {
                 EntityID = id, enable = 1, serialNumber = Ripetitore.serialNumber, sottoTipo = Ripetitore.sottoTipo,
                 Description = Descrizione(Ripetitore.Description, Ripetitore.ricevitore.Description, id),
                 idRicevitore = Ripetitore.ricevitore.EntityID, ricevitore = Ripetitore.ricevitore
-            });
-            Ripetitore = Modulo();
-            OnPropertyChanged(nameof(indiciLiberi));
-            exceptionVisibility = false;
+            }, () => Ripetitore = Modulo()))
+                return false;
             isAddOpen = false;
             return true;
         }
     }
     public partial class ListaViewModel<T>
     {
-        /// <summary>Removes the ticked entities of list; the detail panel closes.</summary>
-        protected void Elimina<E>(ObservableCollection<E> list) where E : BaseEntity
+        /// <summary>
+        /// Adds the radio device nuovo makes for the next index, once its serial is 14 characters long and
+        /// new to the list, then empties the add form (svuotaModulo), reads the free indexes again and hides
+        /// the error. False, with the error shown, when the serial or the indexes refuse it.
+        /// </summary>
+        protected bool AggiungiPerSeriale(string seriale, System.Func<int, T> nuovo, System.Action svuotaModulo)
         {
-            foreach (E e in list.Where(e => e.isChecked).ToList())
-                list.Remove(e);
-            selectedViewModel = null;
+            if (seriale?.Length != 14 || MyList.OfType<RadioDevice>().Any(d => d.serialNumber == seriale))
+                return Rifiuta("Numero di serie non valido o già acquisito");
+            if (!AggiungiAlProssimoIndice(nuovo))
+                return false;
+            svuotaModulo();
             OnPropertyChanged(nameof(indiciLiberi));
+            exceptionVisibility = false;
+            return true;
         }
 
-        /// <summary>Refuses an add: false, with the reason shown.</summary>
-        protected bool Errore(string messaggio)
+        /// <summary>Removes the ticked devices; the detail panel closes and the add form's free indexes are read again.</summary>
+        protected void EliminaSpuntatiELiberaIndici()
         {
-            exception = new System.Exception(messaggio);
-            exceptionVisibility = true;
-            return false;
+            EliminaSpuntati();
+            OnPropertyChanged(nameof(indiciLiberi));
         }
     }
     #endregion Lists
@@ -144,11 +138,16 @@ namespace ViewModel
         public MyViewModelBase MyParent { get; set; }
     }
 
-    /// <summary>A detector's detail panel: its serial, whose prefix sets the subtype.</summary>
-    public partial class SelectedSensoreRivelatoreBaseViewModel : SelectedEntityViewModel
+    /// <summary>A detail panel: the entity it shows and, typed, the list the entity belongs to.</summary>
+    public class SelectedEntityViewModel<TParent, TEntity> : SelectedEntityViewModel where TParent : MyViewModelBase
     {
-        public SensoreRivelatoreBase MyEntity { get; set; }
+        /// <summary>The list the entity belongs to; the same object as the untyped base's.</summary>
+        public new TParent MyParent { get => (TParent)base.MyParent; set => base.MyParent = value; }
+        public TEntity MyEntity { get; set; }
     }
+
+    /// <summary>A detector's detail panel: its serial, whose prefix sets the subtype.</summary>
+    public partial class SelectedSensoreRivelatoreBaseViewModel : SelectedEntityViewModel<MyViewModelBase, SensoreRivelatoreBase> { }
 
     public partial class SelectedMC200SViewModel : SelectedSensoreRivelatoreBaseViewModel { }
     public partial class SelectedMC300ViewModel : SelectedSensoreRivelatoreBaseViewModel { }

@@ -10,7 +10,7 @@ namespace ViewModel
     public partial class ListaViewModel<T>
     {
         /// <summary>The number after the list's highest.</summary>
-        protected int ProssimoId() => MyList.OfType<BaseEntity>().Select(e => e.EntityID).DefaultIfEmpty(0).Max() + 1;
+        protected int ProssimoId() => BaseEntity.ProssimoId(MyList.OfType<BaseEntity>());
 
         /// <summary>The description typed in the add form; an empty one takes the section's name and the number.</summary>
         public string descrizioneNuova { get; set; }
@@ -27,9 +27,6 @@ namespace ViewModel
             OnPropertyChanged(nameof(descrizioneNuova));
             return e;
         }
-
-        /// <summary>The solution's partitions, none in, for a new entity.</summary>
-        protected List<Partition> NuoveAree() => MyParent.partitionsViewModel.partitions.Select(p => new Partition { EntityID = p.EntityID, Description = p.Description, isIn = false }).ToList();
     }
 
     public partial class OutputsViewModel
@@ -119,7 +116,7 @@ namespace ViewModel
         /// <summary>The solution's partitions: one column each, bound to every profile's partitions[i].isIn.</summary>
         public ObservableCollection<Partition> partitions => MyParent?.partitionsViewModel.partitions ?? new ObservableCollection<Partition>();
 
-        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new PanelUserProfile { partitions = NuoveAree() }));
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new PanelUserProfile { partitions = Aree() }));
         /// <summary>Deletes the ticked profiles; a user of one of them is left without profile.</summary>
         public RelayCommand DeleteCommand => new RelayCommand(p =>
         {
@@ -135,7 +132,7 @@ namespace ViewModel
         public RelayCommand AddCommand => new RelayCommand(p =>
         {
             PanelUser u = Aggiungi(new PanelUser { pin = "", profile = MyParent.panelUserProfilesViewModel.panelUserProfiles.FirstOrDefault() });
-            u.macroList.Add(new Macro { EntityID = 1, deviceID = u.EntityID, partitions = NuoveAree() });
+            u.macroList.Add(new Macro { EntityID = 1, deviceID = u.EntityID, partitions = Aree() });
         });
         public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
 
@@ -160,7 +157,7 @@ namespace ViewModel
 
     public partial class AutoarmingsViewModel
     {
-        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new AutoArming { funzione = { partitions = NuoveAree() } }));
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new AutoArming { funzione = { partitions = Aree() } }));
         public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
 
         public AutoArming selectedItem
@@ -170,7 +167,7 @@ namespace ViewModel
             {
                 // An auto-arming from a file may come without its partitions: it gets the solution's, none in.
                 if (value?.funzione.partitions.Count == 0)
-                    value.funzione.partitions = NuoveAree();
+                    value.funzione.partitions = Aree();
                 selectedViewModel = value == null ? null : new SelectedAutoArmingViewModel(this, value);
             }
         }
@@ -179,21 +176,13 @@ namespace ViewModel
 
     #region Detail panels
     /// <summary>An output's activations, as the report prints them.</summary>
-    public partial class SelectedOutputViewModel : BindableBase
-    {
-        public OutputsViewModel MyParent { get; set; }
-        public Output MyEntity { get; set; }
-    }
+    public partial class SelectedOutputViewModel : SelectedEntityViewModel<OutputsViewModel, Output> { }
 
     /// <summary>Detail panel of a wired siren: serial, subtype and the timeout without the panel.</summary>
-    public partial class SelectedSirenaViewModel : BindableBase
-    {
-        public SireneViewModel MyParent { get; set; }
-        public Sirena MyEntity { get; set; }
-    }
+    public partial class SelectedSirenaViewModel : SelectedEntityViewModel<SireneViewModel, Sirena> { }
 
     /// <summary>Detail panel of a scenario: its activations, each an output or a line of the solution.</summary>
-    public partial class SelectedScenarioAttivazioneViewModel : BindableBase
+    public partial class SelectedScenarioAttivazioneViewModel : SelectedEntityViewModel<ScenariAttivazioneViewModel, ScenarioAttivazione>
     {
         public SelectedScenarioAttivazioneViewModel(ScenariAttivazioneViewModel parent, ScenarioAttivazione scenario)
         {
@@ -207,8 +196,6 @@ namespace ViewModel
             }
         }
 
-        public ScenariAttivazioneViewModel MyParent { get; }
-        public ScenarioAttivazione MyEntity { get; }
         public ObservableCollection<Output> uscite => MyParent.MyParent.outputsViewModel.outputs;
         public ObservableCollection<LineaAttivazione> linee => MyParent.MyParent.lineeAttivazioneViewModel.linee;
         public UsciteLinee[] tipi { get; } = { UsciteLinee.Uscite, UsciteLinee.Line };
@@ -218,7 +205,7 @@ namespace ViewModel
 
         public RelayCommand AddCommand => new RelayCommand(p => Modifica(() => MyEntity.attivazioniScen.Add(new AttivazioneScenario
         {
-            EntityID = MyEntity.attivazioniScen.Select(a => a.EntityID).DefaultIfEmpty(0).Max() + 1,
+            EntityID = BaseEntity.ProssimoId(MyEntity.attivazioniScen),
             outputs = uscite.ToList(),
             lineeAttivazione = linee.ToList()
         })));
@@ -233,10 +220,8 @@ namespace ViewModel
     }
 
     /// <summary>Detail panel of a panel user: PIN, phone numbers, profile and the PIN-recognition macro.</summary>
-    public partial class SelectedPanelUserViewModel : BindableBase
+    public partial class SelectedPanelUserViewModel : SelectedEntityViewModel<PanelUsersViewModel, PanelUser>
     {
-        public PanelUsersViewModel MyParent { get; set; }
-        public PanelUser MyEntity { get; set; }
         public ObservableCollection<PanelUserProfile> profili => MyParent.MyParent.panelUserProfilesViewModel.panelUserProfiles;
 
         /// <summary>The user's profile among the solution's, found by EntityID.</summary>
@@ -251,7 +236,7 @@ namespace ViewModel
     /// Detail panel of a schedule (automation or auto-arming): one list of time bands a weekday,
     /// the alternative triggers, the time exceptions it follows, and its function.
     /// </summary>
-    public abstract partial class SelectedProgrammaViewModel<E, T> : BindableBase where E : BaseEntity where T : BaseEntity, new()
+    public abstract partial class SelectedProgrammaViewModel<E, T> : SelectedEntityViewModel<MyViewModelBase, E> where E : BaseEntity where T : BaseEntity, new()
     {
         protected SelectedProgrammaViewModel(MyViewModelBase parent, E entity, List<List<T>> fasce, List<T> alternativi, List<Model.Exception> eccezioni)
         {
@@ -262,8 +247,6 @@ namespace ViewModel
             this.eccezioniScelte = eccezioni;
         }
 
-        public MyViewModelBase MyParent { get; }
-        public E MyEntity { get; }
         private readonly List<List<T>> fasce;
         private readonly List<T> alternativi;
         private readonly List<Model.Exception> eccezioniScelte;

@@ -5,6 +5,12 @@ using Model;
 
 namespace ViewModel
 {
+    public partial class ListaViewModel<T>
+    {
+        /// <summary>The ids from 1 to one past the list's length that no entity of the list holds (lists without a fixed capacity).</summary>
+        protected IEnumerable<int> IdNonUsati() => Enumerable.Range(1, MyList.Count + 1).Where(i => MyList.OfType<BaseEntity>().All(e => e.EntityID != i));
+    }
+
     public partial class ZonesViewModel
     {
         #region List
@@ -46,7 +52,7 @@ namespace ViewModel
         private string _newDescription;
         private int? _newTerminal;
         /// <summary>The id of the zone to add; the first free one until one is typed.</summary>
-        public int newEntityID { get => _newEntityID > 0 ? _newEntityID : Enumerable.Range(1, zones.Count + 1).First(i => zones.All(z => z.EntityID != i)); set => Set(ref _newEntityID, value); }
+        public int newEntityID { get => _newEntityID > 0 ? _newEntityID : IdNonUsati().First(); set => Set(ref _newEntityID, value); }
         public string newDescription { get => _newDescription; set => Set(ref _newDescription, value); }
         /// <summary>0 wired, 1 reed, 2 MEMS, 3 PIR, 4 PIR-microwave, 5 antimask.</summary>
         public int newKind { get => _newKind; set => Set(ref _newKind, value); }
@@ -71,11 +77,7 @@ namespace ViewModel
             string errore = string.IsNullOrWhiteSpace(newDescription) ? "Descrizione vuota" : newKind < 0 || newZoneType < 0 ? "Selezionare dispositivo e tipo zona"
                 : newTerminal == null ? "Selezionare il terminale" : zones.Any(z => z.EntityID == newEntityID) ? "Id " + newEntityID + " già in uso" : null;
             if (errore != null)
-            {
-                exception = new System.Exception(errore);
-                exceptionVisibility = true;
-                return false;
-            }
+                return Rifiuta(errore);
             ZonaBase zona;
             switch (newKind)
             {
@@ -170,7 +172,7 @@ namespace ViewModel
         public bool isModifyOpen { get => _isModifyOpen; set => Set(ref _isModifyOpen, value); }
 
         /// <summary>The ids no partition holds.</summary>
-        public IEnumerable<int> idLiberi => Enumerable.Range(1, partitions.Count + 1).Where(i => partitions.All(p => p.EntityID != i)).ToList();
+        public IEnumerable<int> idLiberi => IdNonUsati().ToList();
 
         /// <summary>The partition chosen in the list: the tab shows its detail panel.</summary>
         public Partition partizioneSelezionata
@@ -192,11 +194,7 @@ namespace ViewModel
         {
             string errore = string.IsNullOrWhiteSpace(newDescription) ? "Descrizione vuota" : newEntityID == null ? "Selezionare l'id" : partitions.Any(p => p.EntityID == newEntityID) ? "Id " + newEntityID + " già in uso" : null;
             if (errore != null)
-            {
-                exception = new System.Exception(errore);
-                exceptionVisibility = true;
-                return false;
-            }
+                return Rifiuta(errore);
             partitions.Insert(partitions.Count(p => p.EntityID < newEntityID), new Partition { EntityID = newEntityID.Value, Description = newDescription, enable = 1, isIn = false });
             MyParent.zonesViewModel.AllineaPartizioni();
             newEntityID = null;
@@ -215,8 +213,7 @@ namespace ViewModel
         /// <summary>Deletes the ticked partitions; they leave every zone.</summary>
         public void Delete()
         {
-            foreach (Partition partition in partitions.Where(p => p.isChecked).ToList())
-                partitions.Remove(partition);
+            TogliSpuntati(partitions);
             if (partizioneSelezionata != null && !partitions.Contains(partizioneSelezionata))
                 partizioneSelezionata = null;
             MyParent.zonesViewModel.AllineaPartizioni();
@@ -225,11 +222,8 @@ namespace ViewModel
     }
 
     /// <summary>Detail panel of a partition.</summary>
-    public partial class SelectedPartitionViewModel : BindableBase
+    public partial class SelectedPartitionViewModel : SelectedEntityViewModel<PartitionsViewModel, Partition>
     {
-        public PartitionsViewModel MyParent { get; set; }
-        public Partition MyEntity { get; set; }
-
         /// <summary>The zones in the partition.</summary>
         public IEnumerable<ZonaBase> zone => MyParent.MyParent.zonesViewModel.zones.Where(z => z.partitions.Any(p => p.EntityID == MyEntity.EntityID && p.isIn == true)).ToList();
     }

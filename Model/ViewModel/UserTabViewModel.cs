@@ -368,9 +368,7 @@ namespace ViewModel
             }
             catch (System.Exception ex)
             {
-                exception = ex;
-                exceptionVisibility = true;
-                return false;
+                return Errore(ex);
             }
         }
         #endregion Commands

@@ -1,4 +1,4 @@
-// Stand-in for the WinForms report viewer: with no report definitions it shows the parameters as text and each data source as a grid.
+// Stand-in for the desktop-forms report viewer: with no report definitions it shows the parameters as text and each data source as a grid.
 using System;
 using System.Collections;
 using System.Collections.Generic;
