@@ -164,6 +164,9 @@ namespace View
 
         private void chkPolligDisabled_Unchecked(object sender, RoutedEventArgs e)
         {
+            // Only the user's untick restores 60: the panel turning to a station with polling on keeps its interval.
+            if (!chkPolligDisabled.IsKeyboardFocusWithin)
+                return;
             SelectedStazioneVigilanzaViewModel SelectedStazione = (this.DataContext as SelectedStazioneVigilanzaViewModel);
             if (SelectedStazione != null)
             {

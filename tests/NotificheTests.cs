@@ -44,6 +44,8 @@ namespace Tests
             vm.selectedNotifica = c;
             var detail = Assert.IsType<SelectedNotificaUtenzaViewModel>(vm.selectedViewModel);
             Assert.True(detail.email && !detail.sms && !detail.chiamata);
+            vm.selectedNotifica = vm.Aggiungi("Push");
+            Assert.Null(vm.selectedViewModel);
 
             a.isChecked = c.isChecked = true;
             vm.EliminaCommand.Execute(null);
@@ -60,7 +62,7 @@ namespace Tests
             {
                 UserTabViewModel tab = t.OpenTab();
                 NotificheVigilanzaViewModel vm = tab.notificheVigilanzaViewModel;
-                tab.stazioniVigilanzaViewModel.nuovaDescrizione = "Centrale operativa";
+                tab.stazioniVigilanzaViewModel.descrizioneNuova = "Centrale operativa";
                 tab.stazioniVigilanzaViewModel.Aggiungi();
 
                 // Without a station chosen the dialog adds nothing and stays open.
@@ -79,8 +81,12 @@ namespace Tests
                 vm.notificheVigilanzaTones[0].incendio = true;
                 tab.SaveCommand.Execute(null);
 
-                NotificheVigilanzaViewModel riaperta = t.OpenTab().notificheVigilanzaViewModel;
+                // The rows keep the station's number: renaming the station renames them, after reopening too.
+                UserTabViewModel riapertoTab = t.OpenTab();
+                NotificheVigilanzaViewModel riaperta = riapertoTab.notificheVigilanzaViewModel;
                 Assert.Equal("Centrale operativa", riaperta.notificheVigilanzaDigital.Single().Description);
+                riapertoTab.stazioniVigilanzaViewModel.stazioniVigilanza[0].Description = "Centrale nord";
+                Assert.Equal("Centrale nord", riaperta.notificheVigilanzaTones.Single().Description);
                 Assert.True(riaperta.notificheVigilanzaDigital[0].inserita_totale_R);
                 Assert.True(riaperta.notificheVigilanzaTones.Single().incendio);
                 Assert.Equal(2, riaperta.notificheVigilanzaTones[0].EntityID);
@@ -108,8 +114,8 @@ namespace Tests
                 prima.partitions[1].isIn = true;
                 vm.selectedStazione = prima;
                 var detail = Assert.IsType<SelectedStazioneVigilanzaViewModel>(vm.selectedViewModel);
-                Assert.Same(seconda, detail.stazioniBackup.Single());
-                prima.arcBackup = seconda;
+                Assert.Same(seconda, detail.stazioniBackup.Last());
+                detail.backup = seconda;
                 seconda.arcBackup = prima;
                 prima.cifraturaSIA_IP = true;
                 prima.tipoChiaveCifraturaSIA_IP = TipoCifratura.AES_192;
@@ -132,21 +138,39 @@ namespace Tests
         }
 
         [Fact]
-        public void Stations_DeleteRemovesTheChecked_AndLeavesTheirDependantsWithoutBackup()
+        public void Stations_DeleteRemovesTheChecked_TheirNotifications_AndTheBackupLinkWithItsNumber()
         {
-            UserTabViewModel tab = TestDatabase.TabWithoutDatabase();
-            StazioniVigilanzaViewModel vm = tab.stazioniVigilanzaViewModel;
-            StazioneVigilanza a = vm.Aggiungi(), b = vm.Aggiungi();
-            Assert.Equal("Stazione 2", b.Description);
-            Assert.Equal(60, b.intervalloPolling);
-            b.arcBackup = a;
-            a.isChecked = true;
+            using (TestDatabase t = TestDatabase.WithTemplate())
+            {
+                UserTabViewModel tab = t.OpenTab();
+                StazioniVigilanzaViewModel vm = tab.stazioniVigilanzaViewModel;
+                NotificheVigilanzaViewModel notifiche = tab.notificheVigilanzaViewModel;
+                vm.descrizioneNuova = "Principale";
+                StazioneVigilanza a = vm.Aggiungi();
+                Assert.Null(vm.descrizioneNuova);
+                StazioneVigilanza b = vm.Aggiungi();
+                Assert.Equal(60, b.intervalloPolling);
+                a.arcBackup = b;
+                notifiche.codiceUtente = b;
+                notifiche.Aggiungi("Digital");
+                notifiche.codiceUtente = a;
+                notifiche.Aggiungi("Tones");
+                tab.SaveCommand.Execute(null);
 
-            vm.EliminaCommand.Execute(null);
+                // Reopened, station 2 goes with its notification; the station that takes its number is nobody's backup.
+                tab = t.OpenTab();
+                vm = tab.stazioniVigilanzaViewModel;
+                vm.stazioniVigilanza[1].isChecked = true;
+                vm.EliminaCommand.Execute(null);
+                Assert.Equal("Principale", vm.stazioniVigilanza.Single().Description);
+                Assert.Null(vm.stazioniVigilanza[0].arcBackup);
+                Assert.Empty(tab.notificheVigilanzaViewModel.notificheVigilanzaDigital);
+                Assert.Single(tab.notificheVigilanzaViewModel.notificheVigilanzaTones);
+                Assert.Equal(2, vm.Aggiungi().EntityID);
+                tab.SaveCommand.Execute(null);
 
-            Assert.Same(b, vm.stazioniVigilanza.Single());
-            Assert.Null(b.arcBackup);
-            Assert.Equal(3, vm.Aggiungi().EntityID);
+                Assert.Null(t.OpenTab().stazioniVigilanzaViewModel.stazioniVigilanza[0].arcBackup);
+            }
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Model
         }
 
         public int EntityID { get; set; }
-        public string Description { get; set; }
+        public virtual string Description { get; set; }
         public int enable { get; set; }
 
         private bool _isChecked;

@@ -25,6 +25,13 @@ namespace Model
     /// <summary>A notification to a supervision station.</summary>
     public partial class NotificaVigilanza : NotificaBase
     {
+        /// <summary>The station notified; its number goes to idStazione with it.</summary>
+        [XmlIgnore] public StazioneVigilanza stazione { get => _stazione; set { _stazione = value; idStazione = value?.EntityID ?? 0; } }
+        private StazioneVigilanza _stazione;
+        /// <summary>The station's EntityID, which the file keeps in place of stazione.</summary>
+        public int idStazione { get; set; }
+        /// <summary>The station's name, as the station has it now.</summary>
+        public override string Description { get => stazione?.Description ?? base.Description; set => base.Description = value; }
     }
 
     /// <summary>A notification to a supervision station's digital receiver.</summary>
@@ -36,8 +43,9 @@ namespace Model
         public int tipoNotifica { get; set; }
         public TipoCifratura tipoChiaveCifraturaSIA_IP { get => _tipoChiave; set { _tipoChiave = value; OnPropertyChanged(); } }
         private TipoCifratura _tipoChiave;
-        /// <summary>The station that takes over when this one is unreachable.</summary>
-        [XmlIgnore] public StazioneVigilanza arcBackup { get; set; }
+        /// <summary>The station that takes over when this one is unreachable; its number goes to idArcBackup with it.</summary>
+        [XmlIgnore] public StazioneVigilanza arcBackup { get => _arcBackup; set { _arcBackup = value; idArcBackup = value?.EntityID ?? 0; } }
+        private StazioneVigilanza _arcBackup;
         public string tipoStazioneDescr { get; set; }
         public string tipoCriptazioneDescr { get; set; }
         public string stazioneBackupDescr { get; set; }

@@ -34,9 +34,12 @@ namespace ViewModel
         }
 
         /// <summary>Removes the ticked entities of lista.</summary>
-        protected static void TogliSpuntati<E>(ObservableCollection<E> lista)
+        protected static void TogliSpuntati<E>(ObservableCollection<E> lista) => Togli(lista, e => (e as BaseEntity)?.isChecked == true);
+
+        /// <summary>Removes the entities of lista that togli picks.</summary>
+        protected static void Togli<E>(ObservableCollection<E> lista, Func<E, bool> togli)
         {
-            foreach (E e in lista.Where(e => (e as BaseEntity)?.isChecked == true).ToList())
+            foreach (E e in lista.Where(togli).ToList())
                 lista.Remove(e);
         }
     }

@@ -10,29 +10,27 @@ namespace ViewModel
         /// <summary>The solution's areas: the list shows one column per area, bound to each station's partitions[i].isIn.</summary>
         public ObservableCollection<Partition> partitions => MyParent?.partitionsViewModel.partitions ?? new ObservableCollection<Partition>();
 
-        /// <summary>The new station's description and notification type.</summary>
-        public string nuovaDescrizione { get; set; }
+        /// <summary>The new station's notification type; its description is descrizioneNuova.</summary>
         public int nuovoTipoNotifica { get; set; }
 
         public RelayCommand AggiungiCommand => new RelayCommand(p => Aggiungi());
         public RelayCommand EliminaCommand => new RelayCommand(p => Elimina());
 
-        /// <summary>Adds a station with the next number, an entry per area (none served) and polling every 60 seconds.</summary>
+        /// <summary>Adds a station with the next number, an entry per area (none served) and polling every 60 seconds; the form empties.</summary>
         public StazioneVigilanza Aggiungi()
         {
-            int id = ProssimoId();
-            StazioneVigilanza sv = new StazioneVigilanza { EntityID = id, Description = string.IsNullOrWhiteSpace(nuovaDescrizione) ? "Stazione " + id : nuovaDescrizione, tipoNotifica = nuovoTipoNotifica, enable = 1 };
+            StazioneVigilanza sv = new StazioneVigilanza { tipoNotifica = nuovoTipoNotifica };
             sv.partitions.AddRange(Aree());
-            stazioniVigilanza.Add(sv);
-            return sv;
+            return Aggiungi(sv);
         }
 
-        /// <summary>Deletes the checked stations; a station that had one of them as backup is left without backup.</summary>
+        /// <summary>Deletes the checked stations and the notifications to them; a station that had one of them as backup is left without backup.</summary>
         public void Elimina()
         {
             TogliSpuntati(stazioniVigilanza);
             foreach (StazioneVigilanza sv in stazioniVigilanza.Where(s => s.arcBackup != null && !stazioniVigilanza.Contains(s.arcBackup)))
                 sv.arcBackup = null;
+            MyParent.notificheVigilanzaViewModel.TogliSenzaStazione(stazioniVigilanza);
             selectedStazione = null;
         }
 
@@ -48,8 +46,12 @@ namespace ViewModel
     /// <summary>Detail panel of a supervision station.</summary>
     public partial class SelectedStazioneVigilanzaViewModel : SelectedEntityViewModel<StazioniVigilanzaViewModel, StazioneVigilanza>
     {
-        /// <summary>The stations that can back this one up: all the others.</summary>
-        public StazioneVigilanza[] stazioniBackup => MyParent.stazioniVigilanza.Where(s => s != MyEntity).ToArray();
+        /// <summary>The stations that can back this one up: an empty entry for none, then all the others.</summary>
+        public StazioneVigilanza[] stazioniBackup => new[] { nessuna }.Concat(MyParent.stazioniVigilanza.Where(s => s != MyEntity)).ToArray();
+        private readonly StazioneVigilanza nessuna = new StazioneVigilanza();
+
+        /// <summary>The backup chosen in the list; the empty entry leaves the station without backup.</summary>
+        public StazioneVigilanza backup { get => MyEntity.arcBackup ?? nessuna; set => MyEntity.arcBackup = value == nessuna ? null : value; }
     }
     #endregion Stazioni vigilanza
 
@@ -91,11 +93,11 @@ namespace ViewModel
         public NotificaBase selectedNotifica
         {
             get => _selectedNotifica;
-            set => Scegli(ref _selectedNotifica, value, () => new SelectedNotificaUtenzaViewModel { MyParent = this, MyEntity = value });
+            set => Scegli(ref _selectedNotifica, value, () => value is NotificaUtenzaPush ? null : new SelectedNotificaUtenzaViewModel { MyParent = this, MyEntity = value });
         }
     }
 
-    /// <summary>Detail panel of a user notification: the events of its channel, one box each.</summary>
+    /// <summary>Detail panel of a user notification: the events of its channel, one box each; push rows have none.</summary>
     public partial class SelectedNotificaUtenzaViewModel : SelectedEntityViewModel<NotificheUtenzaViewModel, NotificaBase>
     {
         public bool chiamata => MyEntity is NotificaUtenzaChiamata;
@@ -137,6 +139,7 @@ namespace ViewModel
                 return null;
             NotificaVigilanza n = tipo == "Tones" ? (NotificaVigilanza)new NotificaVigilanzaTones() : new NotificaVigilanzaDigital();
             n.EntityID = BaseEntity.ProssimoId(notificheVigilanzaDigital.Cast<NotificaVigilanza>().Concat(notificheVigilanzaTones));
+            n.stazione = codiceUtente;
             n.Description = codiceUtente.Description;
             n.enable = 1;
             if (n is NotificaVigilanzaTones t) notificheVigilanzaTones.Add(t); else notificheVigilanzaDigital.Add((NotificaVigilanzaDigital)n);
@@ -153,6 +156,16 @@ namespace ViewModel
                 TogliSpuntati(notificheVigilanzaDigital);
             isDeleteDigitalOpen = isDeleteTonesOpen = false;
             selectedNotifica = null;
+        }
+
+        /// <summary>Drops the notifications to stations that are not among stazioni.</summary>
+        public void TogliSenzaStazione(ObservableCollection<StazioneVigilanza> stazioni)
+        {
+            System.Func<NotificaVigilanza, bool> orfana = n => n.stazione != null && !stazioni.Contains(n.stazione);
+            Togli(notificheVigilanzaDigital, orfana);
+            Togli(notificheVigilanzaTones, orfana);
+            if (selectedNotifica != null && orfana(selectedNotifica))
+                selectedNotifica = null;
         }
 
         private NotificaVigilanza _selectedNotifica;
