@@ -36,13 +36,13 @@ namespace View
                 UcTerminalViewModel targetViewModel = ((FrameworkElement)targetControl.Children[0]).DataContext as UcTerminalViewModel;
 
                 // The source list is read from the dragged terminal's direct visual parent, whose
-                // DataContext must be a UcQIR200WViewModel.
+                // DataContext must be a UcMC300ViewModel.
                 DependencyObject parentUC = VisualTreeHelper.GetParent(draggedControl);
                 FrameworkElement feUC = parentUC as FrameworkElement;
-                UcQIR200WViewModel UcMC300ViewModel = null;
+                UcMC300ViewModel UcMC300ViewModel = null;
                 if (feUC != null)
                 {
-                    UcMC300ViewModel = feUC.DataContext as UcQIR200WViewModel;
+                    UcMC300ViewModel = feUC.DataContext as UcMC300ViewModel;
                 }
 
                 // The target panel's direct visual parent holds the DispositivoBusViewModel, which

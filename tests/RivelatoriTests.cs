@@ -85,27 +85,39 @@ namespace Tests
         }
 
         [Fact]
-        public void DroppedTerminal_LeavesItsListForTheTargets_AndItsZoneRecordsTheNewPlace()
+        public void ZoneAddedOnAnExpansionsTerminal_IsOnItsTile_AndDraggedToThePanelStaysThere()
         {
-            using (TestDatabase t = ConSoluzione())
+            using (TestDatabase t = TestDatabase.WithTemplate())
             {
                 UserTabViewModel tab = t.OpenTab();
-                AggiungiSensore(tab.sensoriRivelatoriViewModel, "R0A00000000035", RADIO_DEV_TYPE_T.MC200S);
-                List<DispositivoBusViewModel> tiles = tab.dispositiviBusViewModel.dispositivi;
-                DispositivoBusViewModel pannello = Assert.IsType<UcPanelTerminalViewModelMELVETO>(tiles[0]);
-                DispositivoBusViewModel sensore = Assert.IsType<UcMC200SViewModel>(tiles.Last());
-                UcTerminalViewModel trascinato = pannello.terminals[0], bersaglio = sensore.terminals[1];
-                Assert.Equal("Zona 1", trascinato.Description);
+                DispositiviBusViewModel bus = tab.dispositiviBusViewModel;
+                Assert.Empty(bus.dispositivi.OfType<UcExpansionViewModel>());
+                bool seguite = false;
+                bus.PropertyChanged += (s, e) => seguite |= e.PropertyName == nameof(bus.dispositivi);
+                tab.expansionsViewModel.AddCommand.Execute(null);
+                Assert.True(seguite);
 
-                // As the tile's drop handler calls it: on the dragged terminal's tile, with both lists.
-                pannello.Drop(trascinato, bersaglio, pannello.terminals, sensore.terminals);
+                // As the zone form does: on a bus device, the expansion, its first free terminal.
+                ZonesViewModel zone = tab.zonesViewModel;
+                zone.newDescription = "Porta";
+                zone.newKind = 0;
+                zone.newZoneType = 1;
+                zone.newPosto = 1;
+                zone.newDevice = zone.dispositivi.OfType<UcExpansionViewModel>().Single();
+                zone.newTerminal = zone.terminaliLiberi.First();
+                zone.AddCommand.Execute(null);
+                Assert.Equal(new[] { 2, 3, 4, 5 }, zone.terminaliLiberi);
+                DispositivoBusViewModel pannello = bus.dispositivi[0], espansione = bus.dispositivi.OfType<UcExpansionViewModel>().Single();
+                UcTerminalViewModel trascinato = espansione.terminals[0];
+                Assert.Equal("Porta", trascinato.Description);
 
-                Assert.Same(trascinato, sensore.terminals[1]);
-                Assert.Same(bersaglio, pannello.terminals[0]);
+                // As the expansion tile's drop handler calls it, onto the panel's second terminal: the two zones change places.
+                espansione.Drop(trascinato, pannello.terminals[1], espansione.terminals, pannello.terminals);
                 tab.SaveCommand.Execute(null);
-                ZonaBase z = t.OpenTab().zonesViewModel.zones.Single(x => x.Description == "Zona 1");
-                Assert.Equal((8, 1, 2), (z.deviceType, z.deviceID, z.terminalID));
-                Assert.Equal("Zona 1", t.OpenTab().dispositiviBusViewModel.dispositivi.Last().terminals[1].Description);
+
+                List<DispositivoBusViewModel> riaperti = t.OpenTab().dispositiviBusViewModel.dispositivi;
+                Assert.Equal("Porta", riaperti[0].terminals[1].Description);
+                Assert.Equal("Zona 2", riaperti.OfType<UcExpansionViewModel>().Single().terminals[0].Description);
             }
         }
     }

@@ -70,7 +70,8 @@ namespace Model
     public partial class Ripetitore : RadioDevice
     {
         public int idRicevitore { get; set; }
-        public RadioReceiver ricevitore { get; set; }
+        private RadioReceiver _ricevitore;
+        public RadioReceiver ricevitore { get => _ricevitore; set { _ricevitore = value; OnPropertyChanged(); } }
     }
 
     /// <summary>A radio key and its macros.</summary>

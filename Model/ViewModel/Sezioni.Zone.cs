@@ -48,7 +48,8 @@ namespace ViewModel
         #endregion List
 
         #region Add
-        private int _newEntityID, _newKind = -1, _newZoneType = -1, _newDeviceType;
+        private int _newEntityID, _newKind = -1, _newZoneType = -1, _newPosto;
+        private DispositivoBusViewModel _newDevice;
         private string _newDescription;
         private int? _newTerminal;
         /// <summary>The id of the zone to add; the first free one until one is typed.</summary>
@@ -57,8 +58,10 @@ namespace ViewModel
         /// <summary>0 wired, 1 reed, 2 MEMS, 3 PIR, 4 PIR-microwave, 5 antimask.</summary>
         public int newKind { get => _newKind; set => Set(ref _newKind, value); }
         public int newZoneType { get => _newZoneType; set => Set(ref _newZoneType, value); }
-        /// <summary>Where the terminal is: 0 the panel, 1 a bus device.</summary>
-        public int newDeviceType { get => _newDeviceType; set { Set(ref _newDeviceType, value); OnPropertyChanged(nameof(terminaliLiberi)); } }
+        /// <summary>Where the terminal is: 0 the panel, 1 the bus device newDevice.</summary>
+        public int newPosto { get => _newPosto; set { Set(ref _newPosto, value); OnPropertyChanged(nameof(terminaliLiberi)); } }
+        /// <summary>The device (its tile, among dispositivi) whose terminal the zone takes.</summary>
+        public DispositivoBusViewModel newDevice { get => _newDevice; set { Set(ref _newDevice, value); OnPropertyChanged(nameof(terminaliLiberi)); } }
         public int? newTerminal { get => _newTerminal; set => Set(ref _newTerminal, value); }
 
         /// <summary>The zone types, as the view's converters spell them; a zone's tipo is the index.</summary>
@@ -66,8 +69,22 @@ namespace ViewModel
             "ISTANTANEA_INGRESSO_USCITA", "INGRESSO_USCITA_PERCORSO", "GIORNO_USCITA_EMERGENZA", "ANTIMASCHERAMENTO", "ORE24", "MANOMISSIONE", "PANICO", "RAPINA",
             "INCENDIO", "ALLAGAMENTO", "GAS", "CO", "ALTA_TEMPERATURA", "BASSA_TEMPERATURA", "TECNICA", "COMANDO_IMPULSO", "COMANDO_ONOFF", "GUASTO" };
 
+        /// <summary>The devices with terminals: their tiles on the bus devices page.</summary>
+        public List<DispositivoBusViewModel> dispositivi => MyParent.dispositiviBusViewModel.dispositivi.Skip(1).Where(d => d.terminals.Any()).ToList();
+
+        /// <summary>The chosen place as a zone records it, and how many terminals it has (on the panel, one past the zones).</summary>
+        private (int deviceType, int deviceID, int terminali) posto => newPosto == 0 ? (0, 0, zones.Count + 1)
+            : newDevice == null ? (-1, 0, 0) : (newDevice.deviceType, newDevice.MyEntity.EntityID, newDevice.terminals.Count);
+
         /// <summary>The terminals of the chosen place that no zone uses.</summary>
-        public IEnumerable<int> terminaliLiberi => Enumerable.Range(1, zones.Count + 1).Where(t => !zones.Any(z => z.deviceType == newDeviceType && z.terminalID == t)).ToList();
+        public IEnumerable<int> terminaliLiberi
+        {
+            get
+            {
+                var p = posto;
+                return Enumerable.Range(1, p.terminali).Where(t => !zones.Any(z => z.deviceType == p.deviceType && z.deviceID == p.deviceID && z.terminalID == t)).ToList();
+            }
+        }
 
         public RelayCommand AddCommand => new RelayCommand(p => Add());
 
@@ -91,7 +108,8 @@ namespace ViewModel
             zona.EntityID = zona.AbsoluteID = newEntityID;
             zona.Description = newDescription;
             zona.enable = 1;
-            zona.deviceType = newDeviceType;
+            zona.deviceType = posto.deviceType;
+            zona.deviceID = posto.deviceID;
             zona.terminalID = newTerminal.Value;
             AllineaPartizioni(zona);
             zones.Add(zona);

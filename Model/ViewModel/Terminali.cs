@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.Linq;
 using Model;
 
@@ -21,7 +22,9 @@ namespace ViewModel
         }
 
         public int deviceType { get; }
-        private readonly int numeroTerminali;
+
+        /// <summary>How many terminals the tile shows.</summary>
+        protected virtual int numeroTerminali { get; }
 
         /// <summary>The device the tile shows; null for the panel's board.</summary>
         public BaseEntity MyEntity { get; set; }
@@ -74,7 +77,12 @@ namespace ViewModel
 
     #region Tiles
     public partial class UcPanelTerminalViewModelMELVETO : DispositivoBusViewModel { public UcPanelTerminalViewModelMELVETO() : base(0, 5) { } }
-    public partial class UcKeyboardViewModel : DispositivoBusViewModel { public UcKeyboardViewModel() : base(1, 2) { } }
+    /// <summary>A keyboard's tile: UcKeyboard for a complete keyboard, UcKeyboardBase, without terminals, for a basic one.</summary>
+    public partial class UcKeyboardViewModel : DispositivoBusViewModel
+    {
+        public UcKeyboardViewModel() : base(1, 2) { }
+        protected override int numeroTerminali => (MyEntity as KeyboardBase)?.sottoTipo == KeyboardSubType.basilare ? 0 : base.numeroTerminali;
+    }
     public partial class UcExpansionViewModel : DispositivoBusViewModel { public UcExpansionViewModel() : base(2, 5) { } }
     public partial class UcSirenaViewModel : DispositivoBusViewModel { public UcSirenaViewModel() : base(3, 1) { } }
     public partial class UcRadioChiaveViewModel : DispositivoBusViewModel { public UcRadioChiaveViewModel() : base(4, 1) { } }
@@ -82,26 +90,46 @@ namespace ViewModel
     public partial class UcTastieraRadioViewModel : DispositivoBusViewModel { public UcTastieraRadioViewModel() : base(6, 1) { } }
     public partial class UcSirenaRadioViewModel : DispositivoBusViewModel { public UcSirenaRadioViewModel() : base(7, 1) { } }
     public partial class UcMC200SViewModel : DispositivoBusViewModel { public UcMC200SViewModel() : base(8, 2) { } }
-    public partial class UcMC300ViewModel : DispositivoBusViewModel { public UcMC300ViewModel() : base(9, 2) { } }
+    public partial class UcMC300ViewModel : DispositivoBusViewModel
+    {
+        public UcMC300ViewModel() : base(9, 2) { }
+        protected UcMC300ViewModel(int deviceType, int numeroTerminali) : base(deviceType, numeroTerminali) { }
+    }
     public partial class UcQDT200WViewModel : DispositivoBusViewModel { public UcQDT200WViewModel() : base(10, 2) { } }
     public partial class UcQDT600WViewModel : DispositivoBusViewModel { public UcQDT600WViewModel() : base(11, 2) { } }
-    public partial class UcQIR200WViewModel : DispositivoBusViewModel { public UcQIR200WViewModel() : base(12, 1) { } }
+    public partial class UcQIR200WViewModel : UcMC300ViewModel { public UcQIR200WViewModel() : base(12, 1) { } }
     public partial class UcSensoreRivelatoreBaseViewModel : DispositivoBusViewModel { public UcSensoreRivelatoreBaseViewModel() : base(13, 1) { } }
+    public partial class UcReaderViewModel : DispositivoBusViewModel { public UcReaderViewModel() : base(14, 0) { } }
+    /// <summary>A communicator's tile: UcNexusBase, or UcNexusBatteria for a communicator with battery.</summary>
+    public partial class UcNexusViewModel : DispositivoBusViewModel { public UcNexusViewModel() : base(15, 0) { } }
+    public partial class UcRadioViewModel : DispositivoBusViewModel { public UcRadioViewModel() : base(16, 0) { } }
 
     public partial class DispositiviBusViewModel
     {
-        /// <summary>The device tiles: the panel's terminal board, then one per device of the solution, each with the zones wired to it.</summary>
+        /// <summary>
+        /// The device tiles: the panel's terminal board, then one per device of the solution, each with the zones wired to it.
+        /// Once read, it notifies when a device list or the zones change, so the tiles follow.
+        /// </summary>
         public List<DispositivoBusViewModel> dispositivi
         {
             get
             {
                 UserTabViewModel t = MyParent;
+                if (!seguite)
+                {
+                    seguite = true;
+                    Segui(t.zonesViewModel); Segui(t.keyboardsViewModel); Segui(t.expansionsViewModel); Segui(t.readersViewModel); Segui(t.nexusViewModel);
+                    Segui(t.radiosViewModel); Segui(t.sireneViewModel); Segui(t.radioChiaviViewModel); Segui(t.ripetitoriViewModel);
+                    Segui(t.tastiereRadioViewModel); Segui(t.sireneRadioViewModel); Segui(t.sensoriRivelatoriViewModel);
+                }
                 List<ZonaBase> zone = t.zonesViewModel.zones.ToList();
                 IEnumerable<DispositivoBusViewModel> sensori = t.sensoriRivelatoriViewModel.sensoriRivelatori.Select(s =>
                     s is MC200S ? new UcMC200SViewModel() : s is MC300 ? new UcMC300ViewModel() : s is QDT200W ? new UcQDT200WViewModel()
                     : s is QDT600W ? new UcQDT600WViewModel() : s is QIR200W ? new UcQIR200WViewModel() : (DispositivoBusViewModel)new UcSensoreRivelatoreBaseViewModel());
                 return new[] { new UcPanelTerminalViewModelMELVETO() }
                     .Concat(Tessere<UcKeyboardViewModel>(t.keyboardsViewModel.keyboards)).Concat(Tessere<UcExpansionViewModel>(t.expansionsViewModel.expansions))
+                    .Concat(Tessere<UcReaderViewModel>(t.readersViewModel.readers)).Concat(Tessere<UcNexusViewModel>(t.nexusViewModel.nexusList))
+                    .Concat(Tessere<UcRadioViewModel>(t.radiosViewModel.radios))
                     .Concat(Tessere<UcSirenaViewModel>(t.sireneViewModel.MyList)).Concat(Tessere<UcRadioChiaveViewModel>(t.radioChiaviViewModel.radioChiavi))
                     .Concat(Tessere<UcRipetitoreViewModel>(t.ripetitoriViewModel.ripetitori)).Concat(Tessere<UcTastieraRadioViewModel>(t.tastiereRadioViewModel.tastiereRadio))
                     .Concat(Tessere<UcSirenaRadioViewModel>(t.sireneRadioViewModel.MyList))
@@ -112,6 +140,25 @@ namespace ViewModel
 
         private static IEnumerable<DispositivoBusViewModel> Tessere<V>(IEnumerable<BaseEntity> devices) where V : DispositivoBusViewModel, new()
             => devices.Select(d => new V { MyEntity = d });
+
+        private bool seguite;
+
+        /// <summary>Notifies dispositivi when lista's list changes, or is replaced (its view model then notifies every property).</summary>
+        private void Segui<T>(ListaViewModel<T> lista)
+        {
+            ObservableCollection<T> seguita = lista.MyList;
+            NotifyCollectionChangedEventHandler cambiata = (s, e) => OnPropertyChanged(nameof(dispositivi));
+            seguita.CollectionChanged += cambiata;
+            lista.PropertyChanged += (s, e) =>
+            {
+                if (!string.IsNullOrEmpty(e.PropertyName) || lista.MyList == seguita)
+                    return;
+                seguita.CollectionChanged -= cambiata;
+                seguita = lista.MyList;
+                seguita.CollectionChanged += cambiata;
+                OnPropertyChanged(nameof(dispositivi));
+            };
+        }
     }
     #endregion Tiles
 }
