@@ -1,4 +1,4 @@
-// Stand-in for the data grid's ActiveDataItem: the item of the record the user is on, which the notification and station lists bind to show its detail panel.
+// Stand-in for the data grid's ActiveDataItem: the item of the record the user is on, which the lists bind to show its detail panel.
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;

@@ -9,6 +9,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Markup;
 using System.Windows.Threading;
@@ -396,10 +397,15 @@ namespace Infragistics.Windows.DataPresenter
 
 	/// <summary>
 	/// The element showing one cell; Value is the cell's value, bound to the item's property named by
-	/// the field (two-way unless the property is read-only).
+	/// the field (two-way unless the property is read-only). A cell of a field without a cell style or
+	/// display template edits its value, unless the field says AllowEdit="False" or the value can't be
+	/// written: a bool as a check box, any other value as a text box.
 	/// </summary>
 	public partial class CellValuePresenter : DataItemPresenter
 	{
+		private static readonly DataTemplate CheckBoxEditor = Editor(typeof(CheckBox), ToggleButton.IsCheckedProperty);
+		private static readonly DataTemplate TextBoxEditor = Editor(typeof(TextBox), TextBox.TextProperty);
+
 		public CellValuePresenter()
 		{
 			DataContextChanged += (s, e) => BindValue();
@@ -419,6 +425,40 @@ namespace Infragistics.Windows.DataPresenter
 				BindingOperations.ClearBinding(this, ValueProperty);
 			else
 				SetBinding(ValueProperty, binding);
+
+			if (Field == null || Field.Settings?.CellValuePresenterStyle != null || (Field as TemplateField)?.DisplayTemplate != null)
+				return;
+			BindingMode mode = (binding as Binding)?.Mode ?? BindingMode.OneWay;
+			if (Field.Settings?.AllowEdit == false || (mode != BindingMode.TwoWay && mode != BindingMode.Default))
+			{
+				ClearValue(ContentTemplateProperty);
+				return;
+			}
+			Type type = Field.Settings?.EditAsType ?? Field.ValueType(Record.DataItem) ?? Value?.GetType();
+			ContentTemplate = type == typeof(bool) || type == typeof(bool?) ? CheckBoxEditor : TextBoxEditor;
+		}
+
+		/// <summary>
+		/// An editor bound two-way to the cell's Value. The check box toggles as the button goes down,
+		/// before the grid selects the row, so a list that mirrors its selection into the ticks keeps
+		/// the tick the box was clicked for.
+		/// </summary>
+		private static DataTemplate Editor(Type type, DependencyProperty property)
+		{
+			var editor = new FrameworkElementFactory(type);
+			editor.SetBinding(property, new Binding("Value")
+			{
+				RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor, typeof(CellValuePresenter), 1),
+				Mode = BindingMode.TwoWay
+			});
+			if (type == typeof(CheckBox))
+			{
+				editor.SetValue(ButtonBase.ClickModeProperty, ClickMode.Press);
+				editor.SetValue(HorizontalAlignmentProperty, HorizontalAlignment.Center);
+			}
+			var template = new DataTemplate { VisualTree = editor };
+			template.Seal();
+			return template;
 		}
 
 		public static readonly DependencyProperty ValueProperty =
@@ -689,23 +729,42 @@ namespace Infragistics.Windows.DataPresenter
 			return new Binding("DataItem." + Name) { Mode = IsWritable(item, Name) ? BindingMode.TwoWay : BindingMode.OneWay };
 		}
 
+		/// <summary>The path of the value relative to the item.</summary>
+		internal virtual string ValuePath
+		{
+			get { return BindingType == BindingType.UseAlternateBinding && AlternateBinding is Binding ? ((Binding)AlternateBinding).Path?.Path : Name; }
+		}
+
+		/// <summary>The type of the property the value comes from; null when the path has indexers or names nothing.</summary>
+		internal Type ValueType(object item)
+		{
+			return string.IsNullOrEmpty(ValuePath) ? null : FindProperty(item, ValuePath)?.PropertyType;
+		}
+
 		/// <summary>Whether the property at the end of a dotted path can be set (paths with indexers are taken as settable).</summary>
 		private static bool IsWritable(object item, string path)
 		{
 			if (path.IndexOf('[') >= 0)
 				return true;
+			PropertyDescriptor property = FindProperty(item, path);
+			return property != null && !property.IsReadOnly;
+		}
+
+		/// <summary>The property at the end of a dotted path (without indexers), or null.</summary>
+		private static PropertyDescriptor FindProperty(object item, string path)
+		{
 			object current = item;
 			PropertyDescriptor property = null;
 			foreach (string part in path.Split('.'))
 			{
 				if (current == null)
-					return false;
+					return null;
 				property = TypeDescriptor.GetProperties(current)[part];
 				if (property == null)
-					return false;
+					return null;
 				current = property.GetValue(current);
 			}
-			return property != null && !property.IsReadOnly;
+			return property;
 		}
 	}
 
@@ -715,6 +774,11 @@ namespace Infragistics.Windows.DataPresenter
 		public PropertyPath BindingPath { get; set; }
 
 		public BindingMode BindingMode { get; set; } = BindingMode.OneWay;
+
+		internal override string ValuePath
+		{
+			get { return BindingPath?.Path; }
+		}
 
 		internal override BindingBase CreateValueBinding(object item)
 		{
@@ -767,8 +831,11 @@ namespace Infragistics.Windows.DataPresenter
 		/// <summary>The style of the field's header.</summary>
 		public Style LabelPresenterStyle { get; set; }
 
-		/// <summary>The type the value is edited as; the cell style decides the editor.</summary>
+		/// <summary>The type the value is edited as: a bool edits as a check box, any other as a text box; a cell style decides its own editor.</summary>
 		public Type EditAsType { get; set; }
+
+		/// <summary>Whether the field's cells can be edited; unset, they can when the value can be written.</summary>
+		public bool? AllowEdit { get; set; }
 
 		/// <summary>The least width of the column.</summary>
 		public double? CellMinWidth { get; set; }
