@@ -93,10 +93,13 @@ namespace View
 		});
 
 		/// <summary>
-		/// Hands language, theme and the stored tokens to the view model and shows the window.
+		/// Hands language, theme and the stored tokens to the view model, applies the dark theme
+		/// when the settings ask for it, and shows the window.
 		/// </summary>
 		public Task Start(object sender, RoutedEventArgs e)
 		{
+			if (darkmode)
+				Application.Current.Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("/Views/Styles/MELVETO/ColorsDark.xaml", UriKind.Relative) });
 			_viewModel.language = language;
 			_viewModel.darkmode = darkmode;
 			_viewModel.impostazioni = new Impostazione

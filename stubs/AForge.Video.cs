@@ -24,6 +24,7 @@ namespace AForge.Video.DirectShow
 	/// <summary>A capture device found on the system.</summary>
 	public partial class FilterInfo
 	{
+		public string Name { get; set; }
 		public string MonikerString { get; set; }
 	}
 

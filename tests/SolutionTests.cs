@@ -55,18 +55,48 @@ namespace Tests
         }
 
         [Fact]
-        public void RenameAndSearch_TheListShowsTheStoredName()
+        public void Rename_ReachesTheOpenTabAndItsSave_BlankIsRefused_SearchShowsTheStoredName()
         {
             using (var t = new TestDatabase().Upgraded())
             {
                 Creata(t, "Casa");
                 var vm = Creata(t, "Ufficio");
-                vm.configApp2 = vm.soluzioni[0];
+                var tab = (UserTabViewModel)vm.SelectedTab;
+                vm.configApp2 = vm.soluzioni.Single(c => c.Description == "Ufficio");
                 vm.configApp2.Description = "Villa";
                 vm.UpdateSol(vm.configApp2);
 
+                Assert.Equal("Villa", tab.configuration.Description);
+                Assert.Empty(tab.storici);
+                tab.SaveCommand.Execute(null);
+
+                vm.configApp2 = vm.soluzioni.Single(c => c.Description == "Villa");
+                vm.configApp2.Description = " ";
+                vm.UpdateSol(vm.configApp2);
+                Assert.Equal("strDescrizioneNonPuoEssereVuota", vm.exception.Message);
+                Assert.Equal("Villa", tab.configuration.Description);
+
                 vm = new MainWindowViewModel(t.Db) { SearchText = "vil" };
                 Assert.Equal("Villa", Assert.Single(vm.soluzioni).Description);
+            }
+        }
+
+        [Fact]
+        public void CloseTab_WithUnsavedChanges_AsksFirst()
+        {
+            using (var t = new TestDatabase().Upgraded())
+            {
+                var vm = Creata(t, "Casa");
+                var tab = (UserTabViewModel)vm.Tabs[0];
+                tab.centraleViewModel.MyEntity.Description = "Centrale";
+
+                vm.CloseTabCommand.Execute(tab);
+                Assert.True(vm.isChiusuraTabOpen);
+                Assert.Single(vm.Tabs);
+                vm.ConfermaChiusuraTabCommand.Execute(null);
+
+                Assert.False(vm.isChiusuraTabOpen);
+                Assert.Empty(vm.Tabs);
             }
         }
 

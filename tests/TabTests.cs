@@ -59,10 +59,31 @@ namespace Tests
                 tab.NuovoPuntoRipristinoCommand.Execute("prima");
                 tab.zonesViewModel.zones[0].Description = "Ingresso";
 
-                tab.RipristinaCommand.Execute(tab.storici.Single(x => x.Description == "prima"));
+                tab.RipristinaCommand.Execute(tab.cronologia.Single(x => x.Description == "prima"));
 
                 Assert.NotEqual("Ingresso", tab.zonesViewModel.zones[0].Description);
-                Assert.Equal(2, tab.storici.Count);
+                Assert.Equal(2, tab.cronologia.Count);
+            }
+        }
+
+        [Fact]
+        public void UnsavedState_RestorePointsTicksAndPrintFieldsAreNoChange_RestorePointsStayAfterSave()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = t.OpenTab(1);
+                tab.NuovoPuntoRipristinoCommand.Execute("prima");
+                tab.zonesViewModel.zones[0].isChecked = true;
+                ((ZonaFilare)tab.zonesViewModel.zones[0]).tipoZonaDescr = "INGRESSO";
+                tab.centraleViewModel.MyEntity.lingua1Str = "ITALIANO";
+                Assert.Empty(tab.storici);
+
+                tab.zonesViewModel.zones[0].Description = "Ingresso";
+                Assert.Single(tab.storici);
+                tab.SaveCommand.Execute(null);
+
+                Assert.Empty(tab.storici);
+                Assert.Equal("prima", Assert.Single(tab.cronologia).Description);
             }
         }
 

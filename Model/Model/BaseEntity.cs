@@ -19,7 +19,8 @@ namespace Model
         }
 
         public int EntityID { get; set; }
-        public string Description { get; set; }
+        private string _Description;
+        public string Description { get => _Description; set { _Description = value; OnPropertyChanged(); } }
         public int enable { get; set; }
 
         private bool _isChecked;

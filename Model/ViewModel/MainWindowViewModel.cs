@@ -25,7 +25,9 @@ namespace ViewModel
         {
             this.db = db;
             OpenCommand = new RelayCommand(p => Apri());
-            CloseTabCommand = new RelayCommand(p => Tabs.Remove(p));
+            CloseTabCommand = new RelayCommand(p => ChiudiTab(p as UserTabViewModel));
+            ConfermaChiusuraTabCommand = new RelayCommand(p => { Tabs.Remove(tabDaChiudere); isChiusuraTabOpen = false; });
+            AnnullaChiusuraTabCommand = new RelayCommand(p => isChiusuraTabOpen = false);
             CreateCommand = new RelayCommand(p => Crea());
             CreateFromTemplateCommand = new RelayCommand(p => CreaDaTemplate(p as Configuration));
             ExportSolutionsCommand = new RelayCommand(p => Esporta(soluzioni.Where(c => c.isChecked), p as string));
@@ -60,7 +62,32 @@ namespace ViewModel
         }
 
         public RelayCommand OpenCommand { get; }
+        /// <summary>Parameter: the tab to close; with unsaved changes the window asks first.</summary>
         public RelayCommand CloseTabCommand { get; }
+        /// <summary>The user confirmed closing tabDaChiudere without saving.</summary>
+        public RelayCommand ConfermaChiusuraTabCommand { get; }
+        public RelayCommand AnnullaChiusuraTabCommand { get; }
+
+        private UserTabViewModel tabDaChiudere;
+        private bool _isChiusuraTabOpen;
+        /// <summary>The window asks whether to close tabDaChiudere, which has unsaved changes, while true.</summary>
+        public bool isChiusuraTabOpen
+        {
+            get { return _isChiusuraTabOpen; }
+            set { Set(ref _isChiusuraTabOpen, value); }
+        }
+
+        /// <summary>Closes a tab; one with unsaved changes (the test of Main_Closing) waits for the window's question.</summary>
+        public void ChiudiTab(UserTabViewModel tab)
+        {
+            if (tab.storici.Count > 0 || tab.JustRead)
+            {
+                tabDaChiudere = tab;
+                isChiusuraTabOpen = true;
+            }
+            else
+                Tabs.Remove(tab);
+        }
 
         /// <summary>Opens configApp2 as a tab; a solution already open is shown, not opened twice.</summary>
         public void Apri()
@@ -125,13 +152,19 @@ namespace ViewModel
                 (c.isTemplate ? templates : soluzioni).Add(c);
         }
 
-        /// <summary>Stores a solution's row, renamed in place.</summary>
+        /// <summary>Stores a solution's row, renamed in place; its open tab takes the name. A blank name is refused and the list shows the stored one.</summary>
         public void UpdateSol(Configuration config)
         {
             try
             {
+                if (string.IsNullOrWhiteSpace(config.Description))
+                {
+                    Aggiorna();
+                    throw new System.Exception(Traduci("strDescrizioneNonPuoEssereVuota"));
+                }
                 config.dataUltimaModifica = DateTime.Now;
                 db.UpdateSoluzione(config);
+                Tabs.OfType<UserTabViewModel>().FirstOrDefault(t => t.configuration.EntityID == config.EntityID)?.Rinomina(config.Description);
             }
             catch (System.Exception ex)
             {

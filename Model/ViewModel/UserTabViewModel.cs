@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Serialization;
 using Model;
 
@@ -45,8 +46,8 @@ namespace ViewModel
             ApriSaveAsCommand = new RelayCommand(p => isSaveAsOpen = true);
             ApriSaveAsTemplateCommand = new RelayCommand(p => isSaveAsTemplateOpen = true);
             ApriMigraCommand = new RelayCommand(p => isMigraOpen = true);
-            ApriStoricoCommand = new RelayCommand(p => { OnPropertyChanged(nameof(storici)); isStoricoOpen = true; });
-            NuovoPuntoRipristinoCommand = new RelayCommand(p => Registra(p as string, true));
+            ApriStoricoCommand = new RelayCommand(p => { OnPropertyChanged(nameof(cronologia)); isStoricoOpen = true; });
+            NuovoPuntoRipristinoCommand = new RelayCommand(p => NuovoPuntoRipristino(p as string));
             RipristinaCommand = new RelayCommand(p => Ripristina((Storico)p));
         }
         #endregion Constructor
@@ -106,7 +107,7 @@ namespace ViewModel
             {
                 if (value == null)
                     return;
-                Registra((_SelectedItemViewModel as MyViewModelBase)?.Description, false);
+                Registra((_SelectedItemViewModel as MyViewModelBase)?.Description);
                 Set(ref _SelectedItemViewModel, value);
             }
         }
@@ -215,7 +216,23 @@ namespace ViewModel
             };
         }
 
-        private static readonly XmlSerializer serializer = new XmlSerializer(typeof(Soluzione));
+        /// <summary>
+        /// Writes the solution without its view-only fields, which the print and the lists fill and
+        /// which are no change: the print's descriptions (names holding "descr", or ending in "Str"
+        /// or "String") and the ticks of the rows (isChecked).
+        /// </summary>
+        private static readonly XmlSerializer serializer = new XmlSerializer(typeof(Soluzione), SoloDati());
+
+        private static XmlAttributeOverrides SoloDati()
+        {
+            XmlAttributeOverrides overrides = new XmlAttributeOverrides();
+            foreach (Type tipo in typeof(BaseEntity).Assembly.GetTypes().Where(t => t.Namespace == "Model"))
+                foreach (PropertyInfo campo in tipo.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                    if (campo.Name == nameof(BaseEntity.isChecked) || campo.Name.EndsWith("Str") || campo.Name.EndsWith("String")
+                        || (campo.Name != nameof(BaseEntity.Description) && campo.Name.IndexOf("descr", StringComparison.OrdinalIgnoreCase) >= 0))
+                        overrides.Add(tipo, campo.Name, new XmlAttributes { XmlIgnore = true });
+            return overrides;
+        }
 
         private static string Xml(Soluzione s)
         {
@@ -236,6 +253,13 @@ namespace ViewModel
 
         #region Storico
         private readonly ObservableCollection<Storico> _storici = new ObservableCollection<Storico>();
+
+        /// <summary>The restore points recorded by the user: they stay after a save and are no unsaved change.</summary>
+        public ObservableCollection<Storico> puntiRipristino { get; } = new ObservableCollection<Storico>();
+
+        /// <summary>What the history dialog lists: the restore points and the unsaved changes, oldest first.</summary>
+        public List<Storico> cronologia => puntiRipristino.Concat(storici).OrderBy(s => s.dataOra).ToList();
+
         /// <summary>The solution's XML when last saved, restored or recorded.</summary>
         private string snapshot;
 
@@ -247,29 +271,46 @@ namespace ViewModel
         {
             get
             {
-                Registra((SelectedItemViewModel as MyViewModelBase)?.Description, false);
+                Registra((SelectedItemViewModel as MyViewModelBase)?.Description);
                 return _storici;
             }
         }
 
-        /// <summary>Records the current state when it changed since the last record, or always for a restore point.</summary>
-        private void Registra(string description, bool puntoRipristino)
+        /// <summary>Records the current state when it changed since the last record.</summary>
+        private void Registra(string description)
         {
             if (soluzione == null)
                 return;
             string xml = Xml(ToSoluzione());
-            if (xml == snapshot && !puntoRipristino)
+            if (xml == snapshot)
                 return;
             snapshot = xml;
             _storici.Add(new Storico { dataOra = DateTime.Now, Description = description, xml = xml });
         }
 
+        /// <summary>Records the current state as a restore point, after the changes made since the last record.</summary>
+        private void NuovoPuntoRipristino(string description)
+        {
+            Registra((SelectedItemViewModel as MyViewModelBase)?.Description);
+            puntiRipristino.Add(new Storico { dataOra = DateTime.Now, Description = description, xml = snapshot });
+            OnPropertyChanged(nameof(cronologia));
+        }
+
+        /// <summary>Takes the name the open list stored for this solution: the rename is no unsaved change.</summary>
+        public void Rinomina(string nome)
+        {
+            Registra((SelectedItemViewModel as MyViewModelBase)?.Description);
+            configuration.Description = nome;
+            snapshot = Xml(ToSoluzione());
+        }
+
         /// <summary>Brings the sections back to a recorded state; the state left is recorded first.</summary>
         private void Ripristina(Storico storico)
         {
-            Registra((SelectedItemViewModel as MyViewModelBase)?.Description, false);
+            Registra((SelectedItemViewModel as MyViewModelBase)?.Description);
             Carica(DaXml(storico.xml));
             snapshot = storico.xml;
+            OnPropertyChanged(nameof(cronologia));
         }
         #endregion Storico
 
@@ -291,7 +332,7 @@ namespace ViewModel
         /// <summary>Parameter: the Storico to go back to.</summary>
         public RelayCommand RipristinaCommand { get; }
 
-        /// <summary>Stores the solution as the sections hold it; the history of unsaved changes empties.</summary>
+        /// <summary>Stores the solution as the sections hold it; the history of unsaved changes empties, the restore points stay.</summary>
         public bool Save()
         {
             return Prova(() =>
