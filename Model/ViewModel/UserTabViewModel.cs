@@ -34,7 +34,7 @@ namespace ViewModel
             normativaWindowViewModel.MyParent = this;
             monitorWindowViewModel.MyParent = this;
             Carica(soluzione);
-            snapshot = Xml(ToSoluzione());
+            snapshot = Dati(ToSoluzione());
             panelTypeMigra = configuration.panelType;
             serialeCentraleMigra = configuration.serialeCentrale;
 
@@ -216,12 +216,14 @@ namespace ViewModel
             };
         }
 
+        private static readonly XmlSerializer serializer = new XmlSerializer(typeof(Soluzione));
+
         /// <summary>
         /// Writes the solution without its view-only fields, which the print and the lists fill and
         /// which are no change: the print's descriptions (names holding "descr", or ending in "Str"
         /// or "String") and the ticks of the rows (isChecked).
         /// </summary>
-        private static readonly XmlSerializer serializer = new XmlSerializer(typeof(Soluzione), SoloDati());
+        private static readonly XmlSerializer confronto = new XmlSerializer(typeof(Soluzione), SoloDati());
 
         private static XmlAttributeOverrides SoloDati()
         {
@@ -234,12 +236,15 @@ namespace ViewModel
             return overrides;
         }
 
-        private static string Xml(Soluzione s)
+        private static string Xml(Soluzione s, XmlSerializer scrittore = null)
         {
             StringWriter xml = new StringWriter();
-            serializer.Serialize(xml, s);
+            (scrittore ?? serializer).Serialize(xml, s);
             return xml.ToString();
         }
+
+        /// <summary>The solution's data, what tells a change: its XML without the view-only fields.</summary>
+        private static string Dati(Soluzione s) => Xml(s, confronto);
 
         /// <summary>A solution read back from its XML; as on import, the seven weekday lists the constructors add come first and go.</summary>
         private static Soluzione DaXml(string xml)
@@ -260,7 +265,7 @@ namespace ViewModel
         /// <summary>What the history dialog lists: the restore points and the unsaved changes, oldest first.</summary>
         public List<Storico> cronologia => puntiRipristino.Concat(storici).OrderBy(s => s.dataOra).ToList();
 
-        /// <summary>The solution's XML when last saved, restored or recorded.</summary>
+        /// <summary>The solution's data (Dati) when last saved, restored or recorded.</summary>
         private string snapshot;
 
         /// <summary>
@@ -281,18 +286,19 @@ namespace ViewModel
         {
             if (soluzione == null)
                 return;
-            string xml = Xml(ToSoluzione());
-            if (xml == snapshot)
+            Soluzione s = ToSoluzione();
+            string dati = Dati(s);
+            if (dati == snapshot)
                 return;
-            snapshot = xml;
-            _storici.Add(new Storico { dataOra = DateTime.Now, Description = description, xml = xml });
+            snapshot = dati;
+            _storici.Add(new Storico { dataOra = DateTime.Now, Description = description, xml = Xml(s) });
         }
 
         /// <summary>Records the current state as a restore point, after the changes made since the last record.</summary>
         private void NuovoPuntoRipristino(string description)
         {
             Registra((SelectedItemViewModel as MyViewModelBase)?.Description);
-            puntiRipristino.Add(new Storico { dataOra = DateTime.Now, Description = description, xml = snapshot });
+            puntiRipristino.Add(new Storico { dataOra = DateTime.Now, Description = description, xml = Xml(ToSoluzione()) });
             OnPropertyChanged(nameof(cronologia));
         }
 
@@ -301,7 +307,7 @@ namespace ViewModel
         {
             Registra((SelectedItemViewModel as MyViewModelBase)?.Description);
             configuration.Description = nome;
-            snapshot = Xml(ToSoluzione());
+            snapshot = Dati(ToSoluzione());
         }
 
         /// <summary>Brings the sections back to a recorded state; the state left is recorded first.</summary>
@@ -309,7 +315,7 @@ namespace ViewModel
         {
             Registra((SelectedItemViewModel as MyViewModelBase)?.Description);
             Carica(DaXml(storico.xml));
-            snapshot = storico.xml;
+            snapshot = Dati(ToSoluzione());
             OnPropertyChanged(nameof(cronologia));
         }
         #endregion Storico
@@ -341,7 +347,7 @@ namespace ViewModel
                 Soluzione s = ToSoluzione();
                 db.SaveSoluzione(s);
                 _storici.Clear();
-                snapshot = Xml(s);
+                snapshot = Dati(s);
                 JustRead = false;
                 MyParent?.Aggiorna();
             });
