@@ -10,6 +10,8 @@ using System.Xml.Serialization;
 
 namespace View
 {
+    using Utility = global::Utility.Utility;
+
     /// <summary>
     /// Logica di interazione per App.xaml
     /// </summary>
@@ -565,27 +567,27 @@ namespace View
                                         // For Intrusione, the flags occupy bits 0 to 5 and bit 8.
                                         // For example, intrusione plus panico gives causes = 0x101
                                         // when causes started at 0.
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 0, o.attivazioni[i].intrusione);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 1, o.attivazioni[i].sabotaggio);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 2, o.attivazioni[i].sabotaggio_sistema);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 3, o.attivazioni[i].rapina);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 4, o.attivazioni[i].intrusioneConf);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 5, o.attivazioni[i].rapinaConf);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 8, o.attivazioni[i].panico);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 0, o.attivazioni[i].intrusione);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 1, o.attivazioni[i].sabotaggio);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 2, o.attivazioni[i].sabotaggio_sistema);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 3, o.attivazioni[i].rapina);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 4, o.attivazioni[i].intrusioneConf);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 5, o.attivazioni[i].rapinaConf);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 8, o.attivazioni[i].panico);
                                     }
                                     else if (o.attivazioni[i].categoriaEvento == CategoriaEvento.Tecnologici)
                                     {
                                         // For Tecnologici, the flags occupy bits 0 to 5 plus bits
                                         // 16 and 17. For example, incendio plus emergenza gives
                                         // 0x10001.
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 0, o.attivazioni[i].incendio);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 1, o.attivazioni[i].allagamento);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 2, o.attivazioni[i].gas);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 3, o.attivazioni[i].co);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 4, o.attivazioni[i].alta_temp);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 5, o.attivazioni[i].bassa_temp);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 16, o.attivazioni[i].emergenza);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 17, o.attivazioni[i].soccorsoMedico);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 0, o.attivazioni[i].incendio);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 1, o.attivazioni[i].allagamento);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 2, o.attivazioni[i].gas);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 3, o.attivazioni[i].co);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 4, o.attivazioni[i].alta_temp);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 5, o.attivazioni[i].bassa_temp);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 16, o.attivazioni[i].emergenza);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 17, o.attivazioni[i].soccorsoMedico);
                                     }
                                     else if (o.attivazioni[i].categoriaEvento == CategoriaEvento.UtenzeServizi)
                                     {
@@ -594,51 +596,51 @@ namespace View
                                         // bit 9. A categoria2 with no matching branch sets no bit.
                                         if ((int)o.attivazioni[i].categoria2 == 512)//0x200
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 9, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 9, true);
                                         }
                                         else if ((int)o.attivazioni[i].categoria2 == 16)//0x10
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 4, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 4, true);
                                         }
                                         else if ((int)o.attivazioni[i].categoria2 == 2048)//0x800
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 11, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 11, true);
                                         }
                                         else if ((int)o.attivazioni[i].categoria2 == 1024)//0x400
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 10, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 10, true);
                                         }
                                         else if ((int)o.attivazioni[i].categoria2 == 256)//0x100
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 8, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 8, true);
                                         }
                                         else if ((int)o.attivazioni[i].categoria2 == 128)//0x80
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 7, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 7, true);
                                         }
                                         else if (o.attivazioni[i].categoria2 == Model.Categoria2.RecuperoStazioneMonitoraggio)//0x8
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 3, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 3, true);
                                         }
                                         else if (o.attivazioni[i].categoria2 == Model.Categoria2.RipristinoRilevatori)//0x1
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 0, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 0, true);
                                         }
                                         else if (o.attivazioni[i].categoria2 == Model.Categoria2.RipristinoSensoreRadio)//0x4
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 2, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 2, true);
                                         }
                                         else if (o.attivazioni[i].categoria2 == Model.Categoria2.RipristinoUscite)//0x2
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 1, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 1, true);
                                         }
                                         else if (o.attivazioni[i].categoria2 == Model.Categoria2.SegnalazioneStazioneMonitoraggio)//0x40
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 6, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 6, true);
                                         }
                                         else if (o.attivazioni[i].categoria2 == Model.Categoria2.SegnalazioneUscite)//0x20
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 5, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 5, true);
                                         }
                                     }
                                     else if (o.attivazioni[i].categoriaEvento == CategoriaEvento.SistemaAllarme)
@@ -648,19 +650,19 @@ namespace View
                                         // nothing.
                                         if (o.attivazioni[i].categoria3 == Model.Categoria3.Manomissione)//0x1
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 0, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 0, true);
                                         }
                                         else if (o.attivazioni[i].categoria3 == Model.Categoria3.Perifericheallarme)//0x2
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 1, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 1, true);
                                         }
                                         else if (o.attivazioni[i].categoria3 == Model.Categoria3.EspulsioneDispositiviSicurezza)//0x8
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 3, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 3, true);
                                         }
                                         else if (o.attivazioni[i].categoria3 == Model.Categoria3.ControlloAttivazioneSirene)//0x10
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 4, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 4, true);
                                         }
                                     }
                                     else if (o.attivazioni[i].categoriaEvento == CategoriaEvento.TelecontrolloSoccorso)
@@ -669,40 +671,40 @@ namespace View
                                         // and 0x20 maps to bit 5.
                                         if (o.attivazioni[i].categoria4 == Model.Categoria4.Telecomando)//0x1
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 0, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 0, true);
                                         }
                                         else if (o.attivazioni[i].categoria4 == Model.Categoria4.ChiamataSoccorso)//0x2
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 1, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 1, true);
                                         }
                                         else if (o.attivazioni[i].categoria4 == Model.Categoria4.TestPeriodico)//0x10
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 4, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 4, true);
                                         }
                                         else if (o.attivazioni[i].categoria4 == Model.Categoria4.ChiamataUdito)//0x20
                                         {
-                                            o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 5, true);
+                                            o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 5, true);
                                         }
                                     }
                                     else if (o.attivazioni[i].categoriaEvento == CategoriaEvento.Disservizi)
                                     {
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 0, o.attivazioni[i].mancanza_ac);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 1, o.attivazioni[i].problema_alimentatore_centrale);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 2, o.attivazioni[i].problema_batteria_centrale);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 3, o.attivazioni[i].problema_su_bus);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 4, o.attivazioni[i].problema_periferiche_sys_su_bus);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 5, o.attivazioni[i].problema_su_uscite);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 6, o.attivazioni[i].oscuramento_radio);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 7, o.attivazioni[i].link_pstn_down);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 8, o.attivazioni[i].link_gsm_down);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 9, o.attivazioni[i].link_ip_lan_down);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 10, o.attivazioni[i].link_stazione_monitoraggio_down);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 11, o.attivazioni[i].perditaDataOra);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 20, o.attivazioni[i].guasto_zona);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 21, o.attivazioni[i].revisione_zona_fire);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 22, o.attivazioni[i].problema_periferiche_su_bus);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 23, o.attivazioni[i].problema_periferica_radio);
-                                        o.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].causes, 24, o.attivazioni[i].batteria_bassa_sensore_radio);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 0, o.attivazioni[i].mancanza_ac);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 1, o.attivazioni[i].problema_alimentatore_centrale);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 2, o.attivazioni[i].problema_batteria_centrale);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 3, o.attivazioni[i].problema_su_bus);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 4, o.attivazioni[i].problema_periferiche_sys_su_bus);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 5, o.attivazioni[i].problema_su_uscite);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 6, o.attivazioni[i].oscuramento_radio);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 7, o.attivazioni[i].link_pstn_down);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 8, o.attivazioni[i].link_gsm_down);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 9, o.attivazioni[i].link_ip_lan_down);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 10, o.attivazioni[i].link_stazione_monitoraggio_down);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 11, o.attivazioni[i].perditaDataOra);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 20, o.attivazioni[i].guasto_zona);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 21, o.attivazioni[i].revisione_zona_fire);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 22, o.attivazioni[i].problema_periferiche_su_bus);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 23, o.attivazioni[i].problema_periferica_radio);
+                                        o.attivazioni[i].causes = (int)Utility.SetBit32((uint)o.attivazioni[i].causes, 24, o.attivazioni[i].batteria_bassa_sensore_radio);
                                     }
 
                                     // Bit 0 of modo is 1 for Impulsivo and 0 for Passo_Passo. Any
@@ -710,16 +712,16 @@ namespace View
                                     // lampeggio and bit 3 holds ignoraRipristino.
                                     if (o.attivazioni[i].categoriaModo == CategoriaModo.Impulsivo)
                                     {
-                                        o.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].modo, 0, true);
+                                        o.attivazioni[i].modo = (int)Utility.SetBit32((uint)o.attivazioni[i].modo, 0, true);
                                     }
                                     else if (o.attivazioni[i].categoriaModo == CategoriaModo.Passo_Passo)
                                     {
-                                        o.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].modo, 0, false);
+                                        o.attivazioni[i].modo = (int)Utility.SetBit32((uint)o.attivazioni[i].modo, 0, false);
                                     }
 
-                                    o.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].modo, 1, o.attivazioni[i].lampeggio);
+                                    o.attivazioni[i].modo = (int)Utility.SetBit32((uint)o.attivazioni[i].modo, 1, o.attivazioni[i].lampeggio);
 
-                                    o.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].modo, 3, o.attivazioni[i].ignoraRipristino);
+                                    o.attivazioni[i].modo = (int)Utility.SetBit32((uint)o.attivazioni[i].modo, 3, o.attivazioni[i].ignoraRipristino);
 
                                     // A unit of 0 keeps TempoImpulso as it is. Any other unit
                                     // treats the value as minutes and converts it to seconds. Both
@@ -749,7 +751,7 @@ namespace View
                                         {
                                             // isIn.Value throws if isIn is null. Every partition
                                             // in the template must therefore have it set.
-                                            o.attivazioni[i].AreeMask = (int)Utility.Utility.SetBit32((uint)o.attivazioni[i].AreeMask, (byte)j, o.attivazioni[i].partitions[j].isIn.Value);
+                                            o.attivazioni[i].AreeMask = (int)Utility.SetBit32((uint)o.attivazioni[i].AreeMask, (byte)j, o.attivazioni[i].partitions[j].isIn.Value);
                                         }
                                         o.attivazioni[i].fromWho = new byte[10];
                                         o.attivazioni[i].fromWho[0] = (byte)o.attivazioni[i].AreeMask;
@@ -1002,147 +1004,147 @@ namespace View
 
                                         if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.Intrusione)
                                         {
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].intrusione);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].sabotaggio);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].sabotaggio_sistema);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].rapina);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].intrusioneConf);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].rapinaConf);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, sirena.attivazioni[i].panico);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].intrusione);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].sabotaggio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].sabotaggio_sistema);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].rapina);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].intrusioneConf);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].rapinaConf);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, sirena.attivazioni[i].panico);
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.Tecnologici)
                                         {
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].incendio);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].allagamento);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].gas);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].co);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].alta_temp);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].bassa_temp);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 16, sirena.attivazioni[i].emergenza);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 17, sirena.attivazioni[i].soccorsoMedico);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].incendio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].allagamento);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].gas);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].co);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].alta_temp);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].bassa_temp);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 16, sirena.attivazioni[i].emergenza);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 17, sirena.attivazioni[i].soccorsoMedico);
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.UtenzeServizi)
                                         {
                                             if ((int)sirena.attivazioni[i].categoria2 == 512)//0x200
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 9, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 9, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 16)//0x10
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 2048)//0x800
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 11, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 11, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 1024)//0x400
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 10, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 10, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 256)//0x100
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 128)//0x80
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 7, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 7, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.RecuperoStazioneMonitoraggio)//0x8
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.RipristinoRilevatori)//0x1
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.RipristinoSensoreRadio)//0x4
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.RipristinoUscite)//0x2
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.SegnalazioneStazioneMonitoraggio)//0x40
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 6, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 6, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.SegnalazioneUscite)//0x20
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, true);
                                             }
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.SistemaAllarme)
                                         {
                                             if (sirena.attivazioni[i].categoria3 == Model.Categoria3.Manomissione)//0x1
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria3 == Model.Categoria3.Perifericheallarme)//0x2
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria3 == Model.Categoria3.EspulsioneDispositiviSicurezza)//0x8
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria3 == Model.Categoria3.ControlloAttivazioneSirene)//0x10
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
                                             }
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.TelecontrolloSoccorso)
                                         {
                                             if (sirena.attivazioni[i].categoria4 == Model.Categoria4.Telecomando)//0x1
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria4 == Model.Categoria4.ChiamataSoccorso)//0x2
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria4 == Model.Categoria4.TestPeriodico)//0x10
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria4 == Model.Categoria4.ChiamataUdito)//0x20
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, true);
                                             }
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.Disservizi)
                                         {
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].mancanza_ac);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].problema_alimentatore_centrale);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].problema_batteria_centrale);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].problema_su_bus);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].problema_periferiche_sys_su_bus);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].problema_su_uscite);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 6, sirena.attivazioni[i].oscuramento_radio);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 7, sirena.attivazioni[i].link_pstn_down);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, sirena.attivazioni[i].link_gsm_down);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 9, sirena.attivazioni[i].link_ip_lan_down);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 10, sirena.attivazioni[i].link_stazione_monitoraggio_down);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 11, sirena.attivazioni[i].perditaDataOra);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 20, sirena.attivazioni[i].guasto_zona);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 21, sirena.attivazioni[i].revisione_zona_fire);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 22, sirena.attivazioni[i].problema_periferiche_su_bus);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 23, sirena.attivazioni[i].problema_periferica_radio);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 24, sirena.attivazioni[i].batteria_bassa_sensore_radio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].mancanza_ac);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].problema_alimentatore_centrale);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].problema_batteria_centrale);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].problema_su_bus);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].problema_periferiche_sys_su_bus);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].problema_su_uscite);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 6, sirena.attivazioni[i].oscuramento_radio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 7, sirena.attivazioni[i].link_pstn_down);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, sirena.attivazioni[i].link_gsm_down);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 9, sirena.attivazioni[i].link_ip_lan_down);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 10, sirena.attivazioni[i].link_stazione_monitoraggio_down);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 11, sirena.attivazioni[i].perditaDataOra);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 20, sirena.attivazioni[i].guasto_zona);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 21, sirena.attivazioni[i].revisione_zona_fire);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 22, sirena.attivazioni[i].problema_periferiche_su_bus);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 23, sirena.attivazioni[i].problema_periferica_radio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 24, sirena.attivazioni[i].batteria_bassa_sensore_radio);
                                         }
 
                                         if (sirena.attivazioni[i].categoriaModo == CategoriaModo.Impulsivo)
                                         {
-                                            sirena.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].modo, 0, true);
+                                            sirena.attivazioni[i].modo = (int)Utility.SetBit32((uint)sirena.attivazioni[i].modo, 0, true);
                                         }
                                         else if (sirena.attivazioni[i].categoriaModo == CategoriaModo.Passo_Passo)
                                         {
-                                            sirena.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].modo, 0, false);
+                                            sirena.attivazioni[i].modo = (int)Utility.SetBit32((uint)sirena.attivazioni[i].modo, 0, false);
                                         }
 
-                                        sirena.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].modo, 1, sirena.attivazioni[i].lampeggio);
+                                        sirena.attivazioni[i].modo = (int)Utility.SetBit32((uint)sirena.attivazioni[i].modo, 1, sirena.attivazioni[i].lampeggio);
 
-                                        sirena.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].modo, 3, sirena.attivazioni[i].ignoraRipristino);
+                                        sirena.attivazioni[i].modo = (int)Utility.SetBit32((uint)sirena.attivazioni[i].modo, 3, sirena.attivazioni[i].ignoraRipristino);
 
                                         if (sirena.attivazioni[i].TempoImpulsoUnit == 0)
                                         {
@@ -1161,7 +1163,7 @@ namespace View
                                         {
                                             for (int j = 0; j < sirena.attivazioni[i].partitions.Count; j++)
                                             {
-                                                sirena.attivazioni[i].AreeMask = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].AreeMask, (byte)j, sirena.attivazioni[i].partitions[j].isIn.Value);
+                                                sirena.attivazioni[i].AreeMask = (int)Utility.SetBit32((uint)sirena.attivazioni[i].AreeMask, (byte)j, sirena.attivazioni[i].partitions[j].isIn.Value);
                                             }
                                             sirena.attivazioni[i].fromWho = new byte[10];
                                             sirena.attivazioni[i].fromWho[0] = (byte)sirena.attivazioni[i].AreeMask;
@@ -1267,147 +1269,147 @@ namespace View
 
                                         if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.Intrusione)
                                         {
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].intrusione);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].sabotaggio);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].sabotaggio_sistema);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].rapina);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].intrusioneConf);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].rapinaConf);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, sirena.attivazioni[i].panico);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].intrusione);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].sabotaggio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].sabotaggio_sistema);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].rapina);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].intrusioneConf);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].rapinaConf);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, sirena.attivazioni[i].panico);
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.Tecnologici)
                                         {
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].incendio);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].allagamento);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].gas);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].co);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].alta_temp);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].bassa_temp);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 16, sirena.attivazioni[i].emergenza);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 17, sirena.attivazioni[i].soccorsoMedico);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].incendio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].allagamento);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].gas);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].co);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].alta_temp);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].bassa_temp);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 16, sirena.attivazioni[i].emergenza);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 17, sirena.attivazioni[i].soccorsoMedico);
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.UtenzeServizi)
                                         {
                                             if ((int)sirena.attivazioni[i].categoria2 == 512)//0x200
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 9, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 9, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 16)//0x10
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 2048)//0x800
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 11, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 11, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 1024)//0x400
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 10, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 10, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 256)//0x100
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, true);
                                             }
                                             else if ((int)sirena.attivazioni[i].categoria2 == 128)//0x80
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 7, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 7, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.RecuperoStazioneMonitoraggio)//0x8
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.RipristinoRilevatori)//0x1
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.RipristinoSensoreRadio)//0x4
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.RipristinoUscite)//0x2
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.SegnalazioneStazioneMonitoraggio)//0x40
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 6, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 6, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria2 == Model.Categoria2.SegnalazioneUscite)//0x20
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, true);
                                             }
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.SistemaAllarme)
                                         {
                                             if (sirena.attivazioni[i].categoria3 == Model.Categoria3.Manomissione)//0x1
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria3 == Model.Categoria3.Perifericheallarme)//0x2
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria3 == Model.Categoria3.EspulsioneDispositiviSicurezza)//0x8
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria3 == Model.Categoria3.ControlloAttivazioneSirene)//0x10
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
                                             }
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.TelecontrolloSoccorso)
                                         {
                                             if (sirena.attivazioni[i].categoria4 == Model.Categoria4.Telecomando)//0x1
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria4 == Model.Categoria4.ChiamataSoccorso)//0x2
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria4 == Model.Categoria4.TestPeriodico)//0x10
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, true);
                                             }
                                             else if (sirena.attivazioni[i].categoria4 == Model.Categoria4.ChiamataUdito)//0x20
                                             {
-                                                sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, true);
+                                                sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, true);
                                             }
                                         }
                                         else if (sirena.attivazioni[i].categoriaEvento == CategoriaEvento.Disservizi)
                                         {
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].mancanza_ac);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].problema_alimentatore_centrale);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].problema_batteria_centrale);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].problema_su_bus);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].problema_periferiche_sys_su_bus);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].problema_su_uscite);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 6, sirena.attivazioni[i].oscuramento_radio);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 7, sirena.attivazioni[i].link_pstn_down);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, sirena.attivazioni[i].link_gsm_down);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 9, sirena.attivazioni[i].link_ip_lan_down);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 10, sirena.attivazioni[i].link_stazione_monitoraggio_down);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 11, sirena.attivazioni[i].perditaDataOra);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 20, sirena.attivazioni[i].guasto_zona);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 21, sirena.attivazioni[i].revisione_zona_fire);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 22, sirena.attivazioni[i].problema_periferiche_su_bus);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 23, sirena.attivazioni[i].problema_periferica_radio);
-                                            sirena.attivazioni[i].causes = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].causes, 24, sirena.attivazioni[i].batteria_bassa_sensore_radio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 0, sirena.attivazioni[i].mancanza_ac);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 1, sirena.attivazioni[i].problema_alimentatore_centrale);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 2, sirena.attivazioni[i].problema_batteria_centrale);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 3, sirena.attivazioni[i].problema_su_bus);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 4, sirena.attivazioni[i].problema_periferiche_sys_su_bus);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 5, sirena.attivazioni[i].problema_su_uscite);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 6, sirena.attivazioni[i].oscuramento_radio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 7, sirena.attivazioni[i].link_pstn_down);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 8, sirena.attivazioni[i].link_gsm_down);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 9, sirena.attivazioni[i].link_ip_lan_down);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 10, sirena.attivazioni[i].link_stazione_monitoraggio_down);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 11, sirena.attivazioni[i].perditaDataOra);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 20, sirena.attivazioni[i].guasto_zona);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 21, sirena.attivazioni[i].revisione_zona_fire);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 22, sirena.attivazioni[i].problema_periferiche_su_bus);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 23, sirena.attivazioni[i].problema_periferica_radio);
+                                            sirena.attivazioni[i].causes = (int)Utility.SetBit32((uint)sirena.attivazioni[i].causes, 24, sirena.attivazioni[i].batteria_bassa_sensore_radio);
                                         }
 
                                         if (sirena.attivazioni[i].categoriaModo == CategoriaModo.Impulsivo)
                                         {
-                                            sirena.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].modo, 0, true);
+                                            sirena.attivazioni[i].modo = (int)Utility.SetBit32((uint)sirena.attivazioni[i].modo, 0, true);
                                         }
                                         else if (sirena.attivazioni[i].categoriaModo == CategoriaModo.Passo_Passo)
                                         {
-                                            sirena.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].modo, 0, false);
+                                            sirena.attivazioni[i].modo = (int)Utility.SetBit32((uint)sirena.attivazioni[i].modo, 0, false);
                                         }
 
-                                        sirena.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].modo, 1, sirena.attivazioni[i].lampeggio);
+                                        sirena.attivazioni[i].modo = (int)Utility.SetBit32((uint)sirena.attivazioni[i].modo, 1, sirena.attivazioni[i].lampeggio);
 
-                                        sirena.attivazioni[i].modo = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].modo, 3, sirena.attivazioni[i].ignoraRipristino);
+                                        sirena.attivazioni[i].modo = (int)Utility.SetBit32((uint)sirena.attivazioni[i].modo, 3, sirena.attivazioni[i].ignoraRipristino);
 
                                         if (sirena.attivazioni[i].TempoImpulsoUnit == 0)
                                         {
@@ -1426,7 +1428,7 @@ namespace View
                                         {
                                             for (int j = 0; j < sirena.attivazioni[i].partitions.Count; j++)
                                             {
-                                                sirena.attivazioni[i].AreeMask = (int)Utility.Utility.SetBit32((uint)sirena.attivazioni[i].AreeMask, (byte)j, sirena.attivazioni[i].partitions[j].isIn.Value);
+                                                sirena.attivazioni[i].AreeMask = (int)Utility.SetBit32((uint)sirena.attivazioni[i].AreeMask, (byte)j, sirena.attivazioni[i].partitions[j].isIn.Value);
                                             }
                                             sirena.attivazioni[i].fromWho = new byte[10];
                                             sirena.attivazioni[i].fromWho[0] = (byte)sirena.attivazioni[i].AreeMask;

@@ -332,11 +332,11 @@ namespace View
                 {
                     vm = this.DataContext as KeyboardsViewModel;
 
-                    if (word.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_TASTIERABASE)
+                    if (word.Substring(0, 3) == Constants.PREFIX_TASTIERABASE)
                     {
                         vm.Keyboard.sottoTipo = KeyboardSubType.BASICKEYPAD;
                     }
-                    else if (word.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_TASTIERACOMPLETA)
+                    else if (word.Substring(0, 3) == Constants.PREFIX_TASTIERACOMPLETA)
                     {
                         vm.Keyboard.sottoTipo = KeyboardSubType.TOUCHKEYPAD;
                     }
@@ -358,11 +358,11 @@ namespace View
                 KeyboardSubType a = (KeyboardSubType)(sender as ComboBox).SelectedItem;
                 if (a == KeyboardSubType.BASICKEYPAD)
                 {
-                    if (vm.Keyboard.serialNumber != null && !vm.Keyboard.serialNumber.StartsWith(TalmenexOvvioSDK.Constants.PREFIX_TASTIERABASE)) vm.Keyboard.serialNumber = TalmenexOvvioSDK.Constants.PREFIX_TASTIERABASE + "000000000" + TalmenexOvvioSDK.Constants.SUFFIX_BUSDEVICE;
+                    if (vm.Keyboard.serialNumber != null && !vm.Keyboard.serialNumber.StartsWith(Constants.PREFIX_TASTIERABASE)) vm.Keyboard.serialNumber = Constants.PREFIX_TASTIERABASE + "000000000" + Constants.SUFFIX_BUSDEVICE;
                 }
                 else if (a == KeyboardSubType.TOUCHKEYPAD)
                 {
-                    if (vm.Keyboard.serialNumber != null && !vm.Keyboard.serialNumber.StartsWith(TalmenexOvvioSDK.Constants.PREFIX_TASTIERACOMPLETA)) vm.Keyboard.serialNumber = TalmenexOvvioSDK.Constants.PREFIX_TASTIERACOMPLETA + "000000000" + TalmenexOvvioSDK.Constants.SUFFIX_BUSDEVICE;
+                    if (vm.Keyboard.serialNumber != null && !vm.Keyboard.serialNumber.StartsWith(Constants.PREFIX_TASTIERACOMPLETA)) vm.Keyboard.serialNumber = Constants.PREFIX_TASTIERACOMPLETA + "000000000" + Constants.SUFFIX_BUSDEVICE;
                 }
             }
         }

@@ -292,7 +292,7 @@ namespace View
                 {
                     vm = this.DataContext as ReadersViewModel;
                     // A serial that starts with this prefix switches the subtype to Fruttiera.
-                    if (s.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_LETTOREDAFRUTTO)
+                    if (s.Substring(0, 3) == Constants.PREFIX_LETTOREDAFRUTTO)
                     {
                         vm.Reader.sottoTipo = ReaderSubType.Fruttiera;
                     }

@@ -55,7 +55,7 @@ namespace View
                     // has stored it.
                     vm = this.DataContext as SelectedExpansionViewModel;
 
-                    if (word.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_ESPANSIONE5IO)
+                    if (word.Substring(0, 3) == Constants.PREFIX_ESPANSIONE5IO)
                     {
                         vm.MyEntity.sottoTipo = ExpansionSubType.EXPANSION5IO;
                     }

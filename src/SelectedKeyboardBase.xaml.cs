@@ -64,7 +64,7 @@ namespace View
                     vm = DataContext as SelectedKeyboardBaseViewModel;
                     // The subtype is only ever set here. A serial with any other prefix keeps
                     // whatever subtype the entity already had.
-                    if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_TASTIERABASE)
+                    if (serial.Substring(0, 3) == Constants.PREFIX_TASTIERABASE)
                     {
                         vm.MyEntity.sottoTipo = KeyboardSubType.STA_30_10C_TF;
                     }

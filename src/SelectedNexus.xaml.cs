@@ -52,11 +52,11 @@ namespace View
                 {
                     vm = this.DataContext as SelectedNexusViewModel;
 
-                    if (userInput.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_COMUNICATOREMOBILE)
+                    if (userInput.Substring(0, 3) == Constants.PREFIX_COMUNICATOREMOBILE)
                     {
                         vm.MyEntity.sottoTipo = NexusSubType.NEXUS_RADIO;
                     }
-                    else if (userInput.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_COMUNICATOREMOBILEBAT)
+                    else if (userInput.Substring(0, 3) == Constants.PREFIX_COMUNICATOREMOBILEBAT)
                     {
                         vm.MyEntity.sottoTipo = NexusSubType.NEXUS_GSM;
                     }

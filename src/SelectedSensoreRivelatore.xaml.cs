@@ -51,8 +51,9 @@ namespace View
 
         }
         /// <summary>
-        /// Keeps only ASCII letters and digits; a known detector prefix sets the matching subtype,
-        /// leaving the subtype unchanged for any other serial.
+        /// Keeps only ASCII letters and digits; this generic panel recognises only the
+        /// PREFIX_MC200S prefix and sets RADIO_DEV_MC200S, leaving the subtype unchanged for any
+        /// other serial.
         /// </summary>
         private void txtSerial_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -90,10 +91,6 @@ namespace View
                         // sottoTipo directly.
                         vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_MC200S;
                     }
-                    else if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_MC300) vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_MC300;
-                    else if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_QDT600W) vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_QDT600W;
-                    else if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_QIR200W) vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_QIR200W;
-                    else if (serial.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_QDT200W) vm.MyEntity.sottoTipo = RADIO_DEV_TYPE_T.RADIO_DEV_TYPE_QDT200W;
                 }
             }
         }

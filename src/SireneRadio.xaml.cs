@@ -137,7 +137,7 @@ namespace View
                 if (ds == SireneRadioSubType.BASE)
                 {
                     // Choosing BASE replaces whatever serial was there with this fixed default.
-                    vm.Entity.serialNumber = TalmenexOvvioSDK.Constants.PREFIX_SIRENA_RADIO + "00000000035";
+                    vm.Entity.serialNumber = "2C800000000032";
                 }
 
             }

@@ -110,7 +110,7 @@ namespace View
                 {
                     vm = this.DataContext as TastiereRadioViewModel;
                     // Imposta subito il sottotipo in base al prefisso del seriale.
-                    if (letter.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_TASTIERARADIO)
+                    if (letter.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_ESPANSIONE5IO)
                     {
                         vm.TastieraRadio.sottoTipo = TastiereRadioSubType.NONE;
                     }
@@ -130,7 +130,7 @@ namespace View
                 if (ds == TastiereRadioSubType.NONE)
                 {
                     // Choosing NONE replaces whatever serial was there with this fixed default.
-                    vm.TastieraRadio.serialNumber = TalmenexOvvioSDK.Constants.PREFIX_TASTIERARADIO + "00000000035";
+                    vm.TastieraRadio.serialNumber = "2C600000000032";
                 }
 
             }

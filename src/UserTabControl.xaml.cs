@@ -1241,7 +1241,7 @@ namespace View
                 myReportDataSource.Add(usrvm.notificheUtenzaViewModel.notificheUtenzaChiamate.Where(a => a.enable == 1));
                 myReportDataSource.Add(usrvm.notificheUtenzaViewModel.notificheUtenzaSMS.Where(a => a.enable == 1));
                 // The report stores the time zone by its Id string.
-                usrvm.centraleViewModel.MyEntity.timeZoneIDStr = usrvm.centraleViewModel.MyEntity.timeZoneInfo?.Id ?? usrvm.centraleViewModel.MyEntity.timeZoneID;                
+                usrvm.centraleViewModel.MyEntity.timeZoneIDStr = usrvm.centraleViewModel.MyEntity.timeZoneInfo.Id;                
                 usrvm.centraleViewModel.MyEntity.lingua1Str = langConverter.Convert(usrvm.centraleViewModel.MyEntity.lingua1, null, null, CultureInfo.CurrentCulture).ToString();
                 usrvm.centraleViewModel.MyEntity.lingua2Str = langConverter.Convert(usrvm.centraleViewModel.MyEntity.lingua2, null, null, CultureInfo.CurrentCulture).ToString();
                 usrvm.centraleViewModel.MyEntity.lingua3Str = langConverter.Convert(usrvm.centraleViewModel.MyEntity.lingua3, null, null, CultureInfo.CurrentCulture).ToString();

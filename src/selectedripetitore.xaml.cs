@@ -51,7 +51,7 @@ namespace View
                 if (text.Length >= 3)
                 {
                     vm = this.DataContext as SelectedRipetitoreViewModel;
-                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_RADIOREPEAT)
+                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_HOTSPOTRADIO)
                     {
                         vm.MyEntity.sottoTipo = Model.RipetitoriSubType.hotspotRadio;
                     }

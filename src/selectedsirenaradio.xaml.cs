@@ -50,8 +50,9 @@ namespace View
                 if (text.Length >= 3)
                 {
                     vm = this.DataContext as SelectedSirenaRadioViewModel;
-                    // A serial with the radio siren prefix sets RADIO_DEVICE_SIRENAIP.
-                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_SIRENA_RADIO)
+                    // Note that the prefix compared here is PREFIX_ESPANSIONE5IO, and a match sets
+                    // RADIO_DEVICE_SIRENAIP.
+                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_ESPANSIONE5IO)
                     {
                         vm.MyEntity.sottoTipo = Model.RADIO_DEV_TYPE_T.RADIO_DEVICE_SIRENAIP;
                     }

@@ -41,12 +41,13 @@ namespace View
             }
             else
             {
-                // A serial with the radio keyboard prefix sets tastieraWireless, and any other
-                // prefix leaves the subtype unchanged.
+                // The prefix compared here is PREFIX_ESPANSIONE5IO, the same as on the siren
+                // screen. A match sets tastieraWireless, and any other prefix leaves the subtype
+                // unchanged.
                 if (text.Length >= 3)
                 {
                     vm = this.DataContext as SelectedTastieraRadioViewModel;
-                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_TASTIERARADIO)
+                    if (text.Substring(0, 3) == TalmenexOvvioSDK.Constants.PREFIX_ESPANSIONE5IO)
                     {
                         vm.MyEntity.sottoTipo = Model.TastiereRadioSubType.tastieraWireless;
                     }

@@ -4,8 +4,8 @@ namespace TalmenexOvvioSDK
 	/// <summary>
 	/// A serial number is 14 characters: a 3-character model prefix, 9 digits and a 2-character
 	/// suffix telling a bus device from a radio device. The values are this stand-in's own, but for
-	/// those of the placeholder serials the views write (the R prefixes, the reader, expansion and
-	/// communicator prefixes, the bus suffix).
+	/// those of the placeholder serials the views write (the R prefixes, the reader, expansion,
+	/// communicator and radio siren prefixes, the bus suffix).
 	/// </summary>
 	public static partial class Constants
 	{
@@ -42,7 +42,7 @@ namespace TalmenexOvvioSDK
 		public const string PREFIX_QDT200W = "055";
 		public const string PREFIX_QDT600W = "056";
 		public const string PREFIX_QIR200W = "057";
-		public const string PREFIX_SIRENA_RADIO = "058";
+		public const string PREFIX_SIRENA_RADIO = "2C8";
 		#endregion Radio devices
 	}
 }

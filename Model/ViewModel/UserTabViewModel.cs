@@ -137,6 +137,9 @@ namespace ViewModel
             soluzione = s;
             configuration = s.config;
             centraleViewModel.MyEntity = s.centrale;
+            // The time zone is stored by its ID; as the import does, an empty ID means the default zone.
+            if (s.centrale != null)
+                s.centrale.timeZoneInfo = TimeZoneInfo.FindSystemTimeZoneById(string.IsNullOrEmpty(s.centrale.timeZoneID) ? "W. Europe Standard Time" : s.centrale.timeZoneID);
             partitionsViewModel.partitions = new ObservableCollection<Partition>(s.aree);
             zonesViewModel.zones = new ObservableCollection<ZonaBase>(s.zoneFilari.Cast<ZonaBase>().Concat(s.zoneReed).Concat(s.zoneMems).Concat(s.zonePir).Concat(s.zonePirMicro).Concat(s.zoneAntimaskRadio));
             outputsViewModel.outputs = new ObservableCollection<Output>(s.uscite);

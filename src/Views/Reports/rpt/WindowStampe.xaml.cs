@@ -652,9 +652,8 @@ namespace View.Views.Reports.rpt
                 #endregion
 
                 // The handler must be attached before RefreshReport, because subreports are
-                // processed while the report renders. It is detached first, so repeated calls to
-                // Stampa keep one handler.
-                _reportviewer.LocalReport.SubreportProcessing -= new SubreportProcessingEventHandler(SetSubDataSource);
+                // processed while the report renders. Each call to Stampa attaches another
+                // handler.
                 _reportviewer.LocalReport.SubreportProcessing += new SubreportProcessingEventHandler(SetSubDataSource);
 
                 // External images are enabled so the report can load image references from outside
