@@ -1,10 +1,14 @@
-// Stand-in for the desktop-forms report viewer: with no report definitions it shows the parameters as text and each data source as a grid.
+// Stand-in for the desktop-forms report viewer: it reads the report definition at ReportPath, asks for its sub-reports
+// through SubreportProcessing, and shows the parameters as text and each data set as a grid of the fields its definition declares.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 
 namespace Microsoft.Reporting.WinForms
 {
@@ -60,10 +64,7 @@ namespace Microsoft.Reporting.WinForms
 
 	public delegate void SubreportProcessingEventHandler(object sender, SubreportProcessingEventArgs e);
 
-	/// <summary>
-	/// The report the viewer shows. ReportPath is kept but not read: no report definition ships, so
-	/// no subreport is named and SubreportProcessing is not raised.
-	/// </summary>
+	/// <summary>The report the viewer shows: the definition at ReportPath, its parameters and its data sources.</summary>
 	public partial class LocalReport
 	{
 		public string ReportPath { get; set; }
@@ -77,10 +78,15 @@ namespace Microsoft.Reporting.WinForms
 		{
 			Parameters[parameter.Name] = parameter;
 		}
+
+		internal void OnSubreportProcessing(SubreportProcessingEventArgs e) => SubreportProcessing?.Invoke(this, e);
 	}
 
 	/// <summary>
-	/// Shows the report: its parameters as text, then one grid per data source.
+	/// Shows the report: its parameters as text, then each data set as a grid under its name; then,
+	/// for each sub-report the definition names and does not hide, what SubreportProcessing gives it,
+	/// read against the sub-report's own definition beside the main one. A sub-report inside a table
+	/// is asked for once per row, with its parameters taken from that row.
 	/// </summary>
 	public partial class ReportViewer : UserControl
 	{
@@ -101,14 +107,73 @@ namespace Microsoft.Reporting.WinForms
 				Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Width = 800, Height = 200,
 				Text = string.Join(Environment.NewLine, LocalReport.Parameters.Values.Select(p => p.Name + ": " + string.Join(", ", p.Values)))
 			});
-			foreach (ReportDataSource source in LocalReport.DataSources)
-			{
-				panel.Controls.Add(new Label { Text = source.Name, AutoSize = true });
-				// A grid binds a list; a query is read into one, whose rows then give the columns.
-				object rows = source.Value is IList || source.Value == null ? source.Value : ((IEnumerable)source.Value).Cast<object>().ToList();
-				panel.Controls.Add(new DataGridView { DataSource = rows, ReadOnly = true, Width = 800, Height = 300 });
-			}
+			ShowReport(panel, LocalReport.ReportPath, LocalReport.DataSources, LocalReport.Parameters, "");
 			Controls.Add(panel);
+		}
+
+		private void ShowReport(FlowLayoutPanel panel, string path, IEnumerable<ReportDataSource> sources, Dictionary<string, ReportParameter> parameters, string caption)
+		{
+			XDocument definition = path != null && File.Exists(path) ? XDocument.Load(path) : null;
+			var rows = new Dictionary<string, List<object>>();
+			foreach (ReportDataSource source in sources)
+			{
+				rows[source.Name] = source.Value == null ? new List<object>() : ((IEnumerable)source.Value).Cast<object>().ToList();
+				panel.Controls.Add(new Label { Text = source.Name + caption, AutoSize = true });
+				panel.Controls.Add(new DataGridView { DataSource = Grid(definition, source.Name, rows[source.Name]), ReadOnly = true, Width = 800, Height = 300 });
+			}
+			if (definition == null)
+				return;
+			foreach (XElement subreport in definition.Descendants().Where(x => x.Name.LocalName == "Subreport"))
+			{
+				string hidden = Child(Child(subreport, "Visibility"), "Hidden")?.Value;
+				if (hidden != null && Evaluate(hidden, null, parameters) == bool.TrueString)
+					continue;
+				string name = Child(subreport, "ReportName").Value;
+				// A sub-report inside a data region is asked for once for each row of its data set.
+				string dataSet = subreport.Ancestors().Select(a => Child(a, "DataSetName")?.Value).FirstOrDefault(n => n != null);
+				IEnumerable<object> context = dataSet == null ? new object[] { null } : rows.TryGetValue(dataSet, out List<object> r) ? r : new List<object>();
+				foreach (object row in context)
+				{
+					var subParameters = (Child(subreport, "Parameters")?.Elements() ?? Enumerable.Empty<XElement>())
+						.ToDictionary(p => (string)p.Attribute("Name"), p => new ReportParameter((string)p.Attribute("Name"), Evaluate(Child(p, "Value").Value, row, parameters), false));
+					var e = new SubreportProcessingEventArgs(name, subParameters);
+					LocalReport.OnSubreportProcessing(e);
+					ShowReport(panel, Path.Combine(Path.GetDirectoryName(path), name + ".rdlc"), e.DataSources, subParameters,
+						" (" + name + string.Concat(subParameters.Values.Select(p => ", " + p.Name + " = " + p.Values[0])) + ")");
+				}
+			}
+		}
+
+		private static XElement Child(XElement element, string name) => element?.Elements().FirstOrDefault(x => x.Name.LocalName == name);
+
+		/// <summary>The value of a definition's expression: a field of the row, a parameter, or the text itself.</summary>
+		private static string Evaluate(string expression, object row, Dictionary<string, ReportParameter> parameters)
+		{
+			if (expression.StartsWith("=Fields!") && expression.EndsWith(".Value"))
+				return Convert.ToString(Field(row, expression.Substring(8, expression.Length - 14)));
+			if (expression.StartsWith("=Parameters!") && expression.EndsWith(".Value"))
+				return parameters.TryGetValue(expression.Substring(12, expression.Length - 18), out ReportParameter p) ? p.Values.FirstOrDefault() : null;
+			return expression;
+		}
+
+		private static object Field(object row, string name) => row?.GetType().GetProperty(name)?.GetValue(row);
+
+		/// <summary>
+		/// The rows of a data set as a grid: one column per field its definition declares, or, for a
+		/// data set the definition does not declare, the rows as they are.
+		/// </summary>
+		private static object Grid(XDocument definition, string dataSet, List<object> rows)
+		{
+			XElement fields = Child(definition?.Descendants().FirstOrDefault(x => x.Name.LocalName == "DataSet" && (string)x.Attribute("Name") == dataSet), "Fields");
+			if (fields == null)
+				return rows;
+			var table = new DataTable(dataSet);
+			var dataFields = fields.Elements().ToDictionary(f => (string)f.Attribute("Name"), f => Child(f, "DataField")?.Value ?? (string)f.Attribute("Name"));
+			foreach (string name in dataFields.Keys)
+				table.Columns.Add(name, typeof(object));
+			foreach (object row in rows)
+				table.Rows.Add(dataFields.Values.Select(f => Field(row, f) ?? DBNull.Value).ToArray());
+			return table;
 		}
 	}
 }
