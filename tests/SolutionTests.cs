@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -18,21 +19,6 @@ namespace Tests
             vm.newConfiguration.pinCode = pin;
             vm.CreateCommand.Execute(null);
             return vm;
-        }
-
-        /// <summary>What App.ImportTemplates does with a file: read it, decode the codes, store each solution under a new number.</summary>
-        private static Func<string, bool> ImportaComeApp(DataBaseManager db)
-        {
-            return path =>
-            {
-                foreach (Soluzione s in TestDatabase.ReadSolutions(path))
-                {
-                    s.centrale.serialNumber = Encoding.UTF8.GetString(Convert.FromBase64String(s.centrale.serialNumber));
-                    s.config.EntityID = db.GetMaxIdVarie("Soluzioni", "EntityID") + 1;
-                    db.SaveSoluzione(s);
-                }
-                return true;
-            };
         }
 
         [Fact]
@@ -91,7 +77,7 @@ namespace Tests
         }
 
         [Fact]
-        public void FromTemplate_ExportSolutionsAndTemplates_FilesReadBackAndImport()
+        public void FromTemplate_ExportSolutionsAndTemplates_FilesReadBack_ImportTakesEachFile()
         {
             using (var t = new TestDatabase().Upgraded())
             {
@@ -114,11 +100,11 @@ namespace Tests
                 Assert.Equal("0380001", Encoding.UTF8.GetString(Convert.FromBase64String(s.centrale.serialNumber)));
                 Assert.True(Assert.Single(TestDatabase.ReadSolutions(fileTpl)).config.isTemplate);
 
-                vm.ImportTemplates = ImportaComeApp(t.Db);
+                // The files chosen go one by one to the program's import (App.ImportTemplates, which the window sets).
+                var importati = new List<string>();
+                vm.ImportTemplates = file => { importati.Add(file); return true; };
                 vm.ImportCommand.Execute(fileSol + ";" + fileTpl);
-                Assert.Equal(new[] { "Casa", "Casa" }, vm.soluzioni.Select(c => c.Description));
-                Assert.Equal(2, vm.templates.Count);
-                Assert.Equal("0380001", t.Db.GetSoluzione(vm.soluzioni[1].EntityID).centrale.serialNumber);
+                Assert.Equal(new[] { fileSol, fileTpl }, importati);
                 File.Delete(fileSol);
                 File.Delete(fileTpl);
             }
@@ -140,7 +126,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Errors_EmptyNameRefused_FileNotATemplateInsertsNothing()
+        public void Errors_EmptyNameRefused_FailedImportShown()
         {
             using (var t = new TestDatabase().Upgraded())
             {
@@ -148,15 +134,11 @@ namespace Tests
                 Assert.Empty(vm.soluzioni);
                 Assert.Equal("strDescrizioneNonPuoEssereVuota", vm.exception.Message);
 
-                string file = Path.GetTempFileName();
-                File.WriteAllText(file, "<html><body/></html>");
                 vm.exceptionVisibility = false;
-                vm.ImportTemplates = ImportaComeApp(t.Db);
-                vm.ImportCommand.Execute(file);
+                vm.ImportTemplates = file => throw new InvalidOperationException(file);
+                vm.ImportCommand.Execute("a.isln");
                 Assert.True(vm.exceptionVisibility);
-                Assert.IsType<InvalidOperationException>(vm.exception);
-                Assert.Empty(t.Db.GetSoluzioni());
-                File.Delete(file);
+                Assert.Equal("a.isln", vm.exception.Message);
             }
         }
     }

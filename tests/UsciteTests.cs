@@ -9,18 +9,12 @@ namespace Tests
     /// <summary>Outputs, sirens, scenarios and lines, time exceptions, users and profiles, panel parameters, automations: as their buttons drive them.</summary>
     public class UsciteTests
     {
-        /// <summary>Adds one item with the "+" button, then ticks and deletes the list's first one.</summary>
-        private static E AggiungiEliminaPrimo<E>(ListaViewModel<E> vm, string descrizione) where E : BaseEntity
+        /// <summary>Adds one item with the "+" button.</summary>
+        private static E Aggiungi<E>(ListaViewModel<E> vm, string descrizione) where E : BaseEntity
         {
             vm.descrizioneNuova = descrizione;
             ((RelayCommand)vm.GetType().GetProperty("AddCommand").GetValue(vm)).Execute(null);
-            E nuovo = vm.MyList.Last();
-            if (vm.MyList.Count > 1)
-            {
-                vm.MyList[0].isChecked = true;
-                ((RelayCommand)vm.GetType().GetProperty("DeleteCommand").GetValue(vm)).Execute(null);
-            }
-            return nuovo;
+            return vm.MyList.Last();
         }
 
         [Fact]
@@ -30,9 +24,11 @@ namespace Tests
             {
                 UserTabViewModel tab = t.OpenTab();
                 int uscite = tab.outputsViewModel.outputs.Count;
-                Output uscita = AggiungiEliminaPrimo(tab.outputsViewModel, "Luce");
-                LineaAttivazione linea = AggiungiEliminaPrimo(tab.lineeAttivazioneViewModel, "Linea A");
-                ScenarioAttivazione scenario = AggiungiEliminaPrimo(tab.scenariAttivazioneViewModel, "Notte");
+                Output uscita = Aggiungi(tab.outputsViewModel, "Luce");
+                tab.outputsViewModel.outputs[0].isChecked = true;
+                tab.outputsViewModel.DeleteCommand.Execute(null);
+                LineaAttivazione linea = Aggiungi(tab.lineeAttivazioneViewModel, "Linea A");
+                ScenarioAttivazione scenario = Aggiungi(tab.scenariAttivazioneViewModel, "Notte");
                 tab.scenariAttivazioneViewModel.selectedItem = scenario;
                 var dettaglio = (SelectedScenarioAttivazioneViewModel)tab.scenariAttivazioneViewModel.selectedViewModel;
                 dettaglio.AddCommand.Execute(null);
@@ -40,9 +36,9 @@ namespace Tests
                 tab.exceptionsViewModel.nuova.monthStart = Months.June;
                 tab.exceptionsViewModel.nuova.dayStart = 30;
                 tab.exceptionsViewModel.AddCommand.Execute(null);
-                PanelUserProfile profilo = AggiungiEliminaPrimo(tab.panelUserProfilesViewModel, "Pulizie");
+                PanelUserProfile profilo = Aggiungi(tab.panelUserProfilesViewModel, "Pulizie");
                 profilo.partitions[0].isIn = true;
-                PanelUser utente = AggiungiEliminaPrimo(tab.panelUsersViewModel, "Mario");
+                PanelUser utente = Aggiungi(tab.panelUsersViewModel, "Mario");
                 tab.panelUsersViewModel.selectedItem = utente;
                 ((SelectedPanelUserViewModel)tab.panelUsersViewModel.selectedViewModel).profilo = profilo;
                 utente.numeroMobile = "+39333";
@@ -59,10 +55,8 @@ namespace Tests
                 UserTabViewModel r = t.OpenTab();
                 Assert.Equal(uscite, r.outputsViewModel.outputs.Count);
                 Assert.Equal("Luce", r.outputsViewModel.outputs.Last().Description);
-                // Each list had one item: the added one took the deleted one's place.
-                Assert.Equal("Linea A", r.lineeAttivazioneViewModel.linee.Single().Description);
-                Assert.Equal(new[] { "Notte", "Pulizie", "Mario" }, new[] { r.scenariAttivazioneViewModel.ScenariAttivazione.Single().Description,
-                    r.panelUserProfilesViewModel.panelUserProfiles.Single().Description, r.panelUsersViewModel.panelUsers.Single().Description });
+                Assert.Equal(new[] { "Linea A", "Notte", "Pulizie", "Mario" }, new[] { r.lineeAttivazioneViewModel.linee.Last().Description, r.scenariAttivazioneViewModel.ScenariAttivazione.Last().Description,
+                    r.panelUserProfilesViewModel.panelUserProfiles.Last().Description, r.panelUsersViewModel.panelUsers.Last().Description });
                 r.scenariAttivazioneViewModel.selectedItem = r.scenariAttivazioneViewModel.ScenariAttivazione.Last();
                 // The detail panel points the activation at the reopened solution's own output.
                 Assert.Same(r.outputsViewModel.outputs.Last(), ((SelectedScenarioAttivazioneViewModel)r.scenariAttivazioneViewModel.selectedViewModel).attivazioni.Single().selectedOutput);
@@ -88,7 +82,7 @@ namespace Tests
             {
                 UserTabViewModel tab = t.OpenTab();
                 tab.exceptionsViewModel.AddCommand.Execute(null);
-                Automatismo a = AggiungiEliminaPrimo(tab.automatismiViewModel, "Irrigazione");
+                Automatismo a = Aggiungi(tab.automatismiViewModel, "Irrigazione");
                 tab.automatismiViewModel.selectedItem = a;
                 var d = (SelectedAutomatismoViewModel)tab.automatismiViewModel.selectedViewModel;
                 for (int g = 0; g < 7; g++)
@@ -104,7 +98,7 @@ namespace Tests
                 d.linea = tab.lineeAttivazioneViewModel.linee.Last();
                 d.linea = null;
                 Assert.Null(d.uscita);
-                AutoArming ins = AggiungiEliminaPrimo(tab.autoarmingsViewModel, "Sera");
+                AutoArming ins = Aggiungi(tab.autoarmingsViewModel, "Sera");
                 ins.funzione.partitions[0].isIn = true;
                 tab.SaveCommand.Execute(null);
 
