@@ -24,7 +24,7 @@ namespace Tests
                 Assert.Equal(s.uscite.Count, tab.outputsViewModel.outputs.Count);
                 Assert.Equal(s.utenti[0].Description, tab.panelUsersViewModel.panelUsers[0].Description);
                 Assert.Single(tab.keyboardsViewModel.keyboards);
-                Assert.NotNull(tab.centraleViewModel.MyEntity);
+                Assert.Equal(s.centrale.timeZoneID, tab.centraleViewModel.MyEntity.timeZoneInfo.Id);
                 Assert.All(tab.sezioni, sezione => Assert.Same(tab, sezione.MyParent));
                 Assert.Contains(tab.sezioni, sezione => sezione.Description == "Zone");
                 Assert.Empty(tab.storici);
