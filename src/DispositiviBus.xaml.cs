@@ -333,7 +333,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialSensoreRivelatore;
             qRCamera.myImage = ViewingPanelSensori;
             qRCamera.myToggle = btnQrCodeSensori;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
 
         }
 
@@ -342,7 +342,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialKey;
             qRCamera.myImage = ViewingPanelKeypads;
             qRCamera.myToggle = btnQrCodeKeypads;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeExp_Click(object sender, RoutedEventArgs e)
@@ -350,7 +350,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialExp;
             qRCamera.myImage = ViewingPanelExp;
             qRCamera.myToggle = btnQrCodeExp;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeReaders_Click(object sender, RoutedEventArgs e)
@@ -358,7 +358,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialReader;
             qRCamera.myImage = ViewingPanelReaders;
             qRCamera.myToggle = btnQrCodeReaders;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeRadioReceiver_Click(object sender, RoutedEventArgs e)
@@ -366,7 +366,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialRadioReceiver;
             qRCamera.myImage = ViewingPanelRadioReceivers;
             qRCamera.myToggle = btnQrCodeRadioReceiver;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeNexus_Click(object sender, RoutedEventArgs e)
@@ -374,7 +374,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialNexus;
             qRCamera.myImage = ViewingPanelNexus;
             qRCamera.myToggle = btnQrCodeNexus;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeRepeater_Click(object sender, RoutedEventArgs e)
@@ -382,7 +382,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialRipetitore;
             qRCamera.myImage = ViewingPanelRepeater;
             qRCamera.myToggle = btnQrCodeRepeater;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnQrCodeRadioChiavi_Click(object sender, RoutedEventArgs e)
@@ -390,7 +390,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialRadioChiave;
             qRCamera.myImage = ViewingPanelRadioChiavi;
             qRCamera.myToggle = btnQrCodeRadioChiavi;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnCloseQrcodeExp_Click(object sender, RoutedEventArgs e)
@@ -433,7 +433,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialSirenaRadio;
             qRCamera.myImage = ViewingPanelSireneRadio;
             qRCamera.myToggle = btnQrCodeSireneRadio;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnCloseQrcodeSireneRadio_Click(object sender, RoutedEventArgs e)
@@ -459,7 +459,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerialSir;
             qRCamera.myImage = ViewingPanelSir;
             qRCamera.myToggle = btnQrCodeSir;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(this.DataContext as DispositiviBusViewModel).MyParent.myCam);
+            qRCamera.initializeCam((this.DataContext as DispositiviBusViewModel).MyParent.myCam);
         }
 
         private void btnCloseQrcodeSir_Click(object sender, RoutedEventArgs e)

@@ -152,7 +152,7 @@ namespace View
             qRCamera.myTXTSerial = this.txtSerial;
             qRCamera.myImage = ViewingPanelExp;
             qRCamera.myToggle = btnQrCodeExp;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)this.vm.MyParent.myCam);
+            qRCamera.initializeCam(this.vm.MyParent.myCam);
         }
 
         /// <summary>

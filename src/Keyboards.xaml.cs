@@ -108,7 +108,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerial;
             qRCamera.myImage = ViewingPanelKeypads;
             qRCamera.myToggle = btnQrCodeKeypads;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.myCam);
         }
 
         /// <summary>

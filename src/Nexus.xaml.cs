@@ -163,7 +163,7 @@ namespace View
             qRCamera.myToggle = btnQrCodeNexus;
             // The Nexus view model reaches the camera one parent up, while the keyboard view model
             // goes two levels up.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.myCam);
         }
 
         private void ToggledPopup_Closed(object sender, EventArgs e)

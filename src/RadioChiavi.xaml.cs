@@ -174,7 +174,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerial;
             qRCamera.myImage = ViewingPanelRadioChiavi;
             qRCamera.myToggle = btnQrCodeRadioChiavi;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)(vm as MyViewModelBase).MyParent.myCam);
+            qRCamera.initializeCam((vm as MyViewModelBase).MyParent.myCam);
         }
 
         private void ToggledPopup_Closed(object sender, EventArgs e)

@@ -119,7 +119,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerial;
             qRCamera.myImage = ViewingPanelRadioReceivers;
             qRCamera.myToggle = btnQrCodeRadioReceiver;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.myCam);
         }
 
         private void ToggledPopup_Closed(object sender, EventArgs e)

@@ -333,7 +333,7 @@ namespace View
             qRCamera.myTXTSerial = this.txtSerial;
             qRCamera.myImage = this.ViewingPanelReaders;
             qRCamera.myToggle = this.btnQrCodeReaders;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((MyViewModelBase)vm).MyParent.myCam);
+            qRCamera.initializeCam(((MyViewModelBase)vm).MyParent.myCam);
         }
 
         private void ToggledPopup_Closed(object sender, EventArgs e)

@@ -81,7 +81,7 @@ namespace View
             qRCamera.myToggle = btnQrCode;
             // The camera is a shared instance, so the serial box, preview image and toggle must be
             // pointed at this view before it starts.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)

@@ -224,7 +224,7 @@ namespace View
             qRCamera.myToggle = btnQrCode;
             // vm is the value cached on Loaded or by an earlier handler. The camera comes from two
             // levels of parents up from the view model.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
 
         }
 

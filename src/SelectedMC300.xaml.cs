@@ -108,7 +108,7 @@ namespace View
             qRCamera.myToggle = btnQrCode;
             // Binds the camera to this panel's text box, image and toggle, then starts it with the
             // device held by the grandparent view model.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
+            qRCamera.initializeCam(((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
 
         }
 

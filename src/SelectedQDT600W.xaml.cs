@@ -109,7 +109,7 @@ namespace View
             qRCamera.myToggle = btnQrCode;
             // vm is cast to SelectedEntityViewModel, and the camera device is read two parents up;
             // this throws if vm was never set.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
+            qRCamera.initializeCam(((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
 
         }
 

@@ -117,7 +117,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerial;
             qRCamera.myImage = ViewingPanel;
             qRCamera.myToggle = btnQrCode;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
+            qRCamera.initializeCam(((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
         }
 
 

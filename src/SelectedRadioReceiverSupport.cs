@@ -70,7 +70,7 @@ namespace View
             qRCamera.myToggle = btnQrCode;
             // vm is taken from the DataContext in Loaded, and the camera is reached two parent
             // levels up.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)

@@ -210,7 +210,7 @@ namespace View
             qRCamera.myToggle = btnQrCode;
             // vm comes from Loaded or a later handler; the camera is reached through the view
             // model's parent chain.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
         }
 
         #endregion

@@ -112,7 +112,7 @@ namespace View
             qRCamera.myImage = ViewingPanel;
             qRCamera.myToggle = btnQrCode;
             // This throws if vm is null or a parent in the chain is missing.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
+            qRCamera.initializeCam(((SelectedEntityViewModel)vm).MyParent.MyParent.myCam);
         }
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {

@@ -54,9 +54,9 @@ namespace View
                 {
                     vm = this.DataContext as SelectedSirenaViewModel;
 
-                    if (userInput.Substring(0, 3) == Constants.PREFIX_SIRENA_PIEZO)
+                    if (userInput.Substring(0, 3) == Constants.PREFIX_ESPANSIONE5IO)
                     {
-                        vm.MyEntity.sottoTipo = SireneBusSubType.SirenaBus;
+                        vm.MyEntity.sottoTipo = SireneBusSubType.SPAZIO5IO;
                     }
                 }
 
@@ -80,7 +80,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerial;
             qRCamera.myImage = ViewingPanel;
             qRCamera.myToggle = btnQrCode;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
         }
 
         private void OnListBoxItemContainerFocused(Object sender, KeyboardFocusChangedEventArgs e)

@@ -203,7 +203,7 @@ namespace View
 
             // This relies on srvm having been set by Loaded or a text edit; it is null if the
             // button is clicked before either has happened.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)srvm.MyParent.myCam);
+            qRCamera.initializeCam(srvm.MyParent.myCam);
 
         }
 
@@ -340,7 +340,7 @@ namespace View
             qRCamera.myToggle = btnQrCodeRepeater;
 
             // vm must already be set by Loaded or a text edit, otherwise this dereferences null.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.myCam);
 
         }
 
@@ -422,7 +422,7 @@ public partial class SelectedQDT200W : UserControl
 
         // The camera is reached two view model levels up, and vm comes from Loaded, so this
         // depends on the DataContext being in place when the control loads.
-        this.qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)this.vm.MyParent.MyParent.myCam);
+        this.qRCamera.initializeCam(this.vm.MyParent.MyParent.myCam);
 
     }
 

@@ -167,7 +167,7 @@ namespace View
             qRCamera.myToggle = btnQrCodeExp;
             // Uses vm as last assigned by another handler of this control, and the camera comes
             // from the parent view model.
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.myCam);
         }
 
         private void ToggledPopup_Closed(object sender, EventArgs e)

@@ -50,7 +50,7 @@ namespace View
             qRCamera.myTXTSerial = txtQrCode;
             qRCamera.myImage = ViewingPanel;
             qRCamera.myToggle = btnQrCode;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)_viewModel.myCam);
+            qRCamera.initializeCam(_viewModel.myCam);
         }
 
         /// <summary>

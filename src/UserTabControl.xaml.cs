@@ -222,7 +222,7 @@ namespace View
             qRCamera.myTXTSerial = this.txtNewQrCode;
             qRCamera.myImage = this.ViewingPanel;
             qRCamera.myToggle = this.btnQrCode;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((UserTabViewModel)this.DataContext).myCam);
+            qRCamera.initializeCam(((UserTabViewModel)this.DataContext).myCam);
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace View
             qRCamera.myTXTSerial = this.txtSerialeMigra;
             qRCamera.myImage = this.ViewingPanelMigra;
             qRCamera.myToggle = this.btnQrCodeMigra;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)((UserTabViewModel)this.DataContext).myCam);
+            qRCamera.initializeCam(((UserTabViewModel)this.DataContext).myCam);
         }
 
         private void ToggledPopupQRMigra_Closed(object sender, EventArgs e)

@@ -79,7 +79,7 @@ namespace View
             qRCamera.myTXTSerial = txtSerial;
             qRCamera.myImage = ViewingPanel;
             qRCamera.myToggle = btnQrCode;
-            qRCamera.initializeCam((AForge.Video.DirectShow.FilterInfo)vm.MyParent.MyParent.myCam);
+            qRCamera.initializeCam(vm.MyParent.MyParent.myCam);
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)

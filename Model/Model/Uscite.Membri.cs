@@ -1,7 +1,7 @@
 namespace Model
 {
     /// <summary>The kind of a wired siren, told by its serial's prefix.</summary>
-    public enum SireneBusSubType { SirenaBus = 0 }
+    public enum SireneBusSubType { SirenaBus = 0, SPAZIO5IO = 1 }
 
     /// <summary>The kind of the device an output is on; a CROM output cannot toggle.</summary>
     public enum enDeviceType { PANEL = 0, CROM = 1 }

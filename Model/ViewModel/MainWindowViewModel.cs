@@ -197,10 +197,10 @@ namespace ViewModel
 
         private object _myCam;
         /// <summary>The camera chosen for the QR scan (the view's capture-device type); null takes the last one found.</summary>
-        public object myCam
+        public dynamic myCam
         {
             get { return _myCam; }
-            set { Set(ref _myCam, value); }
+            set { Set(ref _myCam, (object)value); }
         }
 
         public RelayCommand CreateCommand { get; }

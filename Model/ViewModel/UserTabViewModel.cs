@@ -452,7 +452,7 @@ namespace ViewModel
 
         private object _myCam;
         /// <summary>The camera chosen for reading QR codes (a capture device entry of the view); null takes the last one found.</summary>
-        public object myCam { get => _myCam; set => Set(ref _myCam, value); }
+        public dynamic myCam { get => _myCam; set => Set(ref _myCam, (object)value); }
         #endregion Dialogs
 
         #region Panel

@@ -114,7 +114,7 @@ namespace Utility
 				vm.MyParent.myCam = filterInfoCollection[filterInfoCollection.Count - 1];
 			}
 
-			captureDevice = new VideoCaptureDevice(((FilterInfo)vm.MyParent.myCam).MonikerString);
+			captureDevice = new VideoCaptureDevice(vm.MyParent.myCam.MonikerString);
 			captureDevice.NewFrame -= CaptureDevice_NewFrame;
 			captureDevice.NewFrame += CaptureDevice_NewFrame;
 			captureDevice.Start();
