@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Model;
@@ -9,13 +10,9 @@ namespace Tests
     /// <summary>Bus devices: the keyboard, reader, expansion and communicator lists, and enrolment by serial on the bus devices page.</summary>
     public class BusTests
     {
-        /// <summary>As the page's prepara* methods do: the first index free and not reserved is reserved for the device.</summary>
-        private static QRDevice Arruola<T>(ListaViewModel<T> lista, OVVIO_ENT_PRG_ID_T tipo, object sottoTipo, string seriale)
-        {
-            Model.Index libero = lista.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            libero.availableCandidate = false;
-            return new QRDevice { EntityID = libero.index, tipo = tipo, sottoTipo = sottoTipo, serialNumber = seriale, Description = "D" + seriale };
-        }
+        /// <summary>A device as the page's enrolment leaves it in the tab's list: its serial, kind and subtype, at the index reserved for it.</summary>
+        private static QRDevice Acquisito(OVVIO_ENT_PRG_ID_T tipo, object sottoTipo, string seriale, int id) =>
+            new QRDevice { EntityID = id, tipo = tipo, sottoTipo = sottoTipo, serialNumber = seriale, Description = "D" + seriale };
 
         [Fact]
         public void AddKeyboard_WithPartitionsAndMacros_IsFoundInTheReopenedSolution()
@@ -53,7 +50,9 @@ namespace Tests
                 tab.readersViewModel.Reader.serialNumber = "04500000000001";
                 tab.readersViewModel.AddCommand.Execute(null);
                 tab.expansionsViewModel.idScelto = 3;
+                tab.expansionsViewModel.Expansion.serialNumber = "04600000000001";
                 tab.expansionsViewModel.AddCommand.Execute(null);
+                tab.nexusViewModel.Nexus.serialNumber = "04700000000001";
                 tab.nexusViewModel.Nexus.sottoTipo = NexusSubType.COMUNICATOREREMOTOBATTERIA;
                 tab.nexusViewModel.AddCommand.Execute(null);
 
@@ -75,14 +74,14 @@ namespace Tests
                 UserTabViewModel tab = t.OpenTab();
                 tab.qrList = new ObservableCollection<QRDevice>
                 {
-                    Arruola(tab.keyboardsViewModel, OVVIO_ENT_PRG_ID_T.KEYBOARD, KeyboardSubType.basilare, "04300000000001"),
-                    Arruola(tab.readersViewModel, OVVIO_ENT_PRG_ID_T.READER, ReaderSubType.dafrutto, "04500000000001"),
-                    Arruola(tab.expansionsViewModel, OVVIO_ENT_PRG_ID_T.EXPANSION, ExpansionSubType.espansione5IO, "04600000000001"),
-                    Arruola(tab.nexusViewModel, OVVIO_ENT_PRG_ID_T.NEXUS, NexusSubType.Comunicatore, "04700000000001"),
-                    Arruola(tab.sensoriRivelatoriViewModel, OVVIO_ENT_PRG_ID_T.RADIO_DEVICE, RADIO_DEV_TYPE_T.MC300, "05400000000035"),
-                    Arruola(tab.radiosViewModel, OVVIO_ENT_PRG_ID_T.RADIORECEIVER, RadioReceiverSubType.radioreceiver, "04900000000001"),
-                    Arruola(tab.radioChiaviViewModel, OVVIO_ENT_PRG_ID_T.RADIO_CHIAVI, RadiochiaviSubType.Radiochiavi, "05200000000035"),
-                    Arruola(tab.sireneViewModel, OVVIO_ENT_PRG_ID_T.SIRENA_BUS, null, "05000000000001"),
+                    Acquisito(OVVIO_ENT_PRG_ID_T.KEYBOARD, KeyboardSubType.basilare, "04300000000001", 2),
+                    Acquisito(OVVIO_ENT_PRG_ID_T.READER, ReaderSubType.dafrutto, "04500000000001", 1),
+                    Acquisito(OVVIO_ENT_PRG_ID_T.EXPANSION, ExpansionSubType.espansione5IO, "04600000000001", 1),
+                    Acquisito(OVVIO_ENT_PRG_ID_T.NEXUS, NexusSubType.Comunicatore, "04700000000001", 1),
+                    Acquisito(OVVIO_ENT_PRG_ID_T.RADIO_DEVICE, RADIO_DEV_TYPE_T.MC300, "05400000000035", 9),
+                    Acquisito(OVVIO_ENT_PRG_ID_T.RADIORECEIVER, RadioReceiverSubType.radioreceiver, "04900000000001", 1),
+                    Acquisito(OVVIO_ENT_PRG_ID_T.RADIO_CHIAVI, RadiochiaviSubType.Radiochiavi, "05200000000035", 1),
+                    Acquisito(OVVIO_ENT_PRG_ID_T.SIRENA_BUS, null, "05000000000001", 1),
                 };
                 tab.dispositiviBusViewModel.ConfermaCommand.Execute(null);
 
@@ -102,34 +101,94 @@ namespace Tests
         }
 
         [Fact]
-        public void KindWithNoFreeIndex_HasNoneToGive()
+        public void IndexLists_TakenIndexIsNoCandidate_AddAndDeleteRefreshTheForm()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
-                UserTabViewModel tab = t.OpenTab();
-                tab.keyboardsViewModel.capacita = 2;
-                tab.qrList = new ObservableCollection<QRDevice> { Arruola(tab.keyboardsViewModel, OVVIO_ENT_PRG_ID_T.KEYBOARD, KeyboardSubType.basilare, "04300000000001") };
+                ReadersViewModel vm = t.OpenTab().readersViewModel;
+                List<string> avvisi = new List<string>();
+                vm.PropertyChanged += (s, e) => avvisi.Add(e.PropertyName);
+                vm.idScelto = 1;
+                vm.Reader.serialNumber = "04500000000001";
+                vm.AddCommand.Execute(null);
 
-                Assert.Null(tab.keyboardsViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available));
-                tab.keyboardsViewModel.AddCommand.Execute(null);
-                Assert.Single(tab.keyboardsViewModel.keyboards);
-                Assert.True(tab.keyboardsViewModel.exceptionVisibility);
+                Assert.Contains(nameof(vm.indiciLiberi), avvisi);
+                Assert.Contains(nameof(vm.idScelto), avvisi);
+                Assert.DoesNotContain(1, vm.indiciLiberi);
+                // The page's enrolment takes the first candidate: a taken index is none.
+                Assert.Equal(2, vm.avaibleIndexes.First(a => a.availableCandidate).index);
+
+                avvisi.Clear();
+                vm.readers.Single().isChecked = true;
+                vm.DeleteCommand.Execute(null);
+                Assert.Contains(nameof(vm.indiciLiberi), avvisi);
+                Assert.Contains(1, vm.indiciLiberi);
+                Assert.Equal(1, vm.avaibleIndexes.First(a => a.availableCandidate).index);
             }
         }
 
         [Fact]
-        public void CancelledEnrolment_FreesItsReservedIndexes()
+        public void AddForms_RefuseAnEmptyOrRepeatedSerial_AndAnIndexReservedByTheEnrolment()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
                 UserTabViewModel tab = t.OpenTab();
-                tab.qrList = new ObservableCollection<QRDevice> { Arruola(tab.readersViewModel, OVVIO_ENT_PRG_ID_T.READER, ReaderSubType.dafrutto, "04500000000001") };
-                Assert.Equal(2, tab.readersViewModel.avaibleIndexes.First(a => a.availableCandidate && a.available).index);
+                KeyboardsViewModel vm = tab.keyboardsViewModel;
+                string seriale = vm.keyboards.Single().serialNumber;
+                vm.AddCommand.Execute(null);
+                vm.Keyboard.serialNumber = seriale;
+                vm.AddCommand.Execute(null);
+                Assert.Single(vm.keyboards);
+                Assert.True(vm.exceptionVisibility);
 
-                tab.dispositiviBusViewModel.AnnullaCommand.Execute(null);
+                vm.capacita = 2;
+                vm.avaibleIndexes.Single(a => a.index == 2).availableCandidate = false;
+                tab.qrList = new ObservableCollection<QRDevice> { Acquisito(OVVIO_ENT_PRG_ID_T.KEYBOARD, KeyboardSubType.basilare, "04300000000002", 2) };
+                vm.Keyboard.serialNumber = "04300000000001";
+                vm.AddCommand.Execute(null);
+                Assert.Single(vm.keyboards);
+                Assert.Empty(vm.indiciLiberi);
+            }
+        }
 
-                Assert.Empty(tab.readersViewModel.readers);
-                Assert.Equal(1, tab.readersViewModel.avaibleIndexes.First(a => a.availableCandidate && a.available).index);
+        [Fact]
+        public void ReplacedEnrolmentList_FreesItsReservedIndexes()
+        {
+            using (TestDatabase t = TestDatabase.WithTemplate())
+            {
+                UserTabViewModel tab = t.OpenTab();
+                ReadersViewModel vm = tab.readersViewModel;
+                // As the page's enrolment leaves them: index 1 reserved for the device in the list.
+                vm.avaibleIndexes.Single(a => a.index == 1).availableCandidate = false;
+                tab.qrList = new ObservableCollection<QRDevice> { Acquisito(OVVIO_ENT_PRG_ID_T.READER, ReaderSubType.dafrutto, "04500000000001", 1) };
+                Assert.DoesNotContain(1, vm.indiciLiberi);
+
+                // Leaving the page mid-enrolment drops the list, as cancel replaces it.
+                tab.qrList = null;
+
+                Assert.Empty(vm.readers);
+                Assert.Contains(1, vm.indiciLiberi);
+            }
+        }
+
+        [Fact]
+        public void CallerIdUser_IsLinkedBackInTheReopenedSolution_ByItsIndex()
+        {
+            using (TestDatabase t = TestDatabase.WithTemplate())
+            {
+                UserTabViewModel tab = t.OpenTab();
+                tab.nexusViewModel.Nexus.serialNumber = "04700000000001";
+                tab.nexusViewModel.AddCommand.Execute(null);
+                tab.nexusViewModel.selectedItem = tab.nexusViewModel.nexusList.Single();
+                SelectedNexusViewModel dettaglio = (SelectedNexusViewModel)tab.nexusViewModel.selectedViewModel;
+                dettaglio.AddMacroCallerIDCommand.Execute(null);
+                MacroCallerID macro = dettaglio.MyEntity.macroListCallerID.Single();
+                macro.selectedUser = macro.panelUsers.Last();
+                tab.SaveCommand.Execute(null);
+
+                MacroCallerID riletta = t.OpenTab().nexusViewModel.nexusList.Single().macroListCallerID.Single();
+                Assert.Equal(macro.selectedUser.EntityID, riletta.selectedIndexUser);
+                Assert.Same(riletta.panelUsers.Last(), riletta.selectedUser);
             }
         }
 
@@ -140,7 +199,7 @@ namespace Tests
             {
                 UserTabViewModel tab = t.OpenTab();
                 PanelUser utente = tab.panelUsersViewModel.panelUsers[0];
-                QRDevice chiave = Arruola(tab.radioChiaviViewModel, OVVIO_ENT_PRG_ID_T.RADIO_CHIAVI, RadiochiaviSubType.Radiochiavi, "05200000000035");
+                QRDevice chiave = Acquisito(OVVIO_ENT_PRG_ID_T.RADIO_CHIAVI, RadiochiaviSubType.Radiochiavi, "05200000000035", 1);
                 chiave.idUtente = utente.EntityID;
                 tab.qrList = new ObservableCollection<QRDevice> { chiave };
 

@@ -51,8 +51,11 @@ namespace Tests
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
                 UserTabViewModel tab = t.OpenTab();
-                tab.radiosViewModel.AddCommand.Execute(null);
-                tab.radiosViewModel.AddCommand.Execute(null);
+                foreach (string seriale in new[] { "04900000000001", "04900000000002" })
+                {
+                    tab.radiosViewModel.RadioReceiver.serialNumber = seriale;
+                    tab.radiosViewModel.AddCommand.Execute(null);
+                }
                 tab.ripetitoriViewModel.ripetitori.Add(new Ripetitore { EntityID = 1, serialNumber = "05100000000035" });
                 tab.ripetitoriViewModel.selectedItem = tab.ripetitoriViewModel.ripetitori[0];
                 SelectedRipetitoreViewModel dettaglio = (SelectedRipetitoreViewModel)tab.ripetitoriViewModel.selectedViewModel;
@@ -84,7 +87,10 @@ namespace Tests
                 Assert.True(tab.sireneRadioViewModel.exceptionVisibility);
 
                 for (int i = 0; i < 3; i++)
+                {
+                    tab.tastiereRadioViewModel.TastieraRadio.serialNumber = "0590000000003" + i;
                     tab.tastiereRadioViewModel.AddCommand.Execute(null);
+                }
                 tab.tastiereRadioViewModel.selectedItem = tab.tastiereRadioViewModel.tastiereRadio[0];
                 tab.tastiereRadioViewModel.tastiereRadio[0].isChecked = tab.tastiereRadioViewModel.tastiereRadio[2].isChecked = true;
                 tab.tastiereRadioViewModel.DeleteCommand.Execute(null);

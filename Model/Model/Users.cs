@@ -66,6 +66,18 @@ namespace Model
         public int selectedIndexUser { get; set; }
         public List<PanelUser> panelUsers { get; set; } = new List<PanelUser>();
         public bool isRemovable { get; set; } = true;
-        public PanelUser selectedUser { get; set; }
+
+        private PanelUser _selectedUser;
+        /// <summary>The user whose call starts the macro; choosing one keeps its EntityID in selectedIndexUser, by which loading and import link it back.</summary>
+        public PanelUser selectedUser
+        {
+            get => _selectedUser;
+            set
+            {
+                _selectedUser = value;
+                if (value != null)
+                    selectedIndexUser = value.EntityID;
+            }
+        }
     }
 }

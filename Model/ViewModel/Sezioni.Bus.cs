@@ -12,7 +12,10 @@ namespace ViewModel
         public int capacita { get; set; } = 32;
 
         private List<Index> _avaibleIndexes = new List<Index>();
-        /// <summary>The kind's indexes; available tells whether a device of the list holds it, availableCandidate whether an enrolment under way reserved it.</summary>
+        /// <summary>
+        /// The kind's indexes; available tells whether no device of the list holds it, availableCandidate whether a new device
+        /// can take it: a taken index is no candidate, nor one that an enrolment under way reserved; one freed is a candidate again.
+        /// </summary>
         public List<Index> avaibleIndexes
         {
             get
@@ -20,7 +23,12 @@ namespace ViewModel
                 for (int i = _avaibleIndexes.Count + 1; i <= capacita; i++)
                     _avaibleIndexes.Add(new Index { index = i });
                 foreach (Index i in _avaibleIndexes)
-                    i.available = !MyList.OfType<BaseEntity>().Any(e => e.EntityID == i.index);
+                {
+                    bool libero = !MyList.OfType<BaseEntity>().Any(e => e.EntityID == i.index);
+                    if (!libero || !i.available)
+                        i.availableCandidate = libero;
+                    i.available = libero;
+                }
                 return _avaibleIndexes;
             }
         }
@@ -42,13 +50,15 @@ namespace ViewModel
             return id;
         }
 
-        /// <summary>Adds the device nuovo makes for the next index (ProssimoIndice); false, with the error shown, when the kind has none left.</summary>
+        /// <summary>Adds the device nuovo makes for the next index (ProssimoIndice), then the form's index list is read again; false, with the error shown, when the kind has none left.</summary>
         protected bool AggiungiAlProssimoIndice(System.Func<int, T> nuovo)
         {
             int id = ProssimoIndice();
+            OnPropertyChanged(nameof(idScelto));
             if (id < 0)
                 return false;
             MyList.Add(nuovo(id));
+            OnPropertyChanged(nameof(indiciLiberi));
             return true;
         }
 
@@ -76,13 +86,12 @@ namespace ViewModel
         private static KeyboardBase Modulo() => new KeyboardBase { serialNumber = "", deviceTypeValues = BaseEntity.Sottotipi<KeyboardSubType>() };
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
         /// <summary>Adds the form's keyboard at the chosen or first free index; a complete keyboard has six key macros, a basic one its PIN macro.</summary>
         public void Aggiungi()
         {
-            if (AggiungiAlProssimoIndice(id => Nuova(id, Keyboard.serialNumber, Keyboard.Description, Keyboard.sottoTipo)))
-                Keyboard = Modulo();
+            AggiungiPerSeriale(Keyboard.serialNumber, id => Nuova(id, Keyboard.serialNumber, Keyboard.Description, Keyboard.sottoTipo), () => Keyboard = Modulo());
         }
 
         public KeyboardBase Nuova(int id, string serial, string descr, KeyboardSubType tipo)
@@ -117,12 +126,11 @@ namespace ViewModel
         private static Reader Modulo() => new Reader { deviceTypeValues = BaseEntity.Sottotipi<ReaderSubType>() };
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
         public void Aggiungi()
         {
-            if (AggiungiAlProssimoIndice(id => Nuovo(id, Reader.serialNumber, Reader.Description)))
-                Reader = Modulo();
+            AggiungiPerSeriale(Reader.serialNumber, id => Nuovo(id, Reader.serialNumber, Reader.Description), () => Reader = Modulo());
         }
 
         /// <summary>A reader with its partitions and five macros: key, red, blue, green, yellow.</summary>
@@ -147,12 +155,11 @@ namespace ViewModel
         private static Expansion Modulo() => new Expansion { deviceTypeValues = BaseEntity.Sottotipi<ExpansionSubType>() };
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
         public void Aggiungi()
         {
-            if (AggiungiAlProssimoIndice(id => new Expansion { EntityID = id, enable = 1, serialNumber = Expansion.serialNumber, sottoTipo = Expansion.sottoTipo, Description = Descrizione(Expansion.Description, MyParent?.MyParent?.defValues.EspansioneFilare, id) }))
-                Expansion = Modulo();
+            AggiungiPerSeriale(Expansion.serialNumber, id => new Expansion { EntityID = id, enable = 1, serialNumber = Expansion.serialNumber, sottoTipo = Expansion.sottoTipo, Description = Descrizione(Expansion.Description, MyParent?.MyParent?.defValues.EspansioneFilare, id) }, () => Expansion = Modulo());
         }
 
         public Expansion selectedItem
@@ -170,12 +177,11 @@ namespace ViewModel
         private static Nexus Modulo() => new Nexus { deviceTypeValues = BaseEntity.Sottotipi<NexusSubType>() };
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
         public void Aggiungi()
         {
-            if (AggiungiAlProssimoIndice(id => new Nexus { EntityID = id, enable = 1, serialNumber = Nexus.serialNumber, sottoTipo = Nexus.sottoTipo, Description = Descrizione(Nexus.Description, MyParent?.MyParent?.defValues.Comunicatore, id) }))
-                Nexus = Modulo();
+            AggiungiPerSeriale(Nexus.serialNumber, id => new Nexus { EntityID = id, enable = 1, serialNumber = Nexus.serialNumber, sottoTipo = Nexus.sottoTipo, Description = Descrizione(Nexus.Description, MyParent?.MyParent?.defValues.Comunicatore, id) }, () => Nexus = Modulo());
         }
 
         public Nexus selectedItem
@@ -268,13 +274,15 @@ namespace ViewModel
             isMultiOpen = false;
         }
 
-        /// <summary>Ends the enrolment: the indexes reserved for the devices not confirmed are free again.</summary>
-        public void Annulla()
+        /// <summary>Ends the enrolment: a new list, so that the indexes reserved for the devices not confirmed are free again.</summary>
+        public void Annulla() => MyParent.qrList = new ObservableCollection<QRDevice>();
+
+        /// <summary>The indexes reserved for the devices of lista are candidates again (the index list leaves out those the devices took).</summary>
+        internal void Libera(IEnumerable<QRDevice> lista)
         {
-            foreach (QRDevice d in MyParent.qrList ?? new ObservableCollection<QRDevice>())
+            foreach (QRDevice d in lista ?? Enumerable.Empty<QRDevice>())
                 foreach (Index i in Indici(d.tipo).Where(i => i.index == d.EntityID))
                     i.availableCandidate = true;
-            MyParent.qrList = new ObservableCollection<QRDevice>();
         }
 
         private List<Index> Indici(OVVIO_ENT_PRG_ID_T tipo)

@@ -27,12 +27,11 @@ namespace ViewModel
         private static RadioReceiver Modulo() => new RadioReceiver { deviceTypeValues = BaseEntity.Sottotipi<RadioReceiverSubType>() };
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
         public void Aggiungi()
         {
-            if (AggiungiAlProssimoIndice(id => new RadioReceiver { EntityID = id, enable = 1, serialNumber = RadioReceiver.serialNumber, sottoTipo = RadioReceiver.sottoTipo, Description = Descrizione(RadioReceiver.Description, MyParent?.MyParent?.defValues.RicevitoreRadio, id) }))
-                RadioReceiver = Modulo();
+            AggiungiPerSeriale(RadioReceiver.serialNumber, id => new RadioReceiver { EntityID = id, enable = 1, serialNumber = RadioReceiver.serialNumber, sottoTipo = RadioReceiver.sottoTipo, Description = Descrizione(RadioReceiver.Description, MyParent?.MyParent?.defValues.RicevitoreRadio, id) }, () => RadioReceiver = Modulo());
         }
 
         private RadioReceiver _selected;
@@ -52,7 +51,7 @@ namespace ViewModel
         private static Radiochiave Modulo() => new Radiochiave { deviceTypeValues = BaseEntity.Sottotipi<RadiochiaviSubType>() };
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
         /// <summary>Adds the form's key for the chosen panel user (named after the user by default), with the macros of its four keys.</summary>
         public void Aggiungi()
@@ -63,8 +62,7 @@ namespace ViewModel
                 Rifiuta("Selezionare un utente");
                 return;
             }
-            if (AggiungiAlProssimoIndice(id => Nuova(id, Radiochiave.serialNumber, string.IsNullOrEmpty(Radiochiave.Description) ? utente.Description : Radiochiave.Description, utente.EntityID)))
-                Radiochiave = Modulo();
+            AggiungiPerSeriale(Radiochiave.serialNumber, id => Nuova(id, Radiochiave.serialNumber, string.IsNullOrEmpty(Radiochiave.Description) ? utente.Description : Radiochiave.Description, utente.EntityID), () => Radiochiave = Modulo());
         }
 
         /// <summary>A key of the user, with the macros of its keys 1 to 4 (InternalID 1 to 4).</summary>
@@ -95,12 +93,11 @@ namespace ViewModel
         private static TastieraRadio Modulo() => new TastieraRadio { deviceTypeValues = BaseEntity.Sottotipi<TastiereRadioSubType>() };
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
         public void Aggiungi()
         {
-            if (AggiungiAlProssimoIndice(id => new TastieraRadio { EntityID = id, enable = 1, serialNumber = TastieraRadio.serialNumber, sottoTipo = TastieraRadio.sottoTipo, Description = Descrizione(TastieraRadio.Description, "Tastiera radio", id) }))
-                TastieraRadio = Modulo();
+            AggiungiPerSeriale(TastieraRadio.serialNumber, id => new TastieraRadio { EntityID = id, enable = 1, serialNumber = TastieraRadio.serialNumber, sottoTipo = TastieraRadio.sottoTipo, Description = Descrizione(TastieraRadio.Description, "Tastiera radio", id) }, () => TastieraRadio = Modulo());
         }
 
         private TastieraRadio _selected;
@@ -120,7 +117,7 @@ namespace ViewModel
         private static SirenaRadio Modulo() => new SirenaRadio { deviceTypeValues = BaseEntity.Sottotipi<SireneRadioSubType>() };
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
-        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
         /// <summary>Adds the form's siren where the solution's firmware has radio sirens (ver_1_3_0), as the bus devices page checks.</summary>
         public void Aggiungi()
@@ -130,8 +127,7 @@ namespace ViewModel
                 Rifiuta("Sirene radio non ammesse da questo firmware");
                 return;
             }
-            if (AggiungiAlProssimoIndice(id => new SirenaRadio { EntityID = id, enable = 1, serialNumber = Entity.serialNumber, Description = Descrizione(Entity.Description, MyParent.MyParent?.defValues.SirenaRadio, id) }))
-                Entity = Modulo();
+            AggiungiPerSeriale(Entity.serialNumber, id => new SirenaRadio { EntityID = id, enable = 1, serialNumber = Entity.serialNumber, Description = Descrizione(Entity.Description, MyParent.MyParent?.defValues.SirenaRadio, id) }, () => Entity = Modulo());
         }
 
         private SirenaRadio _selected;

@@ -105,18 +105,17 @@ namespace ViewModel
     public partial class ListaViewModel<T>
     {
         /// <summary>
-        /// Adds the radio device nuovo makes for the next index, once its serial is 14 characters long and
-        /// new to the list, then empties the add form (svuotaModulo), reads the free indexes again and hides
-        /// the error. False, with the error shown, when the serial or the indexes refuse it.
+        /// Adds the device nuovo makes for the next index, once its serial is 14 characters long and
+        /// new to the list, then empties the add form (svuotaModulo) and hides the error. False, with the error
+        /// shown, when the serial or the indexes refuse it.
         /// </summary>
         protected bool AggiungiPerSeriale(string seriale, System.Func<int, T> nuovo, System.Action svuotaModulo)
         {
-            if (seriale?.Length != 14 || MyList.OfType<RadioDevice>().Any(d => d.serialNumber == seriale))
+            if (seriale?.Length != 14 || MyList.Any(d => ((d as BusDevice)?.serialNumber ?? (d as RadioDevice)?.serialNumber) == seriale))
                 return Rifiuta("Numero di serie non valido o già acquisito");
             if (!AggiungiAlProssimoIndice(nuovo))
                 return false;
             svuotaModulo();
-            OnPropertyChanged(nameof(indiciLiberi));
             exceptionVisibility = false;
             return true;
         }

@@ -44,23 +44,25 @@ namespace ViewModel
 
     public partial class SireneViewModel
     {
-        /// <summary>The add form's siren; its subtype list offers SireneBusSubType (the bus devices page reads it).</summary>
-        public Sirena Entity { get; } = new Sirena { deviceTypeValues = BaseEntity.Sottotipi<SireneBusSubType>() };
+        private Sirena _Entity = Modulo();
+        /// <summary>The bus devices page's add form: description and serial; its subtype list offers SireneBusSubType (the page reads it).</summary>
+        public Sirena Entity { get => _Entity; set => Set(ref _Entity, value); }
+
+        private static Sirena Modulo() => new Sirena { deviceTypeValues = BaseEntity.Sottotipi<SireneBusSubType>() };
 
         public RelayCommand AddCommand => new RelayCommand(p => AggiungiSirena());
-        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+        public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntatiELiberaIndici());
 
-        /// <summary>Adds a wired siren at the first free index, with the default description.</summary>
+        /// <summary>Adds a wired siren at the first free index, with the form's serial and description (the bus devices page's, else the section's), or the default one.</summary>
         public Sirena AggiungiSirena()
         {
-            int id = ProssimoIndice();
-            if (id < 0)
+            string descr = string.IsNullOrEmpty(Entity.Description) ? descrizioneNuova : Entity.Description;
+            if (!AggiungiAlProssimoIndice(id => new Sirena { EntityID = id, enable = 1, serialNumber = Entity.serialNumber, Description = Descrizione(descr, MyParent.MyParent?.defValues.Sirena ?? "Sirena", id) }))
                 return null;
-            Sirena s = new Sirena { EntityID = id, enable = 1, Description = Descrizione(descrizioneNuova, MyParent.MyParent?.defValues.Sirena ?? "Sirena", id) };
-            MyList.Add(s);
+            Entity = Modulo();
             descrizioneNuova = null;
             OnPropertyChanged(nameof(descrizioneNuova));
-            return s;
+            return MyList.Last();
         }
 
         public Sirena selectedItem

@@ -151,6 +151,9 @@ namespace ViewModel
             readersViewModel.readers = new ObservableCollection<Reader>(s.lettori);
             expansionsViewModel.expansions = new ObservableCollection<Expansion>(s.espansioni);
             nexusViewModel.nexusList = new ObservableCollection<Model.Nexus>(s.nexus);
+            // The caller-ID macros' user is one of their own users again, by its index, as the import links it.
+            foreach (MacroCallerID m in s.nexus.SelectMany(n => n.macroListCallerID))
+                m.selectedUser = m.panelUsers.FirstOrDefault(u => u.EntityID == m.selectedIndexUser);
             sireneViewModel.MyList = new ObservableCollection<Sirena>(s.sirene);
             radiosViewModel.radios = new ObservableCollection<RadioReceiver>(s.ricevitoriRadio);
             ripetitoriViewModel.ripetitori = new ObservableCollection<Ripetitore>(s.ripetitoriRadio);

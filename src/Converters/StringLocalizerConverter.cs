@@ -62,6 +62,8 @@ namespace View.Converters
 					return View.Properties.Resources.strRicevitoriRadio;
 				else if (value.ToString() == "Radio chiavi")
 					return View.Properties.Resources.strRadioChiavi;
+				else if (value.ToString() == "Tastiere Radio")
+					return View.Properties.Resources.strTastiereRadio;
 				else if (value.ToString() == "Ripetitori")
 					return View.Properties.Resources.strRipetitori;
 				else if (value.ToString() == "Rivelatori")

@@ -499,6 +499,10 @@ namespace View.Converters
 				{
 					return "\xE936";
 				}
+				else if (value.ToString() == "Tastiere Radio")
+				{
+					return "\xE955";
+				}
 				else if (value.ToString() == "Sensori")
 				{
 					return "\xE950";
