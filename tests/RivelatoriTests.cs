@@ -96,6 +96,7 @@ namespace Tests
                 Assert.Empty(bus.dispositivi.OfType<UcExpansionViewModel>());
                 bool seguite = false;
                 bus.PropertyChanged += (s, e) => seguite |= e.PropertyName == nameof(bus.dispositivi);
+                tab.expansionsViewModel.Expansion.serialNumber = "04600000000001";
                 tab.expansionsViewModel.AddCommand.Execute(null);
                 Assert.True(seguite);
 
