@@ -126,8 +126,9 @@ namespace View
             vm = this.DataContext as ReadersViewModel;
             XamDataGrid xamDataGrid = e.OriginalSource as XamDataGrid;
 
-            // This adds the same columns when exactly one record is in view, one per partition of
-            // vm.partitions.
+            // This adds the same columns when exactly one record is in view. The loop count comes
+            // from the first reader's partitions, but the names still come from vm.partitions, so
+            // both lists must be the same length.
             if (xamDataGrid.Records.Count == 1)
             {
                 if (vm.readers.Count > 0)
@@ -139,7 +140,7 @@ namespace View
                         return result == "PARTITION";
                     }))
                     {
-                        for (int i = 0; i < vm.partitions.Count; i++)
+                        for (int i = 0; i < readerFromList.partitions.Count; i++)
                         {
                             Field field = new Field();
                             ((FieldItem)field).Name = vm.partitions[i].Description.TrimEnd(Array.Empty<char>());

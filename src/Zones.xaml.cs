@@ -31,7 +31,6 @@ namespace View
             {
 
               vm = this.DataContext as ZonesViewModel;
-                vm.AllineaPartizioni();
                 XamDataGrid dataGrid = e.OriginalSource as XamDataGrid;
                 if (vm.zones.Count > 0)
                 {
@@ -79,7 +78,6 @@ namespace View
         private void InfragridZone_RecordsInViewChanged(object sender, RecordsInViewChangedEventArgs e)
         {
             vm = this.DataContext as ZonesViewModel;
-            vm.AllineaPartizioni();
             XamDataGrid dataGrid = e.OriginalSource as XamDataGrid;
 
             // Adds the partition columns when the grid holds exactly one record, for the case

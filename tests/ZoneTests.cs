@@ -14,19 +14,37 @@ namespace Tests
             return partitions.Select(p => p.EntityID);
         }
 
-        [Fact]
-        public void ZoneGrid_LinesEveryZonesPartitionsUpWithTheSolutions()
+        /// <summary>Every list that holds one entry per partition, as the sections hold them.</summary>
+        private static IEnumerable<List<Partition>> ListePerArea(UserTabViewModel tab)
         {
-            using (TestDatabase t = TestDatabase.WithTemplate())
+            return tab.zonesViewModel.zones.Select(z => z.partitions)
+                .Concat(tab.panelUserProfilesViewModel.panelUserProfiles.Select(p => p.partitions))
+                .Concat(tab.stazioniVigilanzaViewModel.stazioniVigilanza.Select(s => s.partitions))
+                .Concat(tab.keyboardsViewModel.keyboards.Select(k => k.partitions))
+                .Concat(tab.readersViewModel.readers.Select(r => r.partitions))
+                .Concat(tab.panelUsersViewModel.panelUsers.SelectMany(u => u.macroList).Select(m => m.partitions))
+                .Concat(tab.autoarmingsViewModel.autoarmings.SelectMany(a => a.listaTrigger.SelectMany(g => g)).Select(b => b.partitions))
+                .Concat(tab.outputsViewModel.outputs.SelectMany(o => o.attivazioni).Select(a => a.partitions))
+                .Concat(tab.sireneViewModel.MyList.SelectMany(o => o.attivazioni).Select(a => a.partitions))
+                .Concat(tab.sireneRadioViewModel.MyList.SelectMany(o => o.attivazioni).Select(a => a.partitions));
+        }
+
+        [Fact]
+        public void OpenSolution_LinesEveryPerPartitionListUpWithTheSolutions()
+        {
+            using (TestDatabase t = TestDatabase.WithTemplate(s =>
             {
-                ZonesViewModel vm = t.OpenTab().zonesViewModel;
-                bool? primaArea = vm.zones[0].partitions[0].isIn;
+                s.zoneFilari[0].partitions[0].isIn = true;
+                s.uscite[0].attivazioni.Add(new Attivazione());
+            }))
+            {
+                UserTabViewModel tab = t.OpenTab();
+                ZonesViewModel vm = tab.zonesViewModel;
 
-                vm.AllineaPartizioni();
-
-                Assert.All(vm.zones, z => Assert.Equal(Ids(vm.partitions), Ids(z.partitions)));
-                Assert.Equal(primaArea, vm.zones[0].partitions[0].isIn);
+                Assert.All(ListePerArea(tab), l => Assert.Equal(Ids(vm.partitions), Ids(l)));
+                Assert.True(vm.zones[0].partitions[0].isIn);
                 Assert.False(vm.zones[0].partitions[3].isIn);
+                Assert.Equal(vm.partitions[3].Description, vm.zones[0].partitions[3].Description);
             }
         }
 
@@ -104,16 +122,23 @@ namespace Tests
         }
 
         [Fact]
-        public void AddAndDeletePartition_EveryZoneFollowsInOrder()
+        public void AddAndDeletePartition_EveryPerPartitionListFollowsInOrder()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
                 UserTabViewModel tab = t.OpenTab();
+                tab.outputsViewModel.outputs[0].attivazioni.Add(new Attivazione { partitions = tab.partitionsViewModel.partitions.Select(p => new Partition { EntityID = p.EntityID, isIn = true }).ToList() });
+                tab.sireneViewModel.AggiungiSirena().attivazioni.Add(new AttivazioneSirene());
+                tab.panelUsersViewModel.AddCommand.Execute(null);
+                tab.autoarmingsViewModel.AddCommand.Execute(null);
+                tab.autoarmingsViewModel.selectedItem = tab.autoarmingsViewModel.autoarmings.Last();
+                ((SelectedAutoArmingViewModel)tab.autoarmingsViewModel.selectedViewModel).AggiungiFascia(1);
                 PartitionsViewModel vm = tab.partitionsViewModel;
                 vm.partitions[1].isChecked = true;
                 vm.DeleteCommand.Execute(null);
                 Assert.Equal(new[] { 1, 3, 4 }, Ids(vm.partitions));
-                Assert.All(tab.zonesViewModel.zones, z => Assert.Equal(new[] { 1, 3, 4 }, Ids(z.partitions)));
+                Assert.All(ListePerArea(tab), l => Assert.Equal(new[] { 1, 3, 4 }, Ids(l)));
+                Assert.True(tab.outputsViewModel.outputs[0].attivazioni.Last().partitions[1].isIn);
 
                 vm.newEntityID = vm.idLiberi.First();
                 vm.newDescription = "Garage";
@@ -121,8 +146,8 @@ namespace Tests
 
                 Assert.Equal(new[] { 1, 2, 3, 4 }, Ids(vm.partitions));
                 Assert.Equal("Garage", vm.partitions[1].Description);
-                Assert.All(tab.zonesViewModel.zones, z => Assert.Equal(new[] { 1, 2, 3, 4 }, Ids(z.partitions)));
-                Assert.All(tab.zonesViewModel.zones, z => Assert.False(z.partitions[1].isIn));
+                Assert.All(ListePerArea(tab), l => Assert.Equal(new[] { 1, 2, 3, 4 }, Ids(l)));
+                Assert.All(ListePerArea(tab), l => Assert.False(l[1].isIn));
             }
         }
 

@@ -53,5 +53,7 @@ namespace Model
     {
         /// <summary>Activity-monitor time, in the unit the detail panel shows.</summary>
         public int tempoMonAttivita { get; set; }
+        /// <summary>The unit of tempoMonAttivita: 0 minutes, 1 hours.</summary>
+        public int tempoMonAttivitaUM { get; set; }
     }
 }

@@ -20,21 +20,6 @@ namespace ViewModel
         /// <summary>The attribute the dynamic column shows (index of the header combo); -1 for none.</summary>
         public int selectedIndexColumnCombo { get; set; } = -1;
 
-        /// <summary>Lines every zone's partitions up with the solution's, by EntityID; a missing one is added, not in.</summary>
-        public void AllineaPartizioni()
-        {
-            foreach (ZonaBase zona in zones)
-                AllineaPartizioni(zona);
-        }
-
-        private void AllineaPartizioni(ZonaBase zona)
-        {
-            if (!zona.partitions.Select(q => q.EntityID).SequenceEqual(partitions.Select(p => p.EntityID)))
-                zona.partitions = partitions.Select(p => zona.partitions.FirstOrDefault(q => q.EntityID == p.EntityID) ?? new Partition { EntityID = p.EntityID, isIn = false }).ToList();
-            for (int i = 0; i < partitions.Count; i++)
-                zona.partitions[i].Description = partitions[i].Description;
-        }
-
         /// <summary>The zone chosen in the list: the tab shows its detail panel.</summary>
         public ZonaBase zonaSelezionata
         {
@@ -93,7 +78,7 @@ namespace ViewModel
             zona.enable = 1;
             zona.deviceType = newDeviceType;
             zona.terminalID = newTerminal.Value;
-            AllineaPartizioni(zona);
+            zona.partitions = Aree();
             zones.Add(zona);
             newEntityID = 0;
             newDescription = null;
@@ -131,7 +116,6 @@ namespace ViewModel
         {
             foreach (ZonaBase zona in zones.Where(z => z.isChecked))
             {
-                AllineaPartizioni(zona);
                 for (int i = 0; i < zona.partitions.Count; i++)
                     zona.partitions[i].isIn = modifica.partitions[i].isIn ?? zona.partitions[i].isIn;
                 if (zona is ZonaFilare filare && modifica.ZonaFilareProperties.bilanciamento >= 0)
@@ -189,14 +173,14 @@ namespace ViewModel
         public RelayCommand ModifyCommand => new RelayCommand(p => Modify());
         public RelayCommand DeleteCommand => new RelayCommand(p => Delete());
 
-        /// <summary>Adds the partition in id order; every zone gets it, not in.</summary>
+        /// <summary>Adds the partition in id order; every per-partition list gets it, not in.</summary>
         public bool Add()
         {
             string errore = string.IsNullOrWhiteSpace(newDescription) ? "Descrizione vuota" : newEntityID == null ? "Selezionare l'id" : partitions.Any(p => p.EntityID == newEntityID) ? "Id " + newEntityID + " già in uso" : null;
             if (errore != null)
                 return Rifiuta(errore);
             partitions.Insert(partitions.Count(p => p.EntityID < newEntityID), new Partition { EntityID = newEntityID.Value, Description = newDescription, enable = 1, isIn = false });
-            MyParent.zonesViewModel.AllineaPartizioni();
+            AllineaPartizioni();
             newEntityID = null;
             newDescription = null;
             OnPropertyChanged(nameof(idLiberi));
@@ -206,18 +190,60 @@ namespace ViewModel
         public void Modify()
         {
             foreach (Partition partition in partitions.Where(p => p.isChecked))
+            {
                 partition.tempoMonAttivita = modifica.tempoMonAttivita;
+                partition.tempoMonAttivitaUM = modifica.tempoMonAttivitaUM;
+            }
             isModifyOpen = false;
         }
 
-        /// <summary>Deletes the ticked partitions; they leave every zone.</summary>
+        /// <summary>Deletes the ticked partitions; they leave every per-partition list.</summary>
         public void Delete()
         {
             TogliSpuntati(partitions);
             if (partizioneSelezionata != null && !partitions.Contains(partizioneSelezionata))
                 partizioneSelezionata = null;
-            MyParent.zonesViewModel.AllineaPartizioni();
+            AllineaPartizioni();
             OnPropertyChanged(nameof(idLiberi));
+        }
+    }
+
+    public partial class PartitionsViewModel
+    {
+        /// <summary>
+        /// Lines every list that holds one entry per partition up with the solution's partitions, by EntityID
+        /// (a missing one is added, not in): zones, profiles, supervision stations, keyboards, readers, users'
+        /// macros, auto-armings' bands, output and siren activations. Run on load and after each add or delete.
+        /// </summary>
+        public void AllineaPartizioni()
+        {
+            UserTabViewModel t = MyParent;
+            foreach (ZonaBase z in t.zonesViewModel.zones)
+                z.partitions = Allinea(z.partitions);
+            foreach (PanelUserProfile p in t.panelUserProfilesViewModel.panelUserProfiles)
+                p.partitions = Allinea(p.partitions);
+            foreach (StazioneVigilanza s in t.stazioniVigilanzaViewModel.stazioniVigilanza)
+                s.partitions = Allinea(s.partitions);
+            foreach (KeyboardBase k in t.keyboardsViewModel.keyboards)
+                k.partitions = Allinea(k.partitions);
+            foreach (Reader r in t.readersViewModel.readers)
+                r.partitions = Allinea(r.partitions);
+            foreach (Macro m in t.panelUsersViewModel.panelUsers.SelectMany(u => u.macroList).Concat(t.autoarmingsViewModel.autoarmings.Select(a => a.funzione)))
+                m.partitions = Allinea(m.partitions);
+            foreach (TriggerAutoinserimento b in t.autoarmingsViewModel.autoarmings.SelectMany(a => a.listaTrigger.SelectMany(g => g).Concat(a.listaTriggerAlternativi)))
+                b.partitions = Allinea(b.partitions);
+            foreach (Attivazione a in t.outputsViewModel.outputs.SelectMany(o => o.attivazioni).Concat(t.sireneViewModel.MyList.SelectMany(s => s.attivazioni)).Concat(t.sireneRadioViewModel.MyList.SelectMany(s => s.attivazioni)))
+                a.partitions = Allinea(a.partitions);
+        }
+
+        /// <summary>lista in the solution's partition order, with their descriptions; the same list when its ids already agree.</summary>
+        private List<Partition> Allinea(List<Partition> lista)
+        {
+            if (!lista.Select(q => q.EntityID).SequenceEqual(partitions.Select(p => p.EntityID)))
+                lista = partitions.Select(p => lista.FirstOrDefault(q => q.EntityID == p.EntityID) ?? new Partition { EntityID = p.EntityID, isIn = false }).ToList();
+            for (int i = 0; i < partitions.Count; i++)
+                lista[i].Description = partitions[i].Description;
+            return lista;
         }
     }
 

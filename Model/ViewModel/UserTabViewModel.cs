@@ -164,6 +164,7 @@ namespace ViewModel
             notificheUtenzaViewModel.notificheUtenzaEmail = new ObservableCollection<NotificaUtenzaEmail>(s.notificheUtenza.OfType<NotificaUtenzaEmail>());
             notificheUtenzaViewModel.notificheUtenzaPush = new ObservableCollection<NotificaUtenzaPush>(s.notificheUtenza.OfType<NotificaUtenzaPush>());
             CaricaNotificheVigilanza(s);
+            partitionsViewModel.AllineaPartizioni();
         }
 
         /// <summary>The solution as the sections hold it now, in the shape the database and the files take.</summary>
