@@ -82,6 +82,28 @@ namespace Tests
         }
 
         [Fact]
+        public void AddOutput_TakesTheNextFreeNumbers_ByWhichAnAutomationFindsIt()
+        {
+            using (TestDatabase t = TestDatabase.WithTemplate())
+            {
+                UserTabViewModel tab = t.OpenTab();
+                OutputsViewModel vm = tab.outputsViewModel;
+                vm.AddCommand.Execute(null);
+                vm.outputs[0].isChecked = true;
+                vm.DeleteCommand.Execute(null);
+                vm.AddCommand.Execute(null);
+                Assert.Equal(new[] { (2, 2), (3, 3), (4, 4) }, vm.outputs.Select(o => (o.outputID, o.AbsoluteID)));
+
+                tab.automatismiViewModel.AddCommand.Execute(null);
+                tab.automatismiViewModel.selectedItem = tab.automatismiViewModel.automatismi.Last();
+                var d = (SelectedAutomatismoViewModel)tab.automatismiViewModel.selectedViewModel;
+                d.MyEntity.funzione.automazioneElemento = UsciteLineeScenari.outputs;
+                d.uscita = vm.outputs[1];
+                Assert.Same(vm.outputs[1], d.uscita);
+            }
+        }
+
+        [Fact]
         public void Automation_KeepsItsSevenWeekdayBands_TriggersExceptionsAndFunction()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())

@@ -31,8 +31,16 @@ namespace ViewModel
 
     public partial class OutputsViewModel
     {
-        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new Output { categoria = OutputCategory.Generica }));
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
         public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        /// <summary>Adds a generic output; its outputID and AbsoluteID, by which automations and the print find it, are the numbers after the highest.</summary>
+        public Output Aggiungi() => Aggiungi(new Output
+        {
+            categoria = OutputCategory.Generica,
+            outputID = outputs.Select(o => o.outputID).DefaultIfEmpty(0).Max() + 1,
+            AbsoluteID = outputs.Select(o => o.AbsoluteID).DefaultIfEmpty(0).Max() + 1
+        });
 
         /// <summary>The output chosen in the list: the tab shows its activations.</summary>
         public Output selectedItem
