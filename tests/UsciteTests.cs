@@ -104,6 +104,35 @@ namespace Tests
         }
 
         [Fact]
+        public void ScenarioActivation_StartsOnTheFirstOutputAndLine_TheExportKeepsTheChoiceForTheImport()
+        {
+            using (TestDatabase t = TestDatabase.WithTemplate())
+            {
+                UserTabViewModel tab = t.OpenTab();
+                tab.scenariAttivazioneViewModel.AddCommand.Execute(null);
+                tab.scenariAttivazioneViewModel.selectedItem = tab.scenariAttivazioneViewModel.ScenariAttivazione.Last();
+                var d = (SelectedScenarioAttivazioneViewModel)tab.scenariAttivazioneViewModel.selectedViewModel;
+                d.AddCommand.Execute(null);
+                AttivazioneScenario a = d.attivazioni.Single();
+                Assert.Same(tab.outputsViewModel.outputs[0], a.selectedOutput);
+                Assert.Same(tab.lineeAttivazioneViewModel.linee[0], a.selectedLinea);
+                a.selectedOutput = tab.outputsViewModel.outputs[1];
+                tab.SaveCommand.Execute(null);
+
+                string file = System.IO.Path.GetTempFileName();
+                new MainWindowViewModel(t.Db).Esporta(new[] { tab.configuration }, file);
+                AttivazioneScenario esportata = TestDatabase.ReadSolutions(file)[0].scenari.Last().attivazioniScen.Single();
+                System.IO.File.Delete(file);
+                // The import adds the solution's outputs and lines to an empty list and chooses by these numbers.
+                Assert.Equal((2, tab.lineeAttivazioneViewModel.linee[0].EntityID), (esportata.SelectedIndexUscita, esportata.SelectedIndexLinea));
+                Assert.Empty(esportata.outputs);
+                Assert.Empty(esportata.lineeAttivazione);
+                UserTabViewModel r = t.OpenTab();
+                Assert.Same(r.outputsViewModel.outputs[1], r.scenariAttivazioneViewModel.ScenariAttivazione.Last().attivazioniScen.Single().selectedOutput);
+            }
+        }
+
+        [Fact]
         public void Automation_KeepsItsSevenWeekdayBands_TriggersExceptionsAndFunction()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())

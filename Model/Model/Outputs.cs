@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Xml.Serialization;
 
 namespace Model
 {
@@ -141,12 +142,19 @@ namespace Model
     /// <summary>One step of a scenario: an output or a line.</summary>
     public partial class AttivazioneScenario : BaseEntity
     {
+        /// <summary>The solution's outputs and lines to choose from: set when the solution is loaded or imported, not written to the files.</summary>
+        [XmlIgnore]
         public List<Output> outputs { get; set; } = new List<Output>();
+        [XmlIgnore]
         public List<LineaAttivazione> lineeAttivazione { get; set; } = new List<LineaAttivazione>();
         public UsciteLinee usciteLinee { get; set; }
-        public Output selectedOutput { get; set; }
+        private Output _selectedOutput;
+        private LineaAttivazione _selectedLinea;
+        /// <summary>The output chosen; SelectedIndexUscita follows its EntityID, as the import finds it again.</summary>
+        public Output selectedOutput { get => _selectedOutput; set { _selectedOutput = value; if (value != null) SelectedIndexUscita = value.EntityID; } }
         public int SelectedIndexUscita { get; set; }
-        public LineaAttivazione selectedLinea { get; set; }
+        /// <summary>The line chosen; SelectedIndexLinea follows its EntityID.</summary>
+        public LineaAttivazione selectedLinea { get => _selectedLinea; set { _selectedLinea = value; if (value != null) SelectedIndexLinea = value.EntityID; } }
         public int SelectedIndexLinea { get; set; }
         public string entitaDescr { get; set; }
         public string scenarioDescr { get; set; }

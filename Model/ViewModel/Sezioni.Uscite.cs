@@ -115,7 +115,29 @@ namespace ViewModel
         public ScenarioAttivazione selectedItem
         {
             get => (selectedViewModel as SelectedScenarioAttivazioneViewModel)?.MyEntity;
-            set => selectedViewModel = value == null ? null : new SelectedScenarioAttivazioneViewModel(this, value);
+            set
+            {
+                Collega();
+                selectedViewModel = value == null ? null : new SelectedScenarioAttivazioneViewModel(this, value);
+            }
+        }
+
+        /// <summary>
+        /// Gives every activation the solution's outputs and lines to choose from, and points its choice at
+        /// the solution's own output and line, found by the EntityID it keeps (run on load and before a scenario's detail shows).
+        /// </summary>
+        internal void Collega()
+        {
+            List<Output> uscite = MyParent.outputsViewModel.outputs.ToList();
+            List<LineaAttivazione> linee = MyParent.lineeAttivazioneViewModel.linee.ToList();
+            foreach (AttivazioneScenario a in ScenariAttivazione.SelectMany(s => s.attivazioniScen))
+            {
+                a.outputs = uscite;
+                a.lineeAttivazione = linee;
+                int uscita = a.selectedOutput?.EntityID ?? a.SelectedIndexUscita, linea = a.selectedLinea?.EntityID ?? a.SelectedIndexLinea;
+                a.selectedOutput = uscite.FirstOrDefault(o => o.EntityID == uscita);
+                a.selectedLinea = linee.FirstOrDefault(l => l.EntityID == linea);
+            }
         }
     }
 
@@ -196,12 +218,6 @@ namespace ViewModel
         {
             MyParent = parent;
             MyEntity = scenario;
-            // Read back from the database, an activation holds copies: it points at the solution's own output and line again.
-            foreach (AttivazioneScenario a in scenario.attivazioniScen)
-            {
-                a.selectedOutput = uscite.FirstOrDefault(o => o.EntityID == a.selectedOutput?.EntityID);
-                a.selectedLinea = linee.FirstOrDefault(l => l.EntityID == a.selectedLinea?.EntityID);
-            }
         }
 
         public ObservableCollection<Output> uscite => MyParent.MyParent.outputsViewModel.outputs;
@@ -211,11 +227,14 @@ namespace ViewModel
         /// <summary>The scenario's activations, a new list after each add or delete so that the view redraws.</summary>
         public List<AttivazioneScenario> attivazioni => MyEntity.attivazioniScen.ToList();
 
+        /// <summary>Adds an activation on the first output and the first line, which the print reads.</summary>
         public RelayCommand AddCommand => new RelayCommand(p => Modifica(() => MyEntity.attivazioniScen.Add(new AttivazioneScenario
         {
             EntityID = BaseEntity.ProssimoId(MyEntity.attivazioniScen),
             outputs = uscite.ToList(),
-            lineeAttivazione = linee.ToList()
+            lineeAttivazione = linee.ToList(),
+            selectedOutput = uscite.FirstOrDefault(),
+            selectedLinea = linee.FirstOrDefault()
         })));
         /// <summary>Parameter: the activation to delete.</summary>
         public RelayCommand DeleteCommand => new RelayCommand(p => Modifica(() => MyEntity.attivazioniScen.Remove(p as AttivazioneScenario)));

@@ -165,6 +165,7 @@ namespace ViewModel
             notificheUtenzaViewModel.notificheUtenzaPush = new ObservableCollection<NotificaUtenzaPush>(s.notificheUtenza.OfType<NotificaUtenzaPush>());
             CaricaNotificheVigilanza(s);
             partitionsViewModel.AllineaPartizioni();
+            scenariAttivazioneViewModel.Collega();
         }
 
         /// <summary>The solution as the sections hold it now, in the shape the database and the files take.</summary>
