@@ -25,6 +25,9 @@ namespace View
 		}
 		private void PasswordBox_PasswordChanged(object sender, RoutedEventArgs e)
 		{
+			// The PIN typed (or shown for a new DataContext) is the user's.
+			vm = DataContext as SelectedPanelUserViewModel;
+			if(vm != null) vm.MyEntity.pin = pswbxPin.Password;
 		}
 
 		private void UserControl_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
@@ -92,9 +95,10 @@ namespace View
 
 		private void pswbxPin_PreviewKeyDown(object sender, KeyEventArgs e)
 		{
-			// Every key press is swallowed, so the pin cannot be typed here; it only changes when
-			// the DataContext sets it.
-			e.Handled = true;
+			// The pin is made of digits: only digits (without Shift) and the keys that move or
+			// erase reach the box.
+			bool cifra = (e.Key >= Key.D0 && e.Key <= Key.D9 && e.KeyboardDevice.Modifiers == ModifierKeys.None) || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9);
+			e.Handled = !cifra && e.Key != Key.Back && e.Key != Key.Delete && e.Key != Key.Tab && e.Key != Key.Left && e.Key != Key.Right;
 		}
 	}
 }

@@ -40,11 +40,16 @@ namespace Tests
                 tab.exceptionsViewModel.nuova.monthStart = Months.June;
                 tab.exceptionsViewModel.nuova.dayStart = 30;
                 tab.exceptionsViewModel.AddCommand.Execute(null);
-                PanelUserProfile profilo = AggiungiEliminaPrimo(tab.panelUserProfilesViewModel, "Pulizie");
-                profilo.partitions[0].isIn = true;
                 PanelUser utente = AggiungiEliminaPrimo(tab.panelUsersViewModel, "Mario");
+                tab.panelUserProfilesViewModel.descrizioneNuova = "Pulizie";
+                tab.panelUserProfilesViewModel.AddCommand.Execute(null);
+                PanelUserProfile profilo = tab.panelUserProfilesViewModel.panelUserProfiles.Last();
+                profilo.partitions[0].isIn = true;
                 tab.panelUsersViewModel.selectedItem = utente;
                 ((SelectedPanelUserViewModel)tab.panelUsersViewModel.selectedViewModel).profilo = profilo;
+                // The first profile, no longer held by a user, can go.
+                tab.panelUserProfilesViewModel.panelUserProfiles[0].isChecked = true;
+                tab.panelUserProfilesViewModel.DeleteCommand.Execute(null);
                 utente.numeroMobile = "+39333";
                 Sirena sirena = tab.sireneViewModel.AggiungiSirena();
                 sirena.serialNumber = "05000000000101";
@@ -196,7 +201,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Rules_BadExceptionDayRefused_DeletedProfileLeavesItsUsers_StandardAndToneSpellingsAgree()
+        public void Rules_BadExceptionDayRefused_UsersAlwaysHaveAProfile_StandardAndToneSpellingsAgree()
         {
             UserTabViewModel tab = TestDatabase.TabWithoutDatabase();
             tab.exceptionsViewModel.nuova.dayStop = 32;
@@ -204,12 +209,17 @@ namespace Tests
             Assert.True(tab.exceptionsViewModel.exceptionVisibility);
             Assert.Empty(tab.exceptionsViewModel.exceptions);
 
+            tab.panelUsersViewModel.AddCommand.Execute(null);
+            Assert.Empty(tab.panelUsersViewModel.panelUsers);
+            Assert.True(tab.panelUsersViewModel.exceptionVisibility);
+            tab.panelUserProfilesViewModel.AddCommand.Execute(null);
             tab.panelUserProfilesViewModel.AddCommand.Execute(null);
             tab.panelUsersViewModel.AddCommand.Execute(null);
             Assert.Equal("Profili 1", tab.panelUsersViewModel.panelUsers[0].profile.Description);
-            tab.panelUserProfilesViewModel.panelUserProfiles[0].isChecked = true;
+            tab.panelUserProfilesViewModel.panelUserProfiles.ToList().ForEach(p => p.isChecked = true);
             tab.panelUserProfilesViewModel.DeleteCommand.Execute(null);
-            Assert.Null(tab.panelUsersViewModel.panelUsers[0].profile);
+            Assert.Equal("Profili 1", Assert.Single(tab.panelUserProfilesViewModel.panelUserProfiles).Description);
+            Assert.True(tab.panelUserProfilesViewModel.exceptionVisibility);
 
             Assert.Equal(OVVIO_LAW_T._2, OVVIO_LAW_T.Giornaliera);
             Assert.NotEqual(0, (int)OVVIO_LAW_T._2);

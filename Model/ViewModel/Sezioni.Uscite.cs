@@ -147,21 +147,31 @@ namespace ViewModel
         public ObservableCollection<Partition> partitions => MyParent?.partitionsViewModel.partitions ?? new ObservableCollection<Partition>();
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new PanelUserProfile { partitions = Aree() }));
-        /// <summary>Deletes the ticked profiles; a user of one of them is left without profile.</summary>
-        public RelayCommand DeleteCommand => new RelayCommand(p =>
+        public RelayCommand DeleteCommand => new RelayCommand(p => Elimina());
+
+        /// <summary>Deletes the ticked profiles; one that users hold stays (unticked), since every user has a profile, and the view tells so.</summary>
+        public void Elimina()
         {
+            List<PanelUserProfile> usati = panelUserProfiles.Where(q => q.isChecked && MyParent.panelUsersViewModel.panelUsers.Any(u => u.profile?.EntityID == q.EntityID)).ToList();
+            usati.ForEach(q => q.isChecked = false);
             EliminaSpuntati();
-            foreach (PanelUser u in MyParent.panelUsersViewModel.panelUsers.Where(u => u.profile != null && panelUserProfiles.All(q => q.EntityID != u.profile.EntityID)))
-                u.profile = null;
-        });
+            if (usati.Any())
+                Rifiuta(MyParent.MyParent?.Traduci("strProfiloUsatoDaUtenti") ?? "strProfiloUsatoDaUtenti");
+        }
     }
 
     public partial class PanelUsersViewModel
     {
-        /// <summary>Adds a user with the first profile and the PIN macro (numbered with the user, as the template import wants).</summary>
+        /// <summary>Adds a user with the first profile and the PIN macro (numbered with the user, as the template import wants); without a profile there is no user.</summary>
         public RelayCommand AddCommand => new RelayCommand(p =>
         {
-            PanelUser u = Aggiungi(new PanelUser { pin = "", profile = MyParent.panelUserProfilesViewModel.panelUserProfiles.FirstOrDefault() });
+            PanelUserProfile profilo = MyParent.panelUserProfilesViewModel.panelUserProfiles.FirstOrDefault();
+            if (profilo == null)
+            {
+                Rifiuta(MyParent.MyParent?.Traduci("strNessunProfilo") ?? "strNessunProfilo");
+                return;
+            }
+            PanelUser u = Aggiungi(new PanelUser { pin = "", profile = profilo, descrizioneProfilo = profilo.Description });
             u.macroList.Add(new Macro { EntityID = 1, deviceID = u.EntityID, partitions = Aree() });
         });
         public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
