@@ -163,28 +163,11 @@ namespace ViewModel
     public partial class SelectedTastieraRadioViewModel : SelectedEntityViewModel<TastiereRadioViewModel, TastieraRadio> { }
 
     /// <summary>Detail panel of a radio siren: serial, activations and autonomous activation.</summary>
-    public partial class SelectedSirenaRadioViewModel : SelectedEntityViewModel<SireneRadioViewModel, SirenaRadio>
+    public partial class SelectedSirenaRadioViewModel : SelectedAttivazioniViewModel<SireneRadioViewModel, SirenaRadio, AttivazioneSirene>
     {
-        /// <summary>The siren's activations, a new list after each add or delete so that the view redraws.</summary>
-        public List<AttivazioneSirene> attivazioni => MyEntity.attivazioni.ToList();
-        public IEnumerable categorie => BaseEntity.Sottotipi<CategoriaEvento>();
-
-        public RelayCommand AddAttivazioneCommand => new RelayCommand(p => Numera(() => MyEntity.attivazioni.Add(new AttivazioneSirene())));
-        /// <summary>Parameter: the activation to delete.</summary>
-        public RelayCommand DeleteAttivazioneCommand => new RelayCommand(p => Numera(() => MyEntity.attivazioni.Remove(p as AttivazioneSirene)));
-
-        /// <summary>After the change, numbers the activations as the template import does: EntityID their position, SirenaID the siren's, numAttivazioni their count.</summary>
-        private void Numera(Action modifica)
-        {
-            modifica();
-            for (int i = 0; i < MyEntity.attivazioni.Count; i++)
-            {
-                MyEntity.attivazioni[i].EntityID = i;
-                MyEntity.attivazioni[i].SirenaID = MyEntity.EntityID;
-            }
-            MyEntity.numAttivazioni = MyEntity.attivazioni.Count;
-            OnPropertyChanged(nameof(attivazioni));
-        }
+        protected override List<AttivazioneSirene> lista => MyEntity.attivazioni;
+        protected override void Numera(AttivazioneSirene a) => a.SirenaID = MyEntity.EntityID;
+        protected override void Conta() => MyEntity.numAttivazioni = MyEntity.attivazioni.Count;
     }
 
     /// <summary>Detail panel of a repeater: the receiver it talks to, among the solution's receivers.</summary>

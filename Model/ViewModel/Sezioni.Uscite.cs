@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -215,11 +216,57 @@ namespace ViewModel
     #endregion Lists
 
     #region Detail panels
-    /// <summary>An output's activations, as the report prints them.</summary>
-    public partial class SelectedOutputViewModel : SelectedEntityViewModel<OutputsViewModel, Output> { }
+    /// <summary>
+    /// Detail panel of an entity with activations (an output, a wired or a radio siren): the activations, a new list
+    /// after each add or delete so that the view redraws, numbered as the template import numbers them.
+    /// </summary>
+    public abstract class SelectedAttivazioniViewModel<TParent, TEntity, TAtt> : SelectedEntityViewModel<TParent, TEntity>
+        where TParent : MyViewModelBase where TAtt : Attivazione, new()
+    {
+        /// <summary>The entity's own list of activations.</summary>
+        protected abstract List<TAtt> lista { get; }
+        /// <summary>Sets the activation's owner id (UscitaID, SirenaID).</summary>
+        protected abstract void Numera(TAtt a);
+        /// <summary>Sets the entity's numAttivazioni to the list's count.</summary>
+        protected abstract void Conta();
 
-    /// <summary>Detail panel of a wired siren: serial, subtype and the timeout without the panel.</summary>
-    public partial class SelectedSirenaViewModel : SelectedEntityViewModel<SireneViewModel, Sirena> { }
+        public List<TAtt> attivazioni => lista.ToList();
+        public IEnumerable categorie => BaseEntity.Sottotipi<CategoriaEvento>();
+
+        /// <summary>Adds an activation with an entry per partition, none in.</summary>
+        public RelayCommand AddAttivazioneCommand => new RelayCommand(p => Modifica(() => lista.Add(new TAtt { partitions = MyParent.MyParent.partitionsViewModel.Allinea(new List<Partition>()) })));
+        /// <summary>Parameter: the activation to delete.</summary>
+        public RelayCommand DeleteAttivazioneCommand => new RelayCommand(p => Modifica(() => lista.Remove(p as TAtt)));
+
+        /// <summary>After the change, numbers the activations as the template import does: EntityID their position, the owner's id, and their count.</summary>
+        private void Modifica(Action modifica)
+        {
+            modifica();
+            for (int i = 0; i < lista.Count; i++)
+            {
+                lista[i].EntityID = i;
+                Numera(lista[i]);
+            }
+            Conta();
+            OnPropertyChanged(nameof(attivazioni));
+        }
+    }
+
+    /// <summary>Detail panel of an output: its activations, as the report prints them.</summary>
+    public partial class SelectedOutputViewModel : SelectedAttivazioniViewModel<OutputsViewModel, Output, Attivazione>
+    {
+        protected override List<Attivazione> lista => MyEntity.attivazioni;
+        protected override void Numera(Attivazione a) => a.UscitaID = MyEntity.EntityID;
+        protected override void Conta() => MyEntity.numAttivazioni = MyEntity.attivazioni.Count;
+    }
+
+    /// <summary>Detail panel of a wired siren: serial, subtype, the timeout without the panel and its activations.</summary>
+    public partial class SelectedSirenaViewModel : SelectedAttivazioniViewModel<SireneViewModel, Sirena, AttivazioneSirene>
+    {
+        protected override List<AttivazioneSirene> lista => MyEntity.attivazioni;
+        protected override void Numera(AttivazioneSirene a) => a.SirenaID = MyEntity.EntityID;
+        protected override void Conta() => MyEntity.numAttivazioni = MyEntity.attivazioni.Count;
+    }
 
     /// <summary>Detail panel of a scenario: its activations, each an output or a line of the solution.</summary>
     public partial class SelectedScenarioAttivazioneViewModel : SelectedEntityViewModel<ScenariAttivazioneViewModel, ScenarioAttivazione>

@@ -237,7 +237,7 @@ namespace ViewModel
         }
 
         /// <summary>lista in the solution's partition order, with their descriptions; the same list when its ids already agree.</summary>
-        private List<Partition> Allinea(List<Partition> lista)
+        internal List<Partition> Allinea(List<Partition> lista)
         {
             if (!lista.Select(q => q.EntityID).SequenceEqual(partitions.Select(p => p.EntityID)))
                 lista = partitions.Select(p => lista.FirstOrDefault(q => q.EntityID == p.EntityID) ?? new Partition { EntityID = p.EntityID, isIn = false }).ToList();
