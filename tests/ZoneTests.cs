@@ -87,6 +87,8 @@ namespace Tests
                 vm.modifica.partitions[2].isIn = true;
                 vm.modifica.ZonaFilareProperties.bilanciamento = 3;
                 vm.modifica.ZonaFilareProperties.soglie[0] = 40;
+                // The dialog has five thresholds: the sixth stays the zone's.
+                ((ZonaFilare)vm.zones[0]).ZonaFilareProperties.soglie[5] = 90;
                 vm.ModifyCommand.Execute(null);
 
                 Assert.False(vm.isModifyOpen);
@@ -97,19 +99,24 @@ namespace Tests
                     Assert.Equal(3, zona.ZonaFilareProperties.bilanciamento);
                     Assert.Equal(40, zona.ZonaFilareProperties.soglie[0]);
                 }
+                Assert.Equal(90, ((ZonaFilare)vm.zones[0]).ZonaFilareProperties.soglie[5]);
                 Assert.Equal(0, ((ZonaFilare)vm.zones[2]).ZonaFilareProperties.bilanciamento);
             }
         }
 
         [Fact]
-        public void DeleteTickedZones_OneAnOutputUsesStays()
+        public void DeleteTickedZones_OneAnOutputOrASirenHoldsStays()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
                 UserTabViewModel tab = t.OpenTab();
                 ZonesViewModel vm = tab.zonesViewModel;
                 ZonaBase usata = vm.zones[0], libera = vm.zones[1];
-                tab.outputsViewModel.outputs[0].attivazioni[0].zones.Add(new ZonaFilare { EntityID = usata.EntityID });
+                // An activation lists every zone; only those in (isIn) hold it.
+                tab.outputsViewModel.outputs[0].attivazioni[0].zones.Add(new ZonaFilare { EntityID = libera.EntityID, isIn = false });
+                AttivazioneSirene sirena = new AttivazioneSirene();
+                sirena.zones.Add(new ZonaFilare { EntityID = usata.EntityID, isIn = true });
+                tab.sireneViewModel.AggiungiSirena().attivazioni.Add(sirena);
                 usata.isChecked = libera.isChecked = true;
                 vm.DeleteCommand.Execute(null);
 
@@ -165,6 +172,13 @@ namespace Tests
                 var zona = (SelectedZoneViewModel)tab.zonesViewModel.selectedViewModel;
                 Assert.Equal("ZonaFilare", zona.tipoZona);
                 Assert.Same(zona.MyEntity, tab.zonesViewModel.selectedZone);
+                Assert.Null(zona.MyEntity2);
+
+                // A double zone: a second zone on the same device and terminal shows in the second tab.
+                ZonaBase seconda = tab.zonesViewModel.zones[1];
+                (seconda.deviceType, seconda.deviceID, seconda.terminalID) = (zona.MyEntity.deviceType, zona.MyEntity.deviceID, zona.MyEntity.terminalID);
+                tab.zonesViewModel.zonaSelezionata = tab.zonesViewModel.zones[0];
+                Assert.Same(seconda, ((SelectedZoneViewModel)tab.zonesViewModel.selectedViewModel).MyEntity2);
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -26,7 +27,12 @@ namespace ViewModel
             get => (selectedViewModel as SelectedZoneViewModel)?.MyEntity;
             set
             {
-                selectedViewModel = value == null ? null : new SelectedZoneViewModel { MyParent = this, MyEntity = value };
+                // A double zone: the other zone on the same device and terminal is the panel's second tab.
+                selectedViewModel = value == null ? null : new SelectedZoneViewModel
+                {
+                    MyParent = this, MyEntity = value,
+                    MyEntity2 = zones.FirstOrDefault(z => z != value && z.deviceType == value.deviceType && z.deviceID == value.deviceID && z.terminalID == value.terminalID)
+                };
                 selectedZone = value;
             }
         }
@@ -121,7 +127,8 @@ namespace ViewModel
                 if (zona is ZonaFilare filare && modifica.ZonaFilareProperties.bilanciamento >= 0)
                 {
                     filare.ZonaFilareProperties.bilanciamento = modifica.ZonaFilareProperties.bilanciamento;
-                    filare.ZonaFilareProperties.soglie = (int[])modifica.ZonaFilareProperties.soglie.Clone();
+                    // The dialog has five thresholds; the sixth stays the zone's.
+                    Array.Copy(modifica.ZonaFilareProperties.soglie, filare.ZonaFilareProperties.soglie, 5);
                 }
             }
             isModifyOpen = false;
@@ -131,10 +138,13 @@ namespace ViewModel
             zones = new ObservableCollection<ZonaBase>(lista);
         }
 
-        /// <summary>Deletes the ticked zones; one that an output's activation names stays, and the view tells so.</summary>
+        /// <summary>Deletes the ticked zones; one that an output's or a siren's activation holds (isIn, as the import reads it) stays, and the view tells so.</summary>
         public void Delete()
         {
-            List<ZonaBase> usate = zones.Where(z => z.isChecked && MyParent.outputsViewModel.outputs.SelectMany(o => o.attivazioni).SelectMany(a => a.zones).Any(q => q.EntityID == z.EntityID)).ToList();
+            UserTabViewModel t = MyParent;
+            List<ZonaBase> attive = t.outputsViewModel.outputs.SelectMany(o => o.attivazioni).Concat(t.sireneViewModel.MyList.SelectMany(s => s.attivazioni))
+                .Concat(t.sireneRadioViewModel.MyList.SelectMany(s => s.attivazioni)).SelectMany(a => a.zones).Where(q => q.isIn == true).ToList();
+            List<ZonaBase> usate = zones.Where(z => z.isChecked && attive.Any(q => q.EntityID == z.EntityID)).ToList();
             foreach (ZonaBase zona in zones.Where(z => z.isChecked).Except(usate).ToList())
                 zones.Remove(zona);
             if (zonaSelezionata != null && !zones.Contains(zonaSelezionata))
