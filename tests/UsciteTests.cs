@@ -151,6 +151,11 @@ namespace Tests
                     d.AddFasciaCommand.Execute(g.ToString());
                 d.giorni[6][0].oraStart = 22;
                 d.AddFasciaCommand.Execute(6);
+                d.AddFasciaCommand.Execute(6);
+                d.DeleteFasciaCommand.Execute(d.giorni[6][1]);
+                // Numbers don't repeat after a delete.
+                Assert.Equal(4, d.AggiungiFascia(6).EntityID);
+                d.DeleteFasciaCommand.Execute(d.giorni[6][2]);
                 d.DeleteFasciaCommand.Execute(d.giorni[6][1]);
                 d.AddAlternativoCommand.Execute(null);
                 d.AddEccezioneCommand.Execute(tab.exceptionsViewModel.exceptions.Last());
@@ -161,7 +166,9 @@ namespace Tests
                 d.linea = null;
                 Assert.Null(d.uscita);
                 AutoArming ins = AggiungiEliminaPrimo(tab.autoarmingsViewModel, "Sera");
-                ins.funzione.partitions[0].isIn = true;
+                tab.autoarmingsViewModel.selectedItem = ins;
+                var di = (SelectedAutoArmingViewModel)tab.autoarmingsViewModel.selectedViewModel;
+                di.AggiungiFascia(2).partitions[0].isIn = true;
                 tab.SaveCommand.Execute(null);
 
                 Automatismo r = t.OpenTab().automatismiViewModel.automatismi.Last();
@@ -171,7 +178,7 @@ namespace Tests
                 Assert.Single(r.listaTriggerAlternativi);
                 Assert.Single(r.eccezioni);
                 Assert.Equal((UsciteLineeScenari.lines, r.funzione.actionID + 1), (r.funzione.automazioneElemento, t.OpenTab().lineeAttivazioneViewModel.linee.Last().EntityID));
-                Assert.True(t.OpenTab().autoarmingsViewModel.autoarmings.Last().funzione.partitions[0].isIn);
+                Assert.True(t.OpenTab().autoarmingsViewModel.autoarmings.Last().listaTrigger[2].Single().partitions[0].isIn);
             }
         }
 

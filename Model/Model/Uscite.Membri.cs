@@ -32,11 +32,6 @@ namespace Model
         public Macro funzione { get; set; } = new Macro();
     }
 
-    public partial class AutoArming
-    {
-        /// <summary>The partitions the arming acts on (their isIn).</summary>
-        public Macro funzione { get; set; } = new Macro();
-    }
 
     /// <summary>The panel's network, service and fault-notification parameters.</summary>
     public partial class Centrale

@@ -198,19 +198,13 @@ namespace ViewModel
 
     public partial class AutoarmingsViewModel
     {
-        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new AutoArming { funzione = { partitions = Aree() } }));
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new AutoArming()));
         public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
 
         public AutoArming selectedItem
         {
             get => (selectedViewModel as SelectedAutoArmingViewModel)?.MyEntity;
-            set
-            {
-                // An auto-arming from a file may come without its partitions: it gets the solution's, none in.
-                if (value?.funzione.partitions.Count == 0)
-                    value.funzione.partitions = Aree();
-                selectedViewModel = value == null ? null : new SelectedAutoArmingViewModel(this, value);
-            }
+            set => selectedViewModel = value == null ? null : new SelectedAutoArmingViewModel(this, value);
         }
     }
     #endregion Lists
@@ -349,20 +343,23 @@ namespace ViewModel
         public RelayCommand AddFasciaCommand => new RelayCommand(p => AggiungiFascia(Convert.ToInt32(p)));
         /// <summary>Parameter: the band to delete.</summary>
         public RelayCommand DeleteFasciaCommand => new RelayCommand(p => Modifica(() => fasce.ForEach(g => g.Remove((T)p))));
-        public RelayCommand AddAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Add(new T { EntityID = alternativi.Count + 1 })));
+        /// <summary>Adds an alternative trigger with the number after the highest, so that none repeats after a delete.</summary>
+        public RelayCommand AddAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Add(new T { EntityID = BaseEntity.ProssimoId(alternativi) })));
         public RelayCommand DeleteAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Remove((T)p)));
         /// <summary>Parameter: the solution's exception to follow; one already followed is not added twice.</summary>
         public RelayCommand AddEccezioneCommand => new RelayCommand(p => Modifica(() => { if (p is Model.Exception e && eccezioniScelte.All(x => x.EntityID != e.EntityID)) eccezioniScelte.Add(e); }));
         public RelayCommand DeleteEccezioneCommand => new RelayCommand(p => Modifica(() => eccezioniScelte.Remove((Model.Exception)p)));
 
+        /// <summary>Adds a band to the weekday, numbered after the day's highest, so that none repeats after a delete.</summary>
         public T AggiungiFascia(int giorno)
         {
-            T t = new T { EntityID = fasce[giorno].Count + 1 };
+            T t = new T { EntityID = BaseEntity.ProssimoId(fasce[giorno]) };
             Giorno(t, (DayOfWeek)giorno);
             Modifica(() => fasce[giorno].Add(t));
             return t;
         }
 
+        /// <summary>Sets up a new band of the weekday giorno.</summary>
         protected abstract void Giorno(T t, DayOfWeek giorno);
 
         private void Modifica(Action modifica)
@@ -403,7 +400,13 @@ namespace ViewModel
     public partial class SelectedAutoArmingViewModel : SelectedProgrammaViewModel<AutoArming, TriggerAutoinserimento>
     {
         public SelectedAutoArmingViewModel(AutoarmingsViewModel parent, AutoArming a) : base(parent, a, a.listaTrigger, a.listaTriggerAlternativi, a.eccezioni) { }
-        protected override void Giorno(TriggerAutoinserimento t, DayOfWeek giorno) => t.dayStart = giorno;
+
+        /// <summary>A band arms its own partitions (the ones the print reads): a new one has an entry per partition, none in.</summary>
+        protected override void Giorno(TriggerAutoinserimento t, DayOfWeek giorno)
+        {
+            t.dayStart = giorno;
+            t.partitions = MyParent.MyParent.partitionsViewModel.Allinea(new List<Partition>());
+        }
     }
     #endregion Detail panels
 

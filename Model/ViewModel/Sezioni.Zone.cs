@@ -238,7 +238,7 @@ namespace ViewModel
                 k.partitions = Allinea(k.partitions);
             foreach (Reader r in t.readersViewModel.readers)
                 r.partitions = Allinea(r.partitions);
-            foreach (Macro m in t.panelUsersViewModel.panelUsers.SelectMany(u => u.macroList).Concat(t.autoarmingsViewModel.autoarmings.Select(a => a.funzione)))
+            foreach (Macro m in t.panelUsersViewModel.panelUsers.SelectMany(u => u.macroList))
                 m.partitions = Allinea(m.partitions);
             foreach (TriggerAutoinserimento b in t.autoarmingsViewModel.autoarmings.SelectMany(a => a.listaTrigger.SelectMany(g => g).Concat(a.listaTriggerAlternativi)))
                 b.partitions = Allinea(b.partitions);
