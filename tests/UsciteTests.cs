@@ -45,6 +45,8 @@ namespace Tests
                 tab.panelUserProfilesViewModel.AddCommand.Execute(null);
                 PanelUserProfile profilo = tab.panelUserProfilesViewModel.panelUserProfiles.Last();
                 profilo.partitions[0].isIn = true;
+                tab.panelUserProfilesViewModel.selectedItem = profilo;
+                ((SelectedPanelUserProfileViewModel)tab.panelUserProfilesViewModel.selectedViewModel).AddFasciaCommand.Execute("3");
                 tab.panelUsersViewModel.selectedItem = utente;
                 ((SelectedPanelUserViewModel)tab.panelUsersViewModel.selectedViewModel).profilo = profilo;
                 // The first profile, no longer held by a user, can go.
@@ -74,6 +76,7 @@ namespace Tests
                 Model.Exception eccezione = r.exceptionsViewModel.exceptions.Last();
                 Assert.Equal((Months.June, 30, "June"), (eccezione.monthStart, eccezione.dayStart, eccezione.meseStartString));
                 Assert.True(r.panelUserProfilesViewModel.panelUserProfiles.Last().partitions[0].isIn);
+                Assert.Equal(DayOfWeek.Wednesday, r.panelUserProfilesViewModel.panelUserProfiles.Last().intervalli.Single().giorno);
                 PanelUser u = r.panelUsersViewModel.panelUsers.Last();
                 Assert.Equal(("Mario", "Pulizie", "+39333"), (u.Description, u.profile.Description, u.numeroMobile));
                 Assert.Single(u.macroList);

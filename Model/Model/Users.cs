@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Model
@@ -12,6 +13,8 @@ namespace Model
     /// <summary>A time band of a profile or a schedule.</summary>
     public partial class Intervallo : BaseEntity
     {
+        /// <summary>The weekday of the band.</summary>
+        public DayOfWeek giorno { get; set; }
         public int oraStart { get; set; }
         public int minutoStart { get; set; }
         public int oraStop { get; set; }

@@ -150,6 +150,13 @@ namespace ViewModel
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new PanelUserProfile { partitions = Aree() }));
         public RelayCommand DeleteCommand => new RelayCommand(p => Elimina());
 
+        /// <summary>The profile chosen in the list: the tab shows its weekly time bands.</summary>
+        public PanelUserProfile selectedItem
+        {
+            get => (selectedViewModel as SelectedPanelUserProfileViewModel)?.MyEntity;
+            set => selectedViewModel = value == null ? null : new SelectedPanelUserProfileViewModel { MyParent = this, MyEntity = value };
+        }
+
         /// <summary>Deletes the ticked profiles; one that users hold stays (unticked), since every user has a profile, and the view tells so.</summary>
         public void Elimina()
         {
@@ -294,6 +301,24 @@ namespace ViewModel
         {
             modifica();
             OnPropertyChanged(nameof(attivazioni));
+        }
+    }
+
+    /// <summary>Detail panel of a profile: its weekly time bands (intervalli), shown one list a weekday.</summary>
+    public partial class SelectedPanelUserProfileViewModel : SelectedEntityViewModel<PanelUserProfilesViewModel, PanelUserProfile>
+    {
+        /// <summary>The bands of each weekday (0 Sunday), new lists after each change so that the view redraws.</summary>
+        public List<List<Intervallo>> giorni => Enumerable.Range(0, 7).Select(g => MyEntity.intervalli.Where(i => (int)i.giorno == g).ToList()).ToList();
+
+        /// <summary>Parameter: the weekday (0 Sunday … 6), as a number or its text.</summary>
+        public RelayCommand AddFasciaCommand => new RelayCommand(p => Modifica(() => MyEntity.intervalli.Add(new Intervallo { EntityID = BaseEntity.ProssimoId(MyEntity.intervalli), giorno = (DayOfWeek)Convert.ToInt32(p) })));
+        /// <summary>Parameter: the band to delete.</summary>
+        public RelayCommand DeleteFasciaCommand => new RelayCommand(p => Modifica(() => MyEntity.intervalli.Remove(p as Intervallo)));
+
+        private void Modifica(Action modifica)
+        {
+            modifica();
+            OnPropertyChanged(nameof(giorni));
         }
     }
 
