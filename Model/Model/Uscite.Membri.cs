@@ -33,21 +33,29 @@ namespace Model
     }
 
 
-    /// <summary>The panel's network, service and fault-notification parameters.</summary>
+    /// <summary>
+    /// The panel's network, service and fault-notification parameters. Each time keeps the unit the page
+    /// shows it in (its UM): 0 the smaller, 1 the larger (minutes/hours, tenths of a second/seconds, seconds/minutes).
+    /// </summary>
     public partial class Centrale
     {
         public int refreshNTP { get; set; } = 60;
+        public int refreshNTPUM { get; set; }
         public bool dhcp { get; set; } = true;
         public bool ddns { get; set; }
         public int refreshDDNS { get; set; } = 60;
+        public int refreshDDNSUM { get; set; }
         public bool modbus { get; set; }
         public bool knx { get; set; }
-        /// <summary>In tenths of a second.</summary>
         public int periodoPollingKNX { get; set; } = 10;
+        public int periodoPollingKNXUM { get; set; }
         public int ritardoNotifGuastiAlim { get; set; } = 10;
+        public int ritardoNotifGuastiAlimUM { get; set; }
         public int ritardoNotifGuastiCom { get; set; } = 60;
+        public int ritardoNotifGuastiComUM { get; set; }
         public int ritardoNotifAltriGuasti { get; set; } = 60;
+        public int ritardoNotifAltriGuastiUM { get; set; }
         public int tempoAllarme { get; set; } = 180;
-        public int eliminaCifre { get; set; }
+        public int tempoAllarmeUM { get; set; }
     }
 }
