@@ -155,6 +155,12 @@ namespace Tests
                 Assert.Equal("Garage", vm.partitions[1].Description);
                 Assert.All(ListePerArea(tab), l => Assert.Equal(new[] { 1, 2, 3, 4 }, Ids(l)));
                 Assert.All(ListePerArea(tab), l => Assert.False(l[1].isIn));
+
+                // A partition renamed in its section: leaving the section renames it everywhere.
+                tab.SelectedItemViewModel = vm;
+                vm.partitions[0].Description = "Ingresso";
+                tab.SelectedItemViewModel = tab.zonesViewModel;
+                Assert.All(ListePerArea(tab), l => Assert.Equal("Ingresso", l[0].Description));
             }
         }
 

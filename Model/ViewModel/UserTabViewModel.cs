@@ -106,6 +106,9 @@ namespace ViewModel
             {
                 if (value == null)
                     return;
+                // Partitions renamed in their section: the per-partition lists take the new names.
+                if (_SelectedItemViewModel == partitionsViewModel)
+                    partitionsViewModel.AllineaPartizioni();
                 Registra((_SelectedItemViewModel as MyViewModelBase)?.Description, false);
                 Set(ref _SelectedItemViewModel, value);
             }
