@@ -36,9 +36,13 @@ namespace Tests
                 tab.exceptionsViewModel.nuova.monthStart = Months.June;
                 tab.exceptionsViewModel.nuova.dayStart = 30;
                 tab.exceptionsViewModel.AddCommand.Execute(null);
-                PanelUserProfile profilo = Aggiungi(tab.panelUserProfilesViewModel, "Pulizie");
-                profilo.partitions[0].isIn = true;
                 PanelUser utente = Aggiungi(tab.panelUsersViewModel, "Mario");
+                tab.panelUserProfilesViewModel.descrizioneNuova = "Pulizie";
+                tab.panelUserProfilesViewModel.AddCommand.Execute(null);
+                PanelUserProfile profilo = tab.panelUserProfilesViewModel.panelUserProfiles.Last();
+                profilo.partitions[0].isIn = true;
+                tab.panelUserProfilesViewModel.selectedItem = profilo;
+                ((SelectedPanelUserProfileViewModel)tab.panelUserProfilesViewModel.selectedViewModel).AddFasciaCommand.Execute("3");
                 tab.panelUsersViewModel.selectedItem = utente;
                 ((SelectedPanelUserViewModel)tab.panelUsersViewModel.selectedViewModel).profilo = profilo;
                 utente.numeroMobile = "+39333";
@@ -63,6 +67,7 @@ namespace Tests
                 Model.Exception eccezione = r.exceptionsViewModel.exceptions.Last();
                 Assert.Equal((Months.June, 30, "June"), (eccezione.monthStart, eccezione.dayStart, eccezione.meseStartString));
                 Assert.True(r.panelUserProfilesViewModel.panelUserProfiles.Last().partitions[0].isIn);
+                Assert.Equal(DayOfWeek.Wednesday, r.panelUserProfilesViewModel.panelUserProfiles.Last().intervalli.Single().giorno);
                 PanelUser u = r.panelUsersViewModel.panelUsers.Last();
                 Assert.Equal(("Mario", "Pulizie", "+39333"), (u.Description, u.profile.Description, u.numeroMobile));
                 Assert.Single(u.macroList);
@@ -72,6 +77,57 @@ namespace Tests
                 Assert.Equal(TipoTonoAcustico.SOS, r.centraleViewModel.MyEntity.attivazioniSirene[0].tipoTono);
                 Assert.Equal(TipoLampeggio.asincrono, r.centraleViewModel.MyEntity.attivazioniSirene[1].tipoLampeggio);
                 Assert.Equal(OVVIO_LAW_T.Settimanale, r.centraleViewModel.MyEntity.ProcedureGrado3);
+            }
+        }
+
+        [Fact]
+        public void AddOutput_TakesTheNextFreeNumbers_ByWhichAnAutomationFindsIt()
+        {
+            using (TestDatabase t = TestDatabase.WithTemplate())
+            {
+                UserTabViewModel tab = t.OpenTab();
+                OutputsViewModel vm = tab.outputsViewModel;
+                vm.AddCommand.Execute(null);
+                vm.outputs[0].isChecked = true;
+                vm.DeleteCommand.Execute(null);
+                vm.AddCommand.Execute(null);
+                Assert.Equal(new[] { (2, 2), (3, 3), (4, 4) }, vm.outputs.Select(o => (o.outputID, o.AbsoluteID)));
+
+                tab.automatismiViewModel.AddCommand.Execute(null);
+                tab.automatismiViewModel.selectedItem = tab.automatismiViewModel.automatismi.Last();
+                var d = (SelectedAutomatismoViewModel)tab.automatismiViewModel.selectedViewModel;
+                d.MyEntity.funzione.automazioneElemento = UsciteLineeScenari.outputs;
+                d.uscita = vm.outputs[1];
+                Assert.Same(vm.outputs[1], d.uscita);
+            }
+        }
+
+        [Fact]
+        public void ScenarioActivation_StartsOnTheFirstOutputAndLine_TheExportKeepsTheChoiceForTheImport()
+        {
+            using (TestDatabase t = TestDatabase.WithTemplate())
+            {
+                UserTabViewModel tab = t.OpenTab();
+                tab.scenariAttivazioneViewModel.AddCommand.Execute(null);
+                tab.scenariAttivazioneViewModel.selectedItem = tab.scenariAttivazioneViewModel.ScenariAttivazione.Last();
+                var d = (SelectedScenarioAttivazioneViewModel)tab.scenariAttivazioneViewModel.selectedViewModel;
+                d.AddCommand.Execute(null);
+                AttivazioneScenario a = d.attivazioni.Single();
+                Assert.Same(tab.outputsViewModel.outputs[0], a.selectedOutput);
+                Assert.Same(tab.lineeAttivazioneViewModel.linee[0], a.selectedLinea);
+                a.selectedOutput = tab.outputsViewModel.outputs[1];
+                tab.SaveCommand.Execute(null);
+
+                string file = System.IO.Path.GetTempFileName();
+                new MainWindowViewModel(t.Db).Esporta(new[] { tab.configuration }, file);
+                AttivazioneScenario esportata = TestDatabase.ReadSolutions(file)[0].scenari.Last().attivazioniScen.Single();
+                System.IO.File.Delete(file);
+                // The import adds the solution's outputs and lines to an empty list and chooses by these numbers.
+                Assert.Equal((2, tab.lineeAttivazioneViewModel.linee[0].EntityID), (esportata.SelectedIndexUscita, esportata.SelectedIndexLinea));
+                Assert.Empty(esportata.outputs);
+                Assert.Empty(esportata.lineeAttivazione);
+                UserTabViewModel r = t.OpenTab();
+                Assert.Same(r.outputsViewModel.outputs[1], r.scenariAttivazioneViewModel.ScenariAttivazione.Last().attivazioniScen.Single().selectedOutput);
             }
         }
 
@@ -89,6 +145,11 @@ namespace Tests
                     d.AddFasciaCommand.Execute(g.ToString());
                 d.giorni[6][0].oraStart = 22;
                 d.AddFasciaCommand.Execute(6);
+                d.AddFasciaCommand.Execute(6);
+                d.DeleteFasciaCommand.Execute(d.giorni[6][1]);
+                // Numbers don't repeat after a delete.
+                Assert.Equal(4, d.AggiungiFascia(6).EntityID);
+                d.DeleteFasciaCommand.Execute(d.giorni[6][2]);
                 d.DeleteFasciaCommand.Execute(d.giorni[6][1]);
                 d.AddAlternativoCommand.Execute(null);
                 d.AddEccezioneCommand.Execute(tab.exceptionsViewModel.exceptions.Last());
@@ -99,7 +160,9 @@ namespace Tests
                 d.linea = null;
                 Assert.Null(d.uscita);
                 AutoArming ins = Aggiungi(tab.autoarmingsViewModel, "Sera");
-                ins.funzione.partitions[0].isIn = true;
+                tab.autoarmingsViewModel.selectedItem = ins;
+                var di = (SelectedAutoArmingViewModel)tab.autoarmingsViewModel.selectedViewModel;
+                di.AggiungiFascia(2).partitions[0].isIn = true;
                 tab.SaveCommand.Execute(null);
 
                 Automatismo r = t.OpenTab().automatismiViewModel.automatismi.Last();
@@ -109,7 +172,7 @@ namespace Tests
                 Assert.Single(r.listaTriggerAlternativi);
                 Assert.Single(r.eccezioni);
                 Assert.Equal((UsciteLineeScenari.lines, r.funzione.actionID + 1), (r.funzione.automazioneElemento, t.OpenTab().lineeAttivazioneViewModel.linee.Last().EntityID));
-                Assert.True(t.OpenTab().autoarmingsViewModel.autoarmings.Last().funzione.partitions[0].isIn);
+                Assert.True(t.OpenTab().autoarmingsViewModel.autoarmings.Last().listaTrigger[2].Single().partitions[0].isIn);
             }
         }
 
@@ -139,7 +202,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Rules_BadExceptionDayRefused_DeletedProfileLeavesItsUsers_StandardAndToneSpellingsAgree()
+        public void Rules_BadExceptionDayRefused_UsersAlwaysHaveAProfile_StandardAndToneSpellingsAgree()
         {
             UserTabViewModel tab = TestDatabase.TabWithoutDatabase();
             tab.exceptionsViewModel.nuova.dayStop = 32;
@@ -147,12 +210,17 @@ namespace Tests
             Assert.True(tab.exceptionsViewModel.exceptionVisibility);
             Assert.Empty(tab.exceptionsViewModel.exceptions);
 
+            tab.panelUsersViewModel.AddCommand.Execute(null);
+            Assert.Empty(tab.panelUsersViewModel.panelUsers);
+            Assert.True(tab.panelUsersViewModel.exceptionVisibility);
+            tab.panelUserProfilesViewModel.AddCommand.Execute(null);
             tab.panelUserProfilesViewModel.AddCommand.Execute(null);
             tab.panelUsersViewModel.AddCommand.Execute(null);
             Assert.Equal("Profili 1", tab.panelUsersViewModel.panelUsers[0].profile.Description);
-            tab.panelUserProfilesViewModel.panelUserProfiles[0].isChecked = true;
+            tab.panelUserProfilesViewModel.panelUserProfiles.ToList().ForEach(p => p.isChecked = true);
             tab.panelUserProfilesViewModel.DeleteCommand.Execute(null);
-            Assert.Null(tab.panelUsersViewModel.panelUsers[0].profile);
+            Assert.Equal("Profili 1", Assert.Single(tab.panelUserProfilesViewModel.panelUserProfiles).Description);
+            Assert.True(tab.panelUserProfilesViewModel.exceptionVisibility);
 
             Assert.Equal(OVVIO_LAW_T._2, OVVIO_LAW_T.Giornaliera);
             Assert.NotEqual(0, (int)OVVIO_LAW_T._2);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -31,8 +32,16 @@ namespace ViewModel
 
     public partial class OutputsViewModel
     {
-        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new Output { categoria = OutputCategory.Generica }));
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi());
         public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
+
+        /// <summary>Adds a generic output; its outputID and AbsoluteID, by which automations and the print find it, are the numbers after the highest.</summary>
+        public Output Aggiungi() => Aggiungi(new Output
+        {
+            categoria = OutputCategory.Generica,
+            outputID = outputs.Select(o => o.outputID).DefaultIfEmpty(0).Max() + 1,
+            AbsoluteID = outputs.Select(o => o.AbsoluteID).DefaultIfEmpty(0).Max() + 1
+        });
 
         /// <summary>The output chosen in the list: the tab shows its activations.</summary>
         public Output selectedItem
@@ -109,7 +118,29 @@ namespace ViewModel
         public ScenarioAttivazione selectedItem
         {
             get => (selectedViewModel as SelectedScenarioAttivazioneViewModel)?.MyEntity;
-            set => selectedViewModel = value == null ? null : new SelectedScenarioAttivazioneViewModel(this, value);
+            set
+            {
+                Collega();
+                selectedViewModel = value == null ? null : new SelectedScenarioAttivazioneViewModel(this, value);
+            }
+        }
+
+        /// <summary>
+        /// Gives every activation the solution's outputs and lines to choose from, and points its choice at
+        /// the solution's own output and line, found by the EntityID it keeps (run on load and before a scenario's detail shows).
+        /// </summary>
+        internal void Collega()
+        {
+            List<Output> uscite = MyParent.outputsViewModel.outputs.ToList();
+            List<LineaAttivazione> linee = MyParent.lineeAttivazioneViewModel.linee.ToList();
+            foreach (AttivazioneScenario a in ScenariAttivazione.SelectMany(s => s.attivazioniScen))
+            {
+                a.outputs = uscite;
+                a.lineeAttivazione = linee;
+                int uscita = a.selectedOutput?.EntityID ?? a.SelectedIndexUscita, linea = a.selectedLinea?.EntityID ?? a.SelectedIndexLinea;
+                a.selectedOutput = uscite.FirstOrDefault(o => o.EntityID == uscita);
+                a.selectedLinea = linee.FirstOrDefault(l => l.EntityID == linea);
+            }
         }
     }
 
@@ -119,21 +150,38 @@ namespace ViewModel
         public ObservableCollection<Partition> partitions => MyParent?.partitionsViewModel.partitions ?? new ObservableCollection<Partition>();
 
         public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new PanelUserProfile { partitions = Aree() }));
-        /// <summary>Deletes the ticked profiles; a user of one of them is left without profile.</summary>
-        public RelayCommand DeleteCommand => new RelayCommand(p =>
+        public RelayCommand DeleteCommand => new RelayCommand(p => Elimina());
+
+        /// <summary>The profile chosen in the list: the tab shows its weekly time bands.</summary>
+        public PanelUserProfile selectedItem
         {
+            get => (selectedViewModel as SelectedPanelUserProfileViewModel)?.MyEntity;
+            set => selectedViewModel = value == null ? null : new SelectedPanelUserProfileViewModel { MyParent = this, MyEntity = value };
+        }
+
+        /// <summary>Deletes the ticked profiles; one that users hold stays (unticked), since every user has a profile, and the view tells so.</summary>
+        public void Elimina()
+        {
+            List<PanelUserProfile> usati = panelUserProfiles.Where(q => q.isChecked && MyParent.panelUsersViewModel.panelUsers.Any(u => u.profile?.EntityID == q.EntityID)).ToList();
+            usati.ForEach(q => q.isChecked = false);
             EliminaSpuntati();
-            foreach (PanelUser u in MyParent.panelUsersViewModel.panelUsers.Where(u => u.profile != null && panelUserProfiles.All(q => q.EntityID != u.profile.EntityID)))
-                u.profile = null;
-        });
+            if (usati.Any())
+                Rifiuta(MyParent.MyParent?.Traduci("strProfiloUsatoDaUtenti") ?? "strProfiloUsatoDaUtenti");
+        }
     }
 
     public partial class PanelUsersViewModel
     {
-        /// <summary>Adds a user with the first profile and the PIN macro (numbered with the user, as the template import wants).</summary>
+        /// <summary>Adds a user with the first profile and the PIN macro (numbered with the user, as the template import wants); without a profile there is no user.</summary>
         public RelayCommand AddCommand => new RelayCommand(p =>
         {
-            PanelUser u = Aggiungi(new PanelUser { pin = "", profile = MyParent.panelUserProfilesViewModel.panelUserProfiles.FirstOrDefault() });
+            PanelUserProfile profilo = MyParent.panelUserProfilesViewModel.panelUserProfiles.FirstOrDefault();
+            if (profilo == null)
+            {
+                Rifiuta(MyParent.MyParent?.Traduci("strNessunProfilo") ?? "strNessunProfilo");
+                return;
+            }
+            PanelUser u = Aggiungi(new PanelUser { pin = "", profile = profilo, descrizioneProfilo = profilo.Description });
             u.macroList.Add(new Macro { EntityID = 1, deviceID = u.EntityID, partitions = Aree() });
         });
         public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
@@ -159,29 +207,69 @@ namespace ViewModel
 
     public partial class AutoarmingsViewModel
     {
-        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new AutoArming { funzione = { partitions = Aree() } }));
+        public RelayCommand AddCommand => new RelayCommand(p => Aggiungi(new AutoArming()));
         public RelayCommand DeleteCommand => new RelayCommand(p => EliminaSpuntati());
 
         public AutoArming selectedItem
         {
             get => (selectedViewModel as SelectedAutoArmingViewModel)?.MyEntity;
-            set
-            {
-                // An auto-arming from a file may come without its partitions: it gets the solution's, none in.
-                if (value?.funzione.partitions.Count == 0)
-                    value.funzione.partitions = Aree();
-                selectedViewModel = value == null ? null : new SelectedAutoArmingViewModel(this, value);
-            }
+            set => selectedViewModel = value == null ? null : new SelectedAutoArmingViewModel(this, value);
         }
     }
     #endregion Lists
 
     #region Detail panels
-    /// <summary>An output's activations, as the report prints them.</summary>
-    public partial class SelectedOutputViewModel : SelectedEntityViewModel<OutputsViewModel, Output> { }
+    /// <summary>
+    /// Detail panel of an entity with activations (an output, a wired or a radio siren): the activations, a new list
+    /// after each add or delete so that the view redraws, numbered as the template import numbers them.
+    /// </summary>
+    public abstract class SelectedAttivazioniViewModel<TParent, TEntity, TAtt> : SelectedEntityViewModel<TParent, TEntity>
+        where TParent : MyViewModelBase where TAtt : Attivazione, new()
+    {
+        /// <summary>The entity's own list of activations.</summary>
+        protected abstract List<TAtt> lista { get; }
+        /// <summary>Sets the activation's owner id (UscitaID, SirenaID).</summary>
+        protected abstract void Numera(TAtt a);
+        /// <summary>Sets the entity's numAttivazioni to the list's count.</summary>
+        protected abstract void Conta();
 
-    /// <summary>Detail panel of a wired siren: serial, subtype and the timeout without the panel.</summary>
-    public partial class SelectedSirenaViewModel : SelectedEntityViewModel<SireneViewModel, Sirena> { }
+        public List<TAtt> attivazioni => lista.ToList();
+        public IEnumerable categorie => BaseEntity.Sottotipi<CategoriaEvento>();
+
+        /// <summary>Adds an activation with an entry per partition, none in.</summary>
+        public RelayCommand AddAttivazioneCommand => new RelayCommand(p => Modifica(() => lista.Add(new TAtt { partitions = MyParent.MyParent.partitionsViewModel.Allinea(new List<Partition>()) })));
+        /// <summary>Parameter: the activation to delete.</summary>
+        public RelayCommand DeleteAttivazioneCommand => new RelayCommand(p => Modifica(() => lista.Remove(p as TAtt)));
+
+        /// <summary>After the change, numbers the activations as the template import does: EntityID their position, the owner's id, and their count.</summary>
+        private void Modifica(Action modifica)
+        {
+            modifica();
+            for (int i = 0; i < lista.Count; i++)
+            {
+                lista[i].EntityID = i;
+                Numera(lista[i]);
+            }
+            Conta();
+            OnPropertyChanged(nameof(attivazioni));
+        }
+    }
+
+    /// <summary>Detail panel of an output: its activations, as the report prints them.</summary>
+    public partial class SelectedOutputViewModel : SelectedAttivazioniViewModel<OutputsViewModel, Output, Attivazione>
+    {
+        protected override List<Attivazione> lista => MyEntity.attivazioni;
+        protected override void Numera(Attivazione a) => a.UscitaID = MyEntity.EntityID;
+        protected override void Conta() => MyEntity.numAttivazioni = MyEntity.attivazioni.Count;
+    }
+
+    /// <summary>Detail panel of a wired siren: serial, subtype, the timeout without the panel and its activations.</summary>
+    public partial class SelectedSirenaViewModel : SelectedAttivazioniViewModel<SireneViewModel, Sirena, AttivazioneSirene>
+    {
+        protected override List<AttivazioneSirene> lista => MyEntity.attivazioni;
+        protected override void Numera(AttivazioneSirene a) => a.SirenaID = MyEntity.EntityID;
+        protected override void Conta() => MyEntity.numAttivazioni = MyEntity.attivazioni.Count;
+    }
 
     /// <summary>Detail panel of a scenario: its activations, each an output or a line of the solution.</summary>
     public partial class SelectedScenarioAttivazioneViewModel : SelectedEntityViewModel<ScenariAttivazioneViewModel, ScenarioAttivazione>
@@ -190,12 +278,6 @@ namespace ViewModel
         {
             MyParent = parent;
             MyEntity = scenario;
-            // Read back from the database, an activation holds copies: it points at the solution's own output and line again.
-            foreach (AttivazioneScenario a in scenario.attivazioniScen)
-            {
-                a.selectedOutput = uscite.FirstOrDefault(o => o.EntityID == a.selectedOutput?.EntityID);
-                a.selectedLinea = linee.FirstOrDefault(l => l.EntityID == a.selectedLinea?.EntityID);
-            }
         }
 
         public ObservableCollection<Output> uscite => MyParent.MyParent.outputsViewModel.outputs;
@@ -205,11 +287,14 @@ namespace ViewModel
         /// <summary>The scenario's activations, a new list after each add or delete so that the view redraws.</summary>
         public List<AttivazioneScenario> attivazioni => MyEntity.attivazioniScen.ToList();
 
+        /// <summary>Adds an activation on the first output and the first line, which the print reads.</summary>
         public RelayCommand AddCommand => new RelayCommand(p => Modifica(() => MyEntity.attivazioniScen.Add(new AttivazioneScenario
         {
             EntityID = BaseEntity.ProssimoId(MyEntity.attivazioniScen),
             outputs = uscite.ToList(),
-            lineeAttivazione = linee.ToList()
+            lineeAttivazione = linee.ToList(),
+            selectedOutput = uscite.FirstOrDefault(),
+            selectedLinea = linee.FirstOrDefault()
         })));
         /// <summary>Parameter: the activation to delete.</summary>
         public RelayCommand DeleteCommand => new RelayCommand(p => Modifica(() => MyEntity.attivazioniScen.Remove(p as AttivazioneScenario)));
@@ -218,6 +303,24 @@ namespace ViewModel
         {
             modifica();
             OnPropertyChanged(nameof(attivazioni));
+        }
+    }
+
+    /// <summary>Detail panel of a profile: its weekly time bands (intervalli), shown one list a weekday.</summary>
+    public partial class SelectedPanelUserProfileViewModel : SelectedEntityViewModel<PanelUserProfilesViewModel, PanelUserProfile>
+    {
+        /// <summary>The bands of each weekday (0 Sunday), new lists after each change so that the view redraws.</summary>
+        public List<List<Intervallo>> giorni => Enumerable.Range(0, 7).Select(g => MyEntity.intervalli.Where(i => (int)i.giorno == g).ToList()).ToList();
+
+        /// <summary>Parameter: the weekday (0 Sunday … 6), as a number or its text.</summary>
+        public RelayCommand AddFasciaCommand => new RelayCommand(p => Modifica(() => MyEntity.intervalli.Add(new Intervallo { EntityID = BaseEntity.ProssimoId(MyEntity.intervalli), giorno = (DayOfWeek)Convert.ToInt32(p) })));
+        /// <summary>Parameter: the band to delete.</summary>
+        public RelayCommand DeleteFasciaCommand => new RelayCommand(p => Modifica(() => MyEntity.intervalli.Remove(p as Intervallo)));
+
+        private void Modifica(Action modifica)
+        {
+            modifica();
+            OnPropertyChanged(nameof(giorni));
         }
     }
 
@@ -267,20 +370,23 @@ namespace ViewModel
         public RelayCommand AddFasciaCommand => new RelayCommand(p => AggiungiFascia(Convert.ToInt32(p)));
         /// <summary>Parameter: the band to delete.</summary>
         public RelayCommand DeleteFasciaCommand => new RelayCommand(p => Modifica(() => fasce.ForEach(g => g.Remove((T)p))));
-        public RelayCommand AddAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Add(new T { EntityID = alternativi.Count + 1 })));
+        /// <summary>Adds an alternative trigger with the number after the highest, so that none repeats after a delete.</summary>
+        public RelayCommand AddAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Add(new T { EntityID = BaseEntity.ProssimoId(alternativi) })));
         public RelayCommand DeleteAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Remove((T)p)));
         /// <summary>Parameter: the solution's exception to follow; one already followed is not added twice.</summary>
         public RelayCommand AddEccezioneCommand => new RelayCommand(p => Modifica(() => { if (p is Model.Exception e && eccezioniScelte.All(x => x.EntityID != e.EntityID)) eccezioniScelte.Add(e); }));
         public RelayCommand DeleteEccezioneCommand => new RelayCommand(p => Modifica(() => eccezioniScelte.Remove((Model.Exception)p)));
 
+        /// <summary>Adds a band to the weekday, numbered after the day's highest, so that none repeats after a delete.</summary>
         public T AggiungiFascia(int giorno)
         {
-            T t = new T { EntityID = fasce[giorno].Count + 1 };
+            T t = new T { EntityID = BaseEntity.ProssimoId(fasce[giorno]) };
             Giorno(t, (DayOfWeek)giorno);
             Modifica(() => fasce[giorno].Add(t));
             return t;
         }
 
+        /// <summary>Sets up a new band of the weekday giorno.</summary>
         protected abstract void Giorno(T t, DayOfWeek giorno);
 
         private void Modifica(Action modifica)
@@ -321,7 +427,13 @@ namespace ViewModel
     public partial class SelectedAutoArmingViewModel : SelectedProgrammaViewModel<AutoArming, TriggerAutoinserimento>
     {
         public SelectedAutoArmingViewModel(AutoarmingsViewModel parent, AutoArming a) : base(parent, a, a.listaTrigger, a.listaTriggerAlternativi, a.eccezioni) { }
-        protected override void Giorno(TriggerAutoinserimento t, DayOfWeek giorno) => t.dayStart = giorno;
+
+        /// <summary>A band arms its own partitions (the ones the print reads): a new one has an entry per partition, none in.</summary>
+        protected override void Giorno(TriggerAutoinserimento t, DayOfWeek giorno)
+        {
+            t.dayStart = giorno;
+            t.partitions = MyParent.MyParent.partitionsViewModel.Allinea(new List<Partition>());
+        }
     }
     #endregion Detail panels
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -20,28 +21,18 @@ namespace ViewModel
         /// <summary>The attribute the dynamic column shows (index of the header combo); -1 for none.</summary>
         public int selectedIndexColumnCombo { get; set; } = -1;
 
-        /// <summary>Lines every zone's partitions up with the solution's, by EntityID; a missing one is added, not in.</summary>
-        public void AllineaPartizioni()
-        {
-            foreach (ZonaBase zona in zones)
-                AllineaPartizioni(zona);
-        }
-
-        private void AllineaPartizioni(ZonaBase zona)
-        {
-            if (!zona.partitions.Select(q => q.EntityID).SequenceEqual(partitions.Select(p => p.EntityID)))
-                zona.partitions = partitions.Select(p => zona.partitions.FirstOrDefault(q => q.EntityID == p.EntityID) ?? new Partition { EntityID = p.EntityID, isIn = false }).ToList();
-            for (int i = 0; i < partitions.Count; i++)
-                zona.partitions[i].Description = partitions[i].Description;
-        }
-
         /// <summary>The zone chosen in the list: the tab shows its detail panel.</summary>
         public ZonaBase zonaSelezionata
         {
             get => (selectedViewModel as SelectedZoneViewModel)?.MyEntity;
             set
             {
-                selectedViewModel = value == null ? null : new SelectedZoneViewModel { MyParent = this, MyEntity = value };
+                // A double zone: the other zone on the same device and terminal is the panel's second tab.
+                selectedViewModel = value == null ? null : new SelectedZoneViewModel
+                {
+                    MyParent = this, MyEntity = value,
+                    MyEntity2 = zones.FirstOrDefault(z => z != value && z.deviceType == value.deviceType && z.deviceID == value.deviceID && z.terminalID == value.terminalID)
+                };
                 selectedZone = value;
             }
         }
@@ -111,7 +102,7 @@ namespace ViewModel
             zona.deviceType = posto.deviceType;
             zona.deviceID = posto.deviceID;
             zona.terminalID = newTerminal.Value;
-            AllineaPartizioni(zona);
+            zona.partitions = Aree();
             zones.Add(zona);
             newEntityID = 0;
             newDescription = null;
@@ -149,13 +140,13 @@ namespace ViewModel
         {
             foreach (ZonaBase zona in zones.Where(z => z.isChecked))
             {
-                AllineaPartizioni(zona);
                 for (int i = 0; i < zona.partitions.Count; i++)
                     zona.partitions[i].isIn = modifica.partitions[i].isIn ?? zona.partitions[i].isIn;
                 if (zona is ZonaFilare filare && modifica.ZonaFilareProperties.bilanciamento >= 0)
                 {
                     filare.ZonaFilareProperties.bilanciamento = modifica.ZonaFilareProperties.bilanciamento;
-                    filare.ZonaFilareProperties.soglie = (int[])modifica.ZonaFilareProperties.soglie.Clone();
+                    // The dialog has five thresholds; the sixth stays the zone's.
+                    Array.Copy(modifica.ZonaFilareProperties.soglie, filare.ZonaFilareProperties.soglie, 5);
                 }
             }
             isModifyOpen = false;
@@ -165,10 +156,13 @@ namespace ViewModel
             zones = new ObservableCollection<ZonaBase>(lista);
         }
 
-        /// <summary>Deletes the ticked zones; one that an output's activation names stays, and the view tells so.</summary>
+        /// <summary>Deletes the ticked zones; one that an output's or a siren's activation holds (isIn, as the import reads it) stays, and the view tells so.</summary>
         public void Delete()
         {
-            List<ZonaBase> usate = zones.Where(z => z.isChecked && MyParent.outputsViewModel.outputs.SelectMany(o => o.attivazioni).SelectMany(a => a.zones).Any(q => q.EntityID == z.EntityID)).ToList();
+            UserTabViewModel t = MyParent;
+            List<ZonaBase> attive = t.outputsViewModel.outputs.SelectMany(o => o.attivazioni).Concat(t.sireneViewModel.MyList.SelectMany(s => s.attivazioni))
+                .Concat(t.sireneRadioViewModel.MyList.SelectMany(s => s.attivazioni)).SelectMany(a => a.zones).Where(q => q.isIn == true).ToList();
+            List<ZonaBase> usate = zones.Where(z => z.isChecked && attive.Any(q => q.EntityID == z.EntityID)).ToList();
             foreach (ZonaBase zona in zones.Where(z => z.isChecked).Except(usate).ToList())
                 zones.Remove(zona);
             if (zonaSelezionata != null && !zones.Contains(zonaSelezionata))
@@ -207,14 +201,14 @@ namespace ViewModel
         public RelayCommand ModifyCommand => new RelayCommand(p => Modify());
         public RelayCommand DeleteCommand => new RelayCommand(p => Delete());
 
-        /// <summary>Adds the partition in id order; every zone gets it, not in.</summary>
+        /// <summary>Adds the partition in id order; every per-partition list gets it, not in.</summary>
         public bool Add()
         {
             string errore = string.IsNullOrWhiteSpace(newDescription) ? "Descrizione vuota" : newEntityID == null ? "Selezionare l'id" : partitions.Any(p => p.EntityID == newEntityID) ? "Id " + newEntityID + " già in uso" : null;
             if (errore != null)
                 return Rifiuta(errore);
             partitions.Insert(partitions.Count(p => p.EntityID < newEntityID), new Partition { EntityID = newEntityID.Value, Description = newDescription, enable = 1, isIn = false });
-            MyParent.zonesViewModel.AllineaPartizioni();
+            AllineaPartizioni();
             newEntityID = null;
             newDescription = null;
             OnPropertyChanged(nameof(idLiberi));
@@ -224,18 +218,60 @@ namespace ViewModel
         public void Modify()
         {
             foreach (Partition partition in partitions.Where(p => p.isChecked))
+            {
                 partition.tempoMonAttivita = modifica.tempoMonAttivita;
+                partition.tempoMonAttivitaUM = modifica.tempoMonAttivitaUM;
+            }
             isModifyOpen = false;
         }
 
-        /// <summary>Deletes the ticked partitions; they leave every zone.</summary>
+        /// <summary>Deletes the ticked partitions; they leave every per-partition list.</summary>
         public void Delete()
         {
             TogliSpuntati(partitions);
             if (partizioneSelezionata != null && !partitions.Contains(partizioneSelezionata))
                 partizioneSelezionata = null;
-            MyParent.zonesViewModel.AllineaPartizioni();
+            AllineaPartizioni();
             OnPropertyChanged(nameof(idLiberi));
+        }
+    }
+
+    public partial class PartitionsViewModel
+    {
+        /// <summary>
+        /// Lines every list that holds one entry per partition up with the solution's partitions, by EntityID
+        /// (a missing one is added, not in): zones, profiles, supervision stations, keyboards, readers, users'
+        /// macros, auto-armings' bands, output and siren activations. Run on load and after each add or delete.
+        /// </summary>
+        public void AllineaPartizioni()
+        {
+            UserTabViewModel t = MyParent;
+            foreach (ZonaBase z in t.zonesViewModel.zones)
+                z.partitions = Allinea(z.partitions);
+            foreach (PanelUserProfile p in t.panelUserProfilesViewModel.panelUserProfiles)
+                p.partitions = Allinea(p.partitions);
+            foreach (StazioneVigilanza s in t.stazioniVigilanzaViewModel.stazioniVigilanza)
+                s.partitions = Allinea(s.partitions);
+            foreach (KeyboardBase k in t.keyboardsViewModel.keyboards)
+                k.partitions = Allinea(k.partitions);
+            foreach (Reader r in t.readersViewModel.readers)
+                r.partitions = Allinea(r.partitions);
+            foreach (Macro m in t.panelUsersViewModel.panelUsers.SelectMany(u => u.macroList))
+                m.partitions = Allinea(m.partitions);
+            foreach (TriggerAutoinserimento b in t.autoarmingsViewModel.autoarmings.SelectMany(a => a.listaTrigger.SelectMany(g => g).Concat(a.listaTriggerAlternativi)))
+                b.partitions = Allinea(b.partitions);
+            foreach (Attivazione a in t.outputsViewModel.outputs.SelectMany(o => o.attivazioni).Concat(t.sireneViewModel.MyList.SelectMany(s => s.attivazioni)).Concat(t.sireneRadioViewModel.MyList.SelectMany(s => s.attivazioni)))
+                a.partitions = Allinea(a.partitions);
+        }
+
+        /// <summary>lista in the solution's partition order, with their descriptions; the same list when its ids already agree.</summary>
+        internal List<Partition> Allinea(List<Partition> lista)
+        {
+            if (!lista.Select(q => q.EntityID).SequenceEqual(partitions.Select(p => p.EntityID)))
+                lista = partitions.Select(p => lista.FirstOrDefault(q => q.EntityID == p.EntityID) ?? new Partition { EntityID = p.EntityID, isIn = false }).ToList();
+            for (int i = 0; i < partitions.Count; i++)
+                lista[i].Description = partitions[i].Description;
+            return lista;
         }
     }
 

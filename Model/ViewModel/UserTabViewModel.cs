@@ -107,6 +107,9 @@ namespace ViewModel
             {
                 if (value == null)
                     return;
+                // Partitions renamed in their section: the per-partition lists take the new names.
+                if (_SelectedItemViewModel == partitionsViewModel)
+                    partitionsViewModel.AllineaPartizioni();
                 Registra((_SelectedItemViewModel as MyViewModelBase)?.Description);
                 Set(ref _SelectedItemViewModel, value);
             }
@@ -171,6 +174,8 @@ namespace ViewModel
             notificheUtenzaViewModel.notificheUtenzaEmail = new ObservableCollection<NotificaUtenzaEmail>(s.notificheUtenza.OfType<NotificaUtenzaEmail>());
             notificheUtenzaViewModel.notificheUtenzaPush = new ObservableCollection<NotificaUtenzaPush>(s.notificheUtenza.OfType<NotificaUtenzaPush>());
             CaricaNotificheVigilanza(s);
+            partitionsViewModel.AllineaPartizioni();
+            scenariAttivazioneViewModel.Collega();
         }
 
         /// <summary>The solution as the sections hold it now, in the shape the database and the files take.</summary>
