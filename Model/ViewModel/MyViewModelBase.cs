@@ -39,5 +39,8 @@ namespace ViewModel
             foreach (E e in lista.Where(e => (e as BaseEntity)?.isChecked == true).ToList())
                 lista.Remove(e);
         }
+
+        /// <summary>The text of the resource key chiave, as the main window's Traduci gives it, with its {0}.. filled by valori.</summary>
+        protected string Testo(string chiave, params object[] valori) => string.Format(MyParent?.MyParent?.Traduci(chiave) ?? chiave, valori);
     }
 }

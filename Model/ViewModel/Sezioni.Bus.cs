@@ -37,7 +37,7 @@ namespace ViewModel
             IEnumerable<int> liberi = indiciLiberi;
             int id = liberi.Contains(idScelto) ? idScelto : liberi.DefaultIfEmpty(-1).First();
             if (id < 0)
-                Rifiuta("Dispositivi di questo tipo esauriti");
+                Rifiuta(Testo("strDispositiviQuestoTipoEsauriti"));
             idScelto = 0;
             return id;
         }

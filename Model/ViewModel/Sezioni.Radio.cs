@@ -60,7 +60,7 @@ namespace ViewModel
             PanelUser utente = MyParent.panelUsersViewModel.panelUsers.FirstOrDefault(u => u.EntityID == Radiochiave.idUtente);
             if (utente == null)
             {
-                Rifiuta("Selezionare un utente");
+                Rifiuta(Testo("strSelezionareUtente"));
                 return;
             }
             if (AggiungiAlProssimoIndice(id => Nuova(id, Radiochiave.serialNumber, string.IsNullOrEmpty(Radiochiave.Description) ? utente.Description : Radiochiave.Description, utente.EntityID)))
@@ -127,7 +127,7 @@ namespace ViewModel
         {
             if (!MyParent.ver_1_3_0)
             {
-                Rifiuta("Sirene radio non ammesse da questo firmware");
+                Rifiuta(Testo("strSireneRadioNonAmmesseFirmware"));
                 return;
             }
             if (AggiungiAlProssimoIndice(id => new SirenaRadio { EntityID = id, enable = 1, serialNumber = Entity.serialNumber, Description = Descrizione(Entity.Description, MyParent.MyParent?.defValues.SirenaRadio, id) }))

@@ -40,7 +40,7 @@ namespace ViewModel
         {
             SensoreRivelatoreBase s = Nuovo(SensoreRivelatore.sottoTipo);
             if (s == null)
-                return Rifiuta("Tipo dispositivo non riconosciuto");
+                return Rifiuta(Testo("strTipoDispositivoNonRiconosciuto"));
             return AggiungiPerSeriale(SensoreRivelatore.serialNumber, id =>
             {
                 s.EntityID = id;
@@ -90,7 +90,7 @@ namespace ViewModel
         public bool Aggiungi()
         {
             if (Ripetitore.ricevitore == null)
-                return Rifiuta("Selezionare il ricevitore");
+                return Rifiuta(Testo("strSelezionareRicevitore"));
             if (!AggiungiPerSeriale(Ripetitore.serialNumber, id => new Ripetitore
             {
                 EntityID = id, enable = 1, serialNumber = Ripetitore.serialNumber, sottoTipo = Ripetitore.sottoTipo,
@@ -112,7 +112,7 @@ namespace ViewModel
         protected bool AggiungiPerSeriale(string seriale, System.Func<int, T> nuovo, System.Action svuotaModulo)
         {
             if (seriale?.Length != 14 || MyList.OfType<RadioDevice>().Any(d => d.serialNumber == seriale))
-                return Rifiuta("Numero di serie non valido o già acquisito");
+                return Rifiuta(Testo("strSerialeNonValidoOGiaAcquisito"));
             if (!AggiungiAlProssimoIndice(nuovo))
                 return false;
             svuotaModulo();

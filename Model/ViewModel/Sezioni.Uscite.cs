@@ -83,7 +83,7 @@ namespace ViewModel
         public bool Aggiungi()
         {
             if (nuova.dayStart < 1 || nuova.dayStart > 31 || nuova.dayStop < 1 || nuova.dayStop > 31)
-                return Rifiuta("Giorno non valido");
+                return Rifiuta(Testo("strGiornoNonValido"));
             nuova.meseStartString = nuova.monthStart.ToString();
             nuova.meseStopString = nuova.monthStop.ToString();
             Aggiungi(nuova);

@@ -74,8 +74,8 @@ namespace ViewModel
         /// <summary>Adds the zone the form describes; a missing choice or a taken id leaves the list as it is.</summary>
         public bool Add()
         {
-            string errore = string.IsNullOrWhiteSpace(newDescription) ? "Descrizione vuota" : newKind < 0 || newZoneType < 0 ? "Selezionare dispositivo e tipo zona"
-                : newTerminal == null ? "Selezionare il terminale" : zones.Any(z => z.EntityID == newEntityID) ? "Id " + newEntityID + " già in uso" : null;
+            string errore = string.IsNullOrWhiteSpace(newDescription) ? Testo("strDescrizioneNonPuoEssereVuota") : newKind < 0 || newZoneType < 0 ? Testo("strSelezionareDispositivoTipoZona")
+                : newTerminal == null ? Testo("strSelezionareTerminale") : zones.Any(z => z.EntityID == newEntityID) ? Testo("strIdGiaInUso", newEntityID) : null;
             if (errore != null)
                 return Rifiuta(errore);
             ZonaBase zona;
@@ -192,7 +192,7 @@ namespace ViewModel
         /// <summary>Adds the partition in id order; every zone gets it, not in.</summary>
         public bool Add()
         {
-            string errore = string.IsNullOrWhiteSpace(newDescription) ? "Descrizione vuota" : newEntityID == null ? "Selezionare l'id" : partitions.Any(p => p.EntityID == newEntityID) ? "Id " + newEntityID + " già in uso" : null;
+            string errore = string.IsNullOrWhiteSpace(newDescription) ? Testo("strDescrizioneNonPuoEssereVuota") : newEntityID == null ? Testo("strSelezionareId") : partitions.Any(p => p.EntityID == newEntityID) ? Testo("strIdGiaInUso", newEntityID) : null;
             if (errore != null)
                 return Rifiuta(errore);
             partitions.Insert(partitions.Count(p => p.EntityID < newEntityID), new Partition { EntityID = newEntityID.Value, Description = newDescription, enable = 1, isIn = false });
