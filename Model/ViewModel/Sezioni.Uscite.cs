@@ -166,7 +166,7 @@ namespace ViewModel
             usati.ForEach(q => q.isChecked = false);
             EliminaSpuntati();
             if (usati.Any())
-                Rifiuta(MyParent.MyParent?.Traduci("strProfiloUsatoDaUtenti") ?? "strProfiloUsatoDaUtenti");
+                Rifiuta(Testo("strProfiloUsatoDaUtenti"));
         }
     }
 
@@ -178,7 +178,7 @@ namespace ViewModel
             PanelUserProfile profilo = MyParent.panelUserProfilesViewModel.panelUserProfiles.FirstOrDefault();
             if (profilo == null)
             {
-                Rifiuta(MyParent.MyParent?.Traduci("strNessunProfilo") ?? "strNessunProfilo");
+                Rifiuta(Testo("strNessunProfilo"));
                 return;
             }
             PanelUser u = Aggiungi(new PanelUser { pin = "", profile = profilo, descrizioneProfilo = profilo.Description });
