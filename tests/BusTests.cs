@@ -55,10 +55,15 @@ namespace Tests
                 tab.nexusViewModel.Nexus.serialNumber = "04700000000001";
                 tab.nexusViewModel.Nexus.sottoTipo = NexusSubType.COMUNICATOREREMOTOBATTERIA;
                 tab.nexusViewModel.AddCommand.Execute(null);
+                // The bus devices page's sirens tab.
+                tab.sireneViewModel.Entity.Description = "Scala";
+                tab.sireneViewModel.Entity.serialNumber = "05000000000001";
+                tab.sireneViewModel.AddCommand.Execute(null);
 
                 Assert.Equal(5, tab.readersViewModel.readers.Single().macroList.Count);
                 Assert.Equal("Espansione 3", tab.expansionsViewModel.expansions.Single().Description);
                 Assert.Equal(NexusSubType.ComunicatoreBatteria, tab.nexusViewModel.nexusList.Single().sottoTipo);
+                Assert.Equal(("Scala", "05000000000001"), (tab.sireneViewModel.MyList.Single().Description, tab.sireneViewModel.MyList.Single().serialNumber));
 
                 tab.expansionsViewModel.expansions[0].isChecked = true;
                 tab.expansionsViewModel.DeleteCommand.Execute(null);
@@ -97,6 +102,9 @@ namespace Tests
                 Assert.Empty(tab.qrList);
                 Model.Index usato = tab.keyboardsViewModel.avaibleIndexes.Single(i => i.index == 2);
                 Assert.False(usato.available);
+                // The bus devices page shows a tile per device: the panel's, then each kind's.
+                Assert.Equal(new[] { typeof(UcPanelTerminalViewModelMELVETO), typeof(UcKeyboardViewModel), typeof(UcExpansionViewModel), typeof(UcReaderViewModel), typeof(UcNexusViewModel),
+                    typeof(UcRadioViewModel), typeof(UcSirenaViewModel), typeof(UcRadioChiaveViewModel), typeof(UcMC300ViewModel) }, tab.dispositiviBusViewModel.dispositivi.Select(d => d.GetType()).Distinct());
             }
         }
 

@@ -105,6 +105,8 @@ namespace Tests
                 zone.newDescription = "Porta";
                 zone.newKind = 0;
                 zone.newZoneType = 1;
+                // The panel offers its own terminals that no zone holds: the template's zones hold all five.
+                Assert.Empty(zone.terminaliLiberi);
                 zone.newPosto = 1;
                 zone.newDevice = zone.dispositivi.OfType<UcExpansionViewModel>().Single();
                 zone.newTerminal = zone.terminaliLiberi.First();

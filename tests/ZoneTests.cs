@@ -51,7 +51,8 @@ namespace Tests
         [Fact]
         public void AddZone_WithItsPartitions_IsInTheReopenedSolution()
         {
-            using (TestDatabase t = TestDatabase.WithTemplate())
+            // The template's zones hold the panel's five terminals: the fifth is left free.
+            using (TestDatabase t = TestDatabase.WithTemplate(s => s.zoneFilari.RemoveAt(4)))
             {
                 UserTabViewModel tab = t.OpenTab();
                 ZonesViewModel vm = tab.zonesViewModel;
@@ -191,7 +192,7 @@ namespace Tests
         [Fact]
         public void Add_RefusesMissingChoicesAndTakenIds()
         {
-            using (TestDatabase t = TestDatabase.WithTemplate())
+            using (TestDatabase t = TestDatabase.WithTemplate(s => s.zoneFilari.RemoveAt(4)))
             {
                 UserTabViewModel tab = t.OpenTab();
                 ZonesViewModel zone = tab.zonesViewModel;

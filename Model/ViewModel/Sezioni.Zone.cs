@@ -63,9 +63,9 @@ namespace ViewModel
         /// <summary>The devices with terminals: their tiles on the bus devices page.</summary>
         public List<DispositivoBusViewModel> dispositivi => MyParent.dispositiviBusViewModel.dispositivi.Skip(1).Where(d => d.terminals.Any()).ToList();
 
-        /// <summary>The chosen place as a zone records it, and how many terminals it has (on the panel, one past the zones).</summary>
-        private (int deviceType, int deviceID, int terminali) posto => newPosto == 0 ? (0, 0, zones.Count + 1)
-            : newDevice == null ? (-1, 0, 0) : (newDevice.deviceType, newDevice.MyEntity.EntityID, newDevice.terminals.Count);
+        /// <summary>The chosen place as a zone records it, and how many terminals its tile shows: the panel's own tile, or newDevice's.</summary>
+        private (int deviceType, int deviceID, int terminali) posto => (newPosto == 0 ? MyParent.dispositiviBusViewModel.dispositivi[0] : newDevice) is DispositivoBusViewModel d
+            ? (d.deviceType, d.MyEntity?.EntityID ?? 0, d.terminals.Count) : (-1, 0, 0);
 
         /// <summary>The terminals of the chosen place that no zone uses.</summary>
         public IEnumerable<int> terminaliLiberi
