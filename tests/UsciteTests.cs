@@ -183,7 +183,9 @@ namespace Tests
             NormativaWindowViewModel n = tab.normativaWindowViewModel;
             tab.centraleViewModel.MyEntity.attivazioniSirene.Add(new AttivazioneSireneCategoria { durata = 3, durataUM = 1 });
             tab.panelUsersViewModel.panelUsers.Add(new PanelUser { pin = "1234" });
-            tab.centraleViewModel.MyEntity.ritardoNotifGuastiAlim = 30;
+            // 2 minutes, more than the 10 seconds grade 2 allows.
+            tab.centraleViewModel.MyEntity.ritardoNotifGuastiAlim = 2;
+            tab.centraleViewModel.MyEntity.ritardoNotifGuastiAlimUM = 1;
 
             n.popolaListaGrado2();
             Assert.Equal(3, n.regole.Count);
@@ -195,6 +197,7 @@ namespace Tests
             Assert.Equal("strRegolaPinUtenteComposto5Cifre", n.regole.Last().Description);
             Assert.False(n.regole.Last().rispettata);
             tab.centraleViewModel.MyEntity.ritardoNotifGuastiAlim = 10;
+            tab.centraleViewModel.MyEntity.ritardoNotifGuastiAlimUM = 0;
             tab.panelUsersViewModel.panelUsers[0].pin = "12345";
             tab.centraleViewModel.MyEntity.attivazioniSirene[0].durata = 4;
             n.valutaListaGrado3();

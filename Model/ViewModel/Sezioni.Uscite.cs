@@ -459,8 +459,8 @@ namespace ViewModel
 
         private static IEnumerable<RegolaNormativa> Grado2() => new[]
         {
-            Regola("strRegolaRitardoNotifGuastiAlimInf10s", t => t.centraleViewModel.MyEntity.ritardoNotifGuastiAlim <= 10),
-            Regola("strRegolaRitardoNotificaGuastiCommInf1m", t => t.centraleViewModel.MyEntity.ritardoNotifGuastiCom <= 60),
+            Regola("strRegolaRitardoNotifGuastiAlimInf10s", t => Secondi(t.centraleViewModel.MyEntity.ritardoNotifGuastiAlim, t.centraleViewModel.MyEntity.ritardoNotifGuastiAlimUM) <= 10),
+            Regola("strRegolaRitardoNotificaGuastiCommInf1m", t => Secondi(t.centraleViewModel.MyEntity.ritardoNotifGuastiCom, t.centraleViewModel.MyEntity.ritardoNotifGuastiComUM) <= 60),
             Regola("strRegolaDurataSireneInf3m", t => t.centraleViewModel.MyEntity.attivazioniSirene.All(a => Secondi(a.durata, a.durataUM) <= 180)),
         };
 
