@@ -60,9 +60,8 @@ namespace Model
         public int unitaPolling { get; set; }
         /// <summary>Polling off: the panel's box for it, which sets intervalloPolling to 0 (60 when unticked).</summary>
         public bool pollingDisabilitato { get; set; }
-        /// <summary>The SIA-IP waiting time, in seconds or (tempoAttesaUnit 1) minutes.</summary>
+        /// <summary>The SIA-IP waiting time, in seconds.</summary>
         public int tempoAttesa { get; set; }
-        public int tempoAttesaUnit { get; set; }
         /// <summary>The station works as another one's backup.</summary>
         public bool lavoraComeBackup { get; set; }
         /// <summary>The backup station's EntityID (0 = none), which the file keeps in place of arcBackup (a station, not a copy of it).</summary>
