@@ -76,6 +76,7 @@ namespace Tests
                 tab.zonesViewModel.zones[0].isChecked = true;
                 ((ZonaFilare)tab.zonesViewModel.zones[0]).tipoZonaDescr = "INGRESSO";
                 tab.centraleViewModel.MyEntity.lingua1Str = "ITALIANO";
+                tab.keyboardsViewModel.keyboards[0].macro0_IsAntiintrusione = true;
                 Assert.Empty(tab.storici);
 
                 tab.zonesViewModel.zones[0].Description = "Ingresso";

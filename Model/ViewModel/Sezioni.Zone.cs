@@ -97,6 +97,9 @@ namespace ViewModel
                 default: zona = new ZonaAntimaskRadio(); break;
             }
             zona.EntityID = zona.AbsoluteID = newEntityID;
+            // The print numbers a wired zone's properties as the zone: numbered now, a print is no change.
+            if (zona is ZonaFilare filare)
+                filare.ZonaFilareProperties.EntityID = zona.EntityID;
             zona.Description = newDescription;
             zona.enable = 1;
             zona.deviceType = posto.deviceType;

@@ -232,7 +232,7 @@ namespace ViewModel
         /// <summary>
         /// Writes the solution without its view-only fields, which the print and the lists fill and
         /// which are no change: the print's descriptions (names holding "descr", or ending in "Str"
-        /// or "String") and the ticks of the rows (isChecked).
+        /// or "String"), its copies of the macros' flags (macro0_IsAntiintrusione…) and the ticks of the rows (isChecked).
         /// </summary>
         private static readonly XmlSerializer confronto = new XmlSerializer(typeof(Soluzione), SoloDati());
 
@@ -242,6 +242,7 @@ namespace ViewModel
             foreach (Type tipo in typeof(BaseEntity).Assembly.GetTypes().Where(t => t.Namespace == "Model"))
                 foreach (PropertyInfo campo in tipo.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     if (campo.Name == nameof(BaseEntity.isChecked) || campo.Name.EndsWith("Str") || campo.Name.EndsWith("String")
+                        || (campo.Name.StartsWith("macro") && campo.Name.Contains("_Is"))
                         || (campo.Name != nameof(BaseEntity.Description) && campo.Name.IndexOf("descr", StringComparison.OrdinalIgnoreCase) >= 0))
                         overrides.Add(tipo, campo.Name, new XmlAttributes { XmlIgnore = true });
             return overrides;
