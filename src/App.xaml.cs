@@ -158,7 +158,7 @@ namespace View
                 // The main window is created while the splash screen is still showing. Token,
                 // language and theme values are copied from the App properties filled in by
                 // CaricaImpostazioni.
-                MainWindow mainWindow = new MainWindow();
+                MainWindowMelveto mainWindow = new MainWindowMelveto();
                 mainWindow.accessToken = this.accessToken;
                 mainWindow.refreshToken = this.refreshToken;
                 mainWindow.identityToken = this.identityToken;

@@ -10,7 +10,7 @@ using ViewModel;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows;
-using TalmenexOvvioSDK;
+using InimOvvioSDK;
 using System.Text.RegularExpressions;
 using Utility;
 

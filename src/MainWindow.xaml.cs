@@ -583,7 +583,7 @@ namespace View
 					// The local session is cleared before the server call, so it stays cleared
 					// even if the server sign-out fails or times out after 10 seconds.
 					logoutSuDB(); //disabilito la sessione salvata nel db
-					LogoutResult rep = await MainWindow._oidcClient.LogoutAsync(new LogoutRequest { IdTokenHint = _viewModel.impostazioni.IdentityToken }, innerCts.Token);
+					LogoutResult rep = await MainWindowMelveto._oidcClient.LogoutAsync(new LogoutRequest { IdTokenHint = _viewModel.impostazioni.IdentityToken }, innerCts.Token);
 					if (!rep.IsError)
 					{
 						// Restarts only when the server sign-out succeeds; errors and cancellation

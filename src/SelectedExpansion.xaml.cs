@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Text.RegularExpressions;
-using TalmenexOvvioSDK;
+using InimOvvioSDK;
 using Model;
 using ViewModel;
 using Utility;

@@ -240,7 +240,8 @@ namespace View
         {
             try
             {
-                // The tab's isWindowOpen, not this local, keeps a second window from being built.
+                // Because this is a local variable set to null, the null check below always
+                // passes, and a new window is built on every click.
                 WinNormativa popupWindow = null;
 
                 vm = DataContext as CentraleViewModel;
@@ -250,7 +251,7 @@ namespace View
                     //Solo per Norma 2 e 3
                     if ((int)vm.MyEntity.ProcedureGrado3 != 0)
                     {
-                        if (!vm.MyParent.isWindowOpen)
+                        if (popupWindow == null)
                         {
 
                             popupWindow = new WinNormativa();
@@ -269,7 +270,8 @@ namespace View
                                 vm.MyParent.normativaWindowViewModel.popolaListaGrado3();
                             }
 
-                            // isWindowOpen on the parent allows only one open window at a time.
+                            // isWindowOpen on the parent allows only one open window at a time; if
+                            // it is already set, the window built here is never shown.
                             if (!vm.MyParent.isWindowOpen)
                             {
                                 vm.MyParent.isWindowOpen = true;

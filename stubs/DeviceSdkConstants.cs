@@ -46,3 +46,15 @@ namespace TalmenexOvvioSDK
 		#endregion Radio devices
 	}
 }
+
+namespace InimOvvioSDK
+{
+	/// <summary>The same constants under the SDK's other namespace, which two views import: the members they read.</summary>
+	public static class Constants
+	{
+		public const string SUFFIX_BUSDEVICE = TalmenexOvvioSDK.Constants.SUFFIX_BUSDEVICE;
+		public const string PREFIX_TASTIERABASE = TalmenexOvvioSDK.Constants.PREFIX_TASTIERABASE;
+		public const string PREFIX_TASTIERACOMPLETA = TalmenexOvvioSDK.Constants.PREFIX_TASTIERACOMPLETA;
+		public const string PREFIX_ESPANSIONE5IO = TalmenexOvvioSDK.Constants.PREFIX_ESPANSIONE5IO;
+	}
+}

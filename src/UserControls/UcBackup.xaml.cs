@@ -18,8 +18,8 @@ namespace View.UserControls
             // A Windows Forms dialog hosted in WPF; the using block disposes it afterwards.
             using (var sd = new System.Windows.Forms.SaveFileDialog())
             {
-                // The filter limits the choice to .db database files.
-                sd.Filter = "DB Files (*.db)|*.db";
+                // The filter limits the choice to .fdb database files.
+                sd.Filter = "FDB Files (*.fdb)|*.fdb";
                 // Only an OK result counts as a chosen file; cancel or close does not.
                 if (sd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
@@ -31,10 +31,10 @@ namespace View.UserControls
 
         private void BtnImportDatabase_Click(object sender, RoutedEventArgs e)
         {
-            // The open dialog uses the same .db filter as the export dialog.
+            // The open dialog uses the same .fdb filter as the export dialog.
             using (var od = new System.Windows.Forms.OpenFileDialog())
             {
-                od.Filter = "DB Files (*.db)|*.db";
+                od.Filter = "FDB Files (*.fdb)|*.fdb";
                 if (od.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     CopiaDatabase(od.FileName, ViewModel.DataBaseManager.DefaultPath);
