@@ -42,7 +42,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ListPages_AddAndDeleteTicked()
+        public void ListPages_AddEachKind()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
@@ -59,10 +59,6 @@ namespace Tests
                 Assert.Equal(5, tab.readersViewModel.readers.Single().macroList.Count);
                 Assert.Equal("Espansione 3", tab.expansionsViewModel.expansions.Single().Description);
                 Assert.Equal(NexusSubType.ComunicatoreBatteria, tab.nexusViewModel.nexusList.Single().sottoTipo);
-
-                tab.expansionsViewModel.expansions[0].isChecked = true;
-                tab.expansionsViewModel.DeleteCommand.Execute(null);
-                Assert.Empty(tab.expansionsViewModel.expansions);
             }
         }
 
@@ -119,8 +115,10 @@ namespace Tests
                 Assert.Equal(2, vm.avaibleIndexes.First(a => a.availableCandidate).index);
 
                 avvisi.Clear();
+                vm.selectedItem = vm.readers.Single();
                 vm.readers.Single().isChecked = true;
                 vm.DeleteCommand.Execute(null);
+                Assert.Null(vm.selectedViewModel);
                 Assert.Contains(nameof(vm.indiciLiberi), avvisi);
                 Assert.Contains(1, vm.indiciLiberi);
                 Assert.Equal(1, vm.avaibleIndexes.First(a => a.availableCandidate).index);

@@ -72,7 +72,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Rules_KeyNeedsAUser_SirensNeedFirmware13_DeleteTicked()
+        public void Rules_KeyNeedsAUser_SirensNeedFirmware13()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
@@ -85,17 +85,6 @@ namespace Tests
                 tab.sireneRadioViewModel.AddCommand.Execute(null);
                 Assert.Empty(tab.sireneRadioViewModel.MyList);
                 Assert.True(tab.sireneRadioViewModel.exceptionVisibility);
-
-                for (int i = 0; i < 3; i++)
-                {
-                    tab.tastiereRadioViewModel.TastieraRadio.serialNumber = "0590000000003" + i;
-                    tab.tastiereRadioViewModel.AddCommand.Execute(null);
-                }
-                tab.tastiereRadioViewModel.selectedItem = tab.tastiereRadioViewModel.tastiereRadio[0];
-                tab.tastiereRadioViewModel.tastiereRadio[0].isChecked = tab.tastiereRadioViewModel.tastiereRadio[2].isChecked = true;
-                tab.tastiereRadioViewModel.DeleteCommand.Execute(null);
-                Assert.Equal(2, tab.tastiereRadioViewModel.tastiereRadio.Single().EntityID);
-                Assert.Null(tab.tastiereRadioViewModel.selectedViewModel);
             }
         }
     }

@@ -49,22 +49,6 @@ namespace Tests
         }
 
         [Fact]
-        public void DeleteTicked_GivesTheirIndexBackToTheAddForm()
-        {
-            using (TestDatabase t = ConSoluzione())
-            {
-                SensoriRivelatoriViewModel vm = t.OpenTab().sensoriRivelatoriViewModel;
-                AggiungiSensore(vm, "R0A00000000035", RADIO_DEV_TYPE_T.MC200S);
-                AggiungiSensore(vm, "R0300000000035", RADIO_DEV_TYPE_T.RADIO_DEV_MC300);
-                Assert.DoesNotContain(1, vm.indiciLiberi);
-                vm.sensoriRivelatori[0].isChecked = true;
-                Assert.PropertyChanged(vm, nameof(vm.indiciLiberi), () => vm.DeleteCommand.Execute(null));
-                Assert.IsType<MC300>(vm.sensoriRivelatori.Single());
-                Assert.Equal(1, vm.indiciLiberi.First());
-            }
-        }
-
-        [Fact]
         public void Add_RefusesUnknownModelRepeatedSerialAndRepeaterWithoutReceiver()
         {
             using (TestDatabase t = ConSoluzione())

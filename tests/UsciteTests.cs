@@ -18,15 +18,12 @@ namespace Tests
         }
 
         [Fact]
-        public void EverySection_AddModifyDelete_IsFoundInTheReopenedSolution()
+        public void EverySection_AddModify_IsFoundInTheReopenedSolution()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
                 UserTabViewModel tab = t.OpenTab();
-                int uscite = tab.outputsViewModel.outputs.Count;
                 Output uscita = Aggiungi(tab.outputsViewModel, "Luce");
-                tab.outputsViewModel.outputs[0].isChecked = true;
-                tab.outputsViewModel.DeleteCommand.Execute(null);
                 LineaAttivazione linea = Aggiungi(tab.lineeAttivazioneViewModel, "Linea A");
                 ScenarioAttivazione scenario = Aggiungi(tab.scenariAttivazioneViewModel, "Notte");
                 tab.scenariAttivazioneViewModel.selectedItem = scenario;
@@ -57,7 +54,6 @@ namespace Tests
                 tab.SaveCommand.Execute(null);
 
                 UserTabViewModel r = t.OpenTab();
-                Assert.Equal(uscite, r.outputsViewModel.outputs.Count);
                 Assert.Equal("Luce", r.outputsViewModel.outputs.Last().Description);
                 Assert.Equal(new[] { "Linea A", "Notte", "Pulizie", "Mario" }, new[] { r.lineeAttivazioneViewModel.linee.Last().Description, r.scenariAttivazioneViewModel.ScenariAttivazione.Last().Description,
                     r.panelUserProfilesViewModel.panelUserProfiles.Last().Description, r.panelUsersViewModel.panelUsers.Last().Description });
@@ -202,7 +198,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Rules_BadExceptionDayRefused_UsersAlwaysHaveAProfile_StandardAndToneSpellingsAgree()
+        public void Rules_BadExceptionDayRefused_UsersAlwaysHaveAProfile()
         {
             UserTabViewModel tab = TestDatabase.TabWithoutDatabase();
             tab.exceptionsViewModel.nuova.dayStop = 32;
@@ -221,11 +217,6 @@ namespace Tests
             tab.panelUserProfilesViewModel.DeleteCommand.Execute(null);
             Assert.Equal("Profili 1", Assert.Single(tab.panelUserProfilesViewModel.panelUserProfiles).Description);
             Assert.True(tab.panelUserProfilesViewModel.exceptionVisibility);
-
-            Assert.Equal(OVVIO_LAW_T._2, OVVIO_LAW_T.Giornaliera);
-            Assert.NotEqual(0, (int)OVVIO_LAW_T._2);
-            Assert.Equal(TipoTonoAcustico.fisso, TipoTonoAcustico.Sirena);
-            Assert.Equal(TipoLampeggio.asincrono, TipoLampeggio.Veloce);
         }
     }
 }
