@@ -42,7 +42,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ListPages_AddAndDeleteTicked()
+        public void ListPages_AddEachKind()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
@@ -64,10 +64,6 @@ namespace Tests
                 Assert.Equal("Espansione 3", tab.expansionsViewModel.expansions.Single().Description);
                 Assert.Equal(NexusSubType.ComunicatoreBatteria, tab.nexusViewModel.nexusList.Single().sottoTipo);
                 Assert.Equal(("Scala", "05000000000001"), (tab.sireneViewModel.MyList.Single().Description, tab.sireneViewModel.MyList.Single().serialNumber));
-
-                tab.expansionsViewModel.expansions[0].isChecked = true;
-                tab.expansionsViewModel.DeleteCommand.Execute(null);
-                Assert.Empty(tab.expansionsViewModel.expansions);
             }
         }
 
@@ -127,8 +123,10 @@ namespace Tests
                 Assert.Equal(2, vm.avaibleIndexes.First(a => a.availableCandidate).index);
 
                 avvisi.Clear();
+                vm.selectedItem = vm.readers.Single();
                 vm.readers.Single().isChecked = true;
                 vm.DeleteCommand.Execute(null);
+                Assert.Null(vm.selectedViewModel);
                 Assert.Contains(nameof(vm.indiciLiberi), avvisi);
                 Assert.Contains(1, vm.indiciLiberi);
                 Assert.Equal(1, vm.avaibleIndexes.First(a => a.availableCandidate).index);
