@@ -64,16 +64,16 @@ namespace View
 
             // Integer division: 120 sec becomes 2 min, as does 179. Landing at 2 min or 119 sec
             // keeps the re-raised event from switching back.
-            if (ud.Value > 119 && txtFinestraTemporaleUnit.Text == Properties.Resources.strSec)
+            if (ud.Value > 119 && txtFinestraTemporaleUnit.Text == "sec")
             {
-                txtFinestraTemporaleUnit.Text = Properties.Resources.strMin;
+                txtFinestraTemporaleUnit.Text = "min";
                 txtFinestraTemporaleUnit.Tag = 1;
                 ud.Value /= 60;
             }
 
-            if (ud.Value < 2 && txtFinestraTemporaleUnit.Text == Properties.Resources.strMin)
+            if (ud.Value < 2 && txtFinestraTemporaleUnit.Text == "min")
             {
-                txtFinestraTemporaleUnit.Text = Properties.Resources.strSec;
+                txtFinestraTemporaleUnit.Text = "sec";
                 txtFinestraTemporaleUnit.Tag = 0;
                 ud.Value = 119;
             }
