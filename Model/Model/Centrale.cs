@@ -26,9 +26,9 @@ namespace Model
         public string velocitaiBUSStr { get; set; }
         public int formatoData { get; set; }
         public string formatoDataStr { get; set; }
-        public int aggiungiCifreSelezione { get; set; }
+        public ModificaSelezione aggiungiCifreSelezione { get; set; }
         public string aggiungiCifreSelezioneStr { get; set; }
-        public int eliminaCifreSelezione { get; set; }
+        public ModificaSelezione eliminaCifreSelezione { get; set; }
         public string eliminaCifreSelezioneStr { get; set; }
         public OVVIO_LAW_T ProcedureGrado3 { get; set; }
         public string ProcedureGrado3Str { get; set; }

@@ -7,6 +7,9 @@ namespace Model
 
     public enum LanguageList { it, en, fr, de }
 
+    /// <summary>How the panel changes a dialled number: the two codes the print names for the digit-selection settings.</summary>
+    public enum ModificaSelezione { NESSUNA_MODIFICA_SELEZIONE, AGGIUNGERE_CIFRE_MOBILE }
+
     public enum PanelTypes
     {
         UNKNOWN = 0,
