@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -42,6 +43,9 @@ namespace ViewModel
             foreach (E e in lista.Where(togli).ToList())
                 lista.Remove(e);
         }
+
+        /// <summary>The solution's partitions, none ticked, for a new entity.</summary>
+        internal List<Partition> Aree() => MyParent.partitionsViewModel.partitions.Select(p => new Partition { EntityID = p.EntityID, Description = p.Description, isIn = false }).ToList();
 
         /// <summary>The text of the resource key chiave, as the main window's Traduci gives it, with its {0}.. filled by valori.</summary>
         protected string Testo(string chiave, params object[] valori) => string.Format(MyParent?.MyParent?.Traduci(chiave) ?? chiave, valori);

@@ -65,9 +65,6 @@ namespace ViewModel
         /// <summary>The description typed, or the kind's default followed by the index.</summary>
         protected static string Descrizione(string descr, string predefinita, int id) => string.IsNullOrEmpty(descr) ? predefinita + " " + id : descr;
 
-        /// <summary>The solution's partitions, none ticked, for a new entity.</summary>
-        protected List<Partition> Aree() => MyParent.partitionsViewModel.partitions.Select(p => new Partition { EntityID = p.EntityID, Description = p.Description, isIn = false }).ToList();
-
         /// <summary>n empty macros of device id.</summary>
         internal static List<M> Macros<M>(int id, int n) where M : Macro, new() => Enumerable.Range(1, n).Select(i => new M { EntityID = i, deviceID = id }).ToList();
     }

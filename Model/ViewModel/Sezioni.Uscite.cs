@@ -237,7 +237,7 @@ namespace ViewModel
         public IEnumerable categorie => BaseEntity.Sottotipi<CategoriaEvento>();
 
         /// <summary>Adds an activation with an entry per partition, none in.</summary>
-        public RelayCommand AddAttivazioneCommand => new RelayCommand(p => Modifica(() => lista.Add(new TAtt { partitions = MyParent.MyParent.partitionsViewModel.Allinea(new List<Partition>()) })));
+        public RelayCommand AddAttivazioneCommand => new RelayCommand(p => Modifica(() => lista.Add(new TAtt { partitions = MyParent.Aree() })));
         /// <summary>Parameter: the activation to delete.</summary>
         public RelayCommand DeleteAttivazioneCommand => new RelayCommand(p => Modifica(() => lista.Remove(p as TAtt)));
 
@@ -432,7 +432,7 @@ namespace ViewModel
         protected override void Giorno(TriggerAutoinserimento t, DayOfWeek giorno)
         {
             t.dayStart = giorno;
-            t.partitions = MyParent.MyParent.partitionsViewModel.Allinea(new List<Partition>());
+            t.partitions = MyParent.Aree();
         }
     }
     #endregion Detail panels
