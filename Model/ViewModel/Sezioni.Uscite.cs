@@ -339,7 +339,7 @@ namespace ViewModel
 
     /// <summary>
     /// Detail panel of a schedule (automation or auto-arming): one list of time bands a weekday,
-    /// the alternative triggers, the time exceptions it follows, and its function.
+    /// the alternative triggers, the time exceptions it follows, and an automation's function.
     /// </summary>
     public abstract partial class SelectedProgrammaViewModel<E, T> : SelectedEntityViewModel<MyViewModelBase, E> where E : BaseEntity where T : BaseEntity, new()
     {
