@@ -140,7 +140,6 @@ namespace ViewModel
             NotificaVigilanza n = tipo == "Tones" ? (NotificaVigilanza)new NotificaVigilanzaTones() : new NotificaVigilanzaDigital();
             n.EntityID = BaseEntity.ProssimoId(notificheVigilanzaDigital.Cast<NotificaVigilanza>().Concat(notificheVigilanzaTones));
             n.stazione = codiceUtente;
-            n.Description = codiceUtente.Description;
             n.enable = 1;
             if (n is NotificaVigilanzaTones t) notificheVigilanzaTones.Add(t); else notificheVigilanzaDigital.Add((NotificaVigilanzaDigital)n);
             isDigitalOpen = isTonesOpen = false;
