@@ -202,6 +202,24 @@ namespace Tests
         }
 
         [Fact]
+        public void CallerIdAnyOtherUser_TheExportLeavesItToTheImport_SoRoundTripsListItOnce()
+        {
+            // Caller-ID macro 1 as the import leaves it: "any other user" chosen and added to its users.
+            using (TestDatabase t = TestDatabase.WithTemplate(s => s.nexus.Add(new Nexus { EntityID = 1, macroListCallerID = { new MacroCallerID { EntityID = 1, deviceID = 1,
+                selectedIndexUser = 65534, isRemovable = false, panelUsers = s.utenti.Append(new PanelUser { EntityID = 65534, Description = "ANY OTHER USER" }).ToList() } } })))
+            {
+                UserTabViewModel tab = t.OpenTab();
+                string file = System.IO.Path.GetTempFileName();
+                new MainWindowViewModel(t.Db).Esporta(new[] { tab.configuration }, file);
+                MacroCallerID esportata = TestDatabase.ReadSolutions(file)[0].nexus.Single().macroListCallerID.Single();
+                System.IO.File.Delete(file);
+                // The import adds the entry again to macro 1 with user 65534: after it, one entry, however many round trips.
+                Assert.Equal((1, 65534), (esportata.EntityID, esportata.selectedIndexUser));
+                Assert.Equal(tab.panelUsersViewModel.panelUsers.Select(u => u.EntityID), esportata.panelUsers.Select(u => u.EntityID));
+            }
+        }
+
+        [Fact]
         public void RadioKeyUsers_LeaveOutThoseGivenAKey()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())

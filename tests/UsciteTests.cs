@@ -173,6 +173,42 @@ namespace Tests
         }
 
         [Fact]
+        public void AutoArmingAlternativeTrigger_TakesTheSolutionsPartitionsAsABand_TheTickIsKept()
+        {
+            using (TestDatabase t = TestDatabase.WithTemplate())
+            {
+                UserTabViewModel tab = t.OpenTab();
+                tab.autoarmingsViewModel.selectedItem = Aggiungi(tab.autoarmingsViewModel, "Notte");
+                var d = (SelectedAutoArmingViewModel)tab.autoarmingsViewModel.selectedViewModel;
+                d.AddAlternativoCommand.Execute(null);
+                TriggerAutoinserimento alternativo = d.triggerAlternativi.Single();
+                Assert.Equal(tab.partitionsViewModel.partitions.Select(p => (p.EntityID, p.Description)), alternativo.partitions.Select(p => (p.EntityID, p.Description)));
+                Assert.All(alternativo.partitions, p => Assert.False(p.isIn));
+                alternativo.partitions[1].isIn = true;
+                tab.SaveCommand.Execute(null);
+                // The print lists the partitions whose isIn is set.
+                Assert.Equal(new bool?[] { false, true, false, false }, t.OpenTab().autoarmingsViewModel.autoarmings.Last().listaTriggerAlternativi.Single().partitions.Select(p => p.isIn));
+            }
+        }
+
+        [Fact]
+        public void RenamedProfile_IsTheUsersProfileInTheReopenedSolution()
+        {
+            using (TestDatabase t = TestDatabase.WithTemplate())
+            {
+                UserTabViewModel tab = t.OpenTab();
+                tab.panelUserProfilesViewModel.panelUserProfiles[0].Description = "Ufficio";
+                tab.SaveCommand.Execute(null);
+
+                UserTabViewModel r = t.OpenTab();
+                r.panelUsersViewModel.selectedItem = r.panelUsersViewModel.panelUsers[0];
+                Assert.Equal("Ufficio", ((SelectedPanelUserViewModel)r.panelUsersViewModel.selectedViewModel).profilo.Description);
+                // The print reads the user's own profile.
+                Assert.Equal("Ufficio", r.panelUsersViewModel.panelUsers[0].profile.Description);
+            }
+        }
+
+        [Fact]
         public void Standards_Grade2And3Lists_AreBuiltAndCheckedFromTheSolution()
         {
             UserTabViewModel tab = TestDatabase.TabWithoutDatabase();

@@ -298,6 +298,9 @@ namespace ViewModel
                         s.centrale.bossCode = Base64(s.centrale.bossCode);
                     }
                     s.utenti.ForEach(u => u.codeKey = Base64(u.codeKey));
+                    // The import adds the "any other user" entry (65534) to caller-ID macro 1 that chose it: the file leaves it out, so it is listed once.
+                    foreach (MacroCallerID m in s.nexus.SelectMany(n => n.macroListCallerID).Where(m => m.EntityID == 1 && m.selectedIndexUser == 65534))
+                        m.panelUsers.RemoveAll(u => u.EntityID == 65534);
                 }
                 using (StreamWriter writer = new StreamWriter(path))
                     new XmlSerializer(typeof(List<Soluzione>)).Serialize(writer, lista);

@@ -370,8 +370,13 @@ namespace ViewModel
         public RelayCommand AddFasciaCommand => new RelayCommand(p => AggiungiFascia(Convert.ToInt32(p)));
         /// <summary>Parameter: the band to delete.</summary>
         public RelayCommand DeleteFasciaCommand => new RelayCommand(p => Modifica(() => fasce.ForEach(g => g.Remove((T)p))));
-        /// <summary>Adds an alternative trigger with the number after the highest, so that none repeats after a delete.</summary>
-        public RelayCommand AddAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Add(new T { EntityID = BaseEntity.ProssimoId(alternativi) })));
+        /// <summary>Adds an alternative trigger with the number after the highest, so that none repeats after a delete; set up as a new band is.</summary>
+        public RelayCommand AddAlternativoCommand => new RelayCommand(p =>
+        {
+            T t = new T { EntityID = BaseEntity.ProssimoId(alternativi) };
+            Nuovo(t);
+            Modifica(() => alternativi.Add(t));
+        });
         public RelayCommand DeleteAlternativoCommand => new RelayCommand(p => Modifica(() => alternativi.Remove((T)p)));
         /// <summary>Parameter: the solution's exception to follow; one already followed is not added twice.</summary>
         public RelayCommand AddEccezioneCommand => new RelayCommand(p => Modifica(() => { if (p is Model.Exception e && eccezioniScelte.All(x => x.EntityID != e.EntityID)) eccezioniScelte.Add(e); }));
@@ -382,12 +387,16 @@ namespace ViewModel
         {
             T t = new T { EntityID = BaseEntity.ProssimoId(fasce[giorno]) };
             Giorno(t, (DayOfWeek)giorno);
+            Nuovo(t);
             Modifica(() => fasce[giorno].Add(t));
             return t;
         }
 
         /// <summary>Sets up a new band of the weekday giorno.</summary>
         protected abstract void Giorno(T t, DayOfWeek giorno);
+
+        /// <summary>Sets up a new band or alternative trigger.</summary>
+        protected virtual void Nuovo(T t) { }
 
         private void Modifica(Action modifica)
         {
@@ -428,12 +437,10 @@ namespace ViewModel
     {
         public SelectedAutoArmingViewModel(AutoarmingsViewModel parent, AutoArming a) : base(parent, a, a.listaTrigger, a.listaTriggerAlternativi, a.eccezioni) { }
 
-        /// <summary>A band arms its own partitions (the ones the print reads): a new one has an entry per partition, none in.</summary>
-        protected override void Giorno(TriggerAutoinserimento t, DayOfWeek giorno)
-        {
-            t.dayStart = giorno;
-            t.partitions = MyParent.Aree();
-        }
+        protected override void Giorno(TriggerAutoinserimento t, DayOfWeek giorno) => t.dayStart = giorno;
+
+        /// <summary>A band or an alternative trigger arms its own partitions (the ones the print reads): a new one has an entry per partition, none in.</summary>
+        protected override void Nuovo(TriggerAutoinserimento t) => t.partitions = MyParent.Aree();
     }
     #endregion Detail panels
 

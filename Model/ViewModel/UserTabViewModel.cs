@@ -149,6 +149,9 @@ namespace ViewModel
             outputsViewModel.outputs = new ObservableCollection<Output>(s.uscite);
             panelUserProfilesViewModel.panelUserProfiles = new ObservableCollection<PanelUserProfile>(s.profili);
             panelUsersViewModel.panelUsers = new ObservableCollection<PanelUser>(s.utenti);
+            // Each user's profile is the solution's profile with its number again, so that a renamed profile shows its new name.
+            foreach (PanelUser u in s.utenti)
+                u.profile = s.profili.FirstOrDefault(p => p.EntityID == u.profile?.EntityID);
             exceptionsViewModel.exceptions = new ObservableCollection<Model.Exception>(s.eccezioni);
             lineeAttivazioneViewModel.linee = new ObservableCollection<LineaAttivazione>(s.linee);
             scenariAttivazioneViewModel.ScenariAttivazione = new ObservableCollection<ScenarioAttivazione>(s.scenari);
