@@ -44,6 +44,11 @@ namespace View
 		/// closing; cleared when the user cancels the dialog.
 		/// </summary>
 		private bool mustLogout = false;
+		/// <summary>
+		/// Set by ChiudiSchedePoi so that confirming the close dialog closes the open tabs and does
+		/// this instead of closing the window; cleared when the user cancels the dialog.
+		/// </summary>
+		private Action dopoChiusuraSchede;
 		#endregion Parameters 
 
 		#region Constructor
@@ -454,6 +459,11 @@ namespace View
 		private void btnOkClose_Click(object sender, RoutedEventArgs e)
 		{
 			childClosing.IsOpen = false;
+			if (dopoChiusuraSchede != null)
+			{
+				ChiudiSchede();
+				return;
+			}
 			// Must be set before Close or logoutSuServer, otherwise Main_Closing would cancel the
 			// close and reopen the dialog.
 			this.ClosingBlock = true;
@@ -472,6 +482,28 @@ namespace View
 		{
 			childClosing.IsOpen = false;
 			mustLogout = false;
+			dopoChiusuraSchede = null;
+		}
+
+		/// <summary>
+		/// Closes the open tabs, then does azione; with unsaved changes childClosing asks first, as
+		/// signing out does.
+		/// </summary>
+		internal void ChiudiSchedePoi(Action azione)
+		{
+			dopoChiusuraSchede = azione;
+			if (_viewModel.Tabs.OfType<UserTabViewModel>().Any(t => t.nonSalvata))
+				childClosing.IsOpen = true;
+			else
+				ChiudiSchede();
+		}
+
+		private void ChiudiSchede()
+		{
+			Action azione = dopoChiusuraSchede;
+			dopoChiusuraSchede = null;
+			_viewModel.Tabs.Clear();
+			azione();
 		}
 
 		private void childInfoSoftwareMELVETO_Loaded(object sender, RoutedEventArgs e)

@@ -62,7 +62,26 @@ namespace Tests
                 tab.RipristinaCommand.Execute(tab.cronologia.Single(x => x.Description == "prima"));
 
                 Assert.NotEqual("Ingresso", tab.zonesViewModel.zones[0].Description);
-                Assert.Equal(2, tab.cronologia.Count);
+                Assert.Equal(3, tab.cronologia.Count);
+            }
+        }
+
+        [Fact]
+        public void RestoreRightAfterSave_IsAnUnsavedChange_ClosingAsks()
+        {
+            using (TestDatabase t = ConSoluzione())
+            {
+                UserTabViewModel tab = t.OpenTab(1);
+                tab.MyParent.Tabs.Add(tab);
+                tab.NuovoPuntoRipristinoCommand.Execute("A");
+                tab.zonesViewModel.zones[0].Description = "Ingresso";
+                tab.SaveCommand.Execute(null);
+
+                tab.RipristinaCommand.Execute(tab.cronologia.Single(x => x.Description == "A"));
+                tab.MyParent.CloseTabCommand.Execute(tab);
+
+                Assert.True(tab.MyParent.isChiusuraTabOpen);
+                Assert.Single(tab.MyParent.Tabs);
             }
         }
 

@@ -80,7 +80,7 @@ namespace ViewModel
         /// <summary>Closes a tab; one with unsaved changes (the test of Main_Closing) waits for the window's question.</summary>
         public void ChiudiTab(UserTabViewModel tab)
         {
-            if (tab.storici.Count > 0 || tab.JustRead)
+            if (tab.nonSalvata)
             {
                 tabDaChiudere = tab;
                 isChiusuraTabOpen = true;

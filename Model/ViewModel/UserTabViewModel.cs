@@ -277,7 +277,7 @@ namespace ViewModel
         /// <summary>What the history dialog lists: the restore points and the unsaved changes, oldest first.</summary>
         public List<Storico> cronologia => puntiRipristino.Concat(storici).OrderBy(s => s.dataOra).ToList();
 
-        /// <summary>The solution's data (Dati) when last saved, restored or recorded.</summary>
+        /// <summary>The solution's data (Dati) when last saved or recorded.</summary>
         private string snapshot;
 
         /// <summary>
@@ -293,6 +293,9 @@ namespace ViewModel
             }
         }
 
+        /// <summary>The tab has changes not saved (or a configuration just read): closing it asks first.</summary>
+        public bool nonSalvata => storici.Count > 0 || JustRead;
+
         /// <summary>Records the current state when it changed since the last record.</summary>
         private void Registra(string description)
         {
@@ -306,11 +309,14 @@ namespace ViewModel
             _storici.Add(new Storico { dataOra = DateTime.Now, Description = description, xml = Xml(s) });
         }
 
+        /// <summary>The note of the next restore point (the form's txtNote).</summary>
+        public string notePuntoRipristino { get; set; }
+
         /// <summary>Records the current state as a restore point, after the changes made since the last record.</summary>
         private void NuovoPuntoRipristino(string description)
         {
             Registra((SelectedItemViewModel as MyViewModelBase)?.Description);
-            puntiRipristino.Add(new Storico { dataOra = DateTime.Now, Description = description, xml = Xml(ToSoluzione()) });
+            puntiRipristino.Add(new Storico { dataOra = DateTime.Now, Description = description, note = notePuntoRipristino, xml = Xml(ToSoluzione()) });
             OnPropertyChanged(nameof(cronologia));
         }
 
@@ -322,12 +328,15 @@ namespace ViewModel
             snapshot = Dati(ToSoluzione());
         }
 
-        /// <summary>Brings the sections back to a recorded state; the state left is recorded first.</summary>
+        /// <summary>
+        /// Brings the sections back to a recorded state; the state left is recorded first, and the state
+        /// restored after it, under the restore's description, as any other unsaved change.
+        /// </summary>
         private void Ripristina(Storico storico)
         {
             Registra((SelectedItemViewModel as MyViewModelBase)?.Description);
             Carica(DaXml(storico.xml));
-            snapshot = Dati(ToSoluzione());
+            Registra(storico.Description);
             OnPropertyChanged(nameof(cronologia));
         }
         #endregion Storico
@@ -499,6 +508,8 @@ namespace ViewModel
         public DateTime dataOra { get; set; }
         /// <summary>The section changed, or the restore point's description.</summary>
         public string Description { get; set; }
+        /// <summary>The restore point's note; none for an unsaved change.</summary>
+        public string note { get; set; }
         /// <summary>The whole solution as XML.</summary>
         internal string xml { get; set; }
     }

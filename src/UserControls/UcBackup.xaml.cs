@@ -37,7 +37,9 @@ namespace View.UserControls
                 od.Filter = "FDB Files (*.fdb)|*.fdb";
                 if (od.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    CopiaDatabase(od.FileName, ViewModel.DataBaseManager.DefaultPath);
+                    // The open tabs hold the replaced database's numbers: they close first.
+                    string file = od.FileName;
+                    ((MainWindow)Window.GetWindow(this)).ChiudiSchedePoi(() => CopiaDatabase(file, ViewModel.DataBaseManager.DefaultPath));
                 }
             }
         }
