@@ -46,6 +46,7 @@ namespace Model
         [XmlIgnore] guasti = Disservizi
     }
 
+    /// <summary>An area-state cause, one bit each in the order of the print's captions; the members that only this code names carry the caption's word.</summary>
     public enum Categoria2
     {
         Nessuna = 0,
@@ -53,14 +54,14 @@ namespace Model
         RipristinoUscite = 0x2,
         RipristinoSensoreRadio = 0x4,
         RecuperoStazioneMonitoraggio = 0x8,
-        Categoria2_0x10 = 0x10,
+        FASE_DIS_INSERIMENTO = 0x10,
         SegnalazioneUscite = 0x20,
         SegnalazioneStazioneMonitoraggio = 0x40,
-        Categoria2_0x80 = 0x80,
-        Categoria2_0x100 = 0x100,
-        Categoria2_0x200 = 0x200,
-        Categoria2_0x400 = 0x400,
-        Categoria2_0x800 = 0x800
+        PRESENZA_ZONE_ESCLUSE = 0x80,
+        PRESENZA_MEMORIE_ALLARME = 0x100,
+        APERTURA_USCITA_EMERGENZA = 0x200,
+        MANCANZA_ATTIVITA_AREA = 0x400,
+        INSERIMENTO_FALLITO = 0x800
     }
 
     public enum Categoria3

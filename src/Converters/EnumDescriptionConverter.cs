@@ -116,6 +116,9 @@ namespace View.Converters
                 else if (sWord == "MELVETO25")                    return View.Properties.Resources.str03800Centrale25Zone;
                 else if (sWord == "MELVETO65")                    return View.Properties.Resources.str03801Centrale65Zone;
                 else if (sWord == "MELVETO125")                   return View.Properties.Resources.str03802Centrale125Zone;
+                else if (sWord == "PANEL2" || sWord == "size25") return View.Properties.Resources.str03800Centrale25Zone;
+                else if (sWord == "PANEL3" || sWord == "size65") return View.Properties.Resources.str03801Centrale65Zone;
+                else if (sWord == "PANEL4" || sWord == "size125") return View.Properties.Resources.str03802Centrale125Zone;
 
                 else if (sWord == "DISINSERIMENTO_TUTTE_AREE_ASSOCIATE") return View.Properties.Resources.strDisinserimentoTutteAreeAssociate;    
                 else if (sWord == "INSERIMENTO_TOTALE_TUTTE_AREE_ASSOCIATE") return View.Properties.Resources.strInserimentoTotaleTutteAreeAssociate; 
@@ -132,6 +135,7 @@ namespace View.Converters
                 else if (sWord == "ESCLUDI_ZONA")           return View.Properties.Resources.strEscludiZonaMaiusc;
 
                 else if (sWord == "GENERICA")                   return View.Properties.Resources.strGenericaMaiusc;
+                else if (sWord == "Generica") return View.Properties.Resources.strGenericaMaiusc;
                 else if (sWord == "OVVIO_TERM_REED")             return View.Properties.Resources.strReedMaiusc;
                 else if (sWord == "OVVIO_TERM_MEMS")             return View.Properties.Resources.strMemsMaiusc;
                 else if (sWord == "SIRENA_EXT")                 return View.Properties.Resources.strSirenaEsternaMaiusc;
@@ -139,6 +143,7 @@ namespace View.Converters
                 else if (sWord == "DOMOTICA")                   return View.Properties.Resources.strDomoticaMaiusc;
                 else if (sWord == "NONE")                       return View.Properties.Resources.strNessunaMaiusc;
                 else if (sWord == "NESSUNO")                    return View.Properties.Resources.strNessunoMaiusc;
+                else if (sWord == "Nessuna" || sWord == "no_action" || sWord == "NESSUN_CONSENSO" || sWord == "none") return View.Properties.Resources.strNessunaMaiusc;
 
                 //Chiavi
                 else if (sWord == "AES_128")                    return View.Properties.Resources.strAes128Maiusc;
@@ -221,6 +226,21 @@ namespace View.Converters
                 else if (sWord == "SABOTAGGIO_ZONA")                return View.Properties.Resources.strSabotaggioZonaMaiusc;
                 else if (sWord == "TEMPO_REALE_ZONA")               return View.Properties.Resources.strTempoRealeZonaMaiusc;
                 else if (sWord == "TEMPO_REALE_USCITA")             return View.Properties.Resources.strTempoRealeUscitaMaiusc;
+                // Categoria2/3/4 members by bit, in the order of the captions above (0x1 the first).
+                else if (sWord == "RipristinoRilevatori") return View.Properties.Resources.strStatoInseritoMaiusc;
+                else if (sWord == "RipristinoUscite") return View.Properties.Resources.strStatoInseritoTotaleMaiusc;
+                else if (sWord == "RipristinoSensoreRadio") return View.Properties.Resources.strStatoInseritoParzialeMaiusc;
+                else if (sWord == "RecuperoStazioneMonitoraggio") return View.Properties.Resources.strStatoDisinseritoMaiusc;
+                else if (sWord == "SegnalazioneUscite") return View.Properties.Resources.strStatoProntaInserimentoMaiusc;
+                else if (sWord == "SegnalazioneStazioneMonitoraggio") return View.Properties.Resources.strStatoNonProntaInserimentoMaiusc;
+                else if (sWord == "Manomissione") return View.Properties.Resources.strInServizioMaiusc;
+                else if (sWord == "Perifericheallarme") return View.Properties.Resources.strInProgrammazioneMaiusc;
+                else if (sWord == "EspulsioneDispositiviSicurezza") return View.Properties.Resources.strPinChiaveRiconosciuta;
+                else if (sWord == "ControlloAttivazioneSirene") return View.Properties.Resources.strCodiceChiaveErrataMaiusc;
+                else if (sWord == "Telecomando" || sWord == "zone") return View.Properties.Resources.strAllarmeZonaMaiusc;
+                else if (sWord == "ChiamataSoccorso" || sWord == "device") return View.Properties.Resources.strSabotaggioZonaMaiusc;
+                else if (sWord == "TestPeriodico" || sWord == "radio") return View.Properties.Resources.strTempoRealeZonaMaiusc;
+                else if (sWord == "ChiamataUdito" || sWord == "outputt") return View.Properties.Resources.strTempoRealeUscitaMaiusc;
 
 
 
@@ -268,6 +288,11 @@ namespace View.Converters
                 else if (sWord == "Programmazione")             return View.Properties.Resources.strProgrammazione;
 
                 else if (sWord == "Allarme")                    return View.Properties.Resources.strAllarme;
+                else if (value is Model.TipoTonoAcustico && (sWord == "fisso" || sWord == "Sirena")) return View.Properties.Resources.strSuono1;
+                else if (value is Model.TipoTonoAcustico && (sWord == "emergenza" || sWord == "Intrusione")) return View.Properties.Resources.strSuono2;
+                else if (value is Model.TipoTonoAcustico && (sWord == "fischio" || sWord == "Incendio")) return View.Properties.Resources.strSuono3;
+                else if (value is Model.TipoTonoAcustico && (sWord == "cinguettio" || sWord == "Fuga")) return View.Properties.Resources.strSuono4;
+                else if (value is Model.TipoTonoAcustico && sWord == "SOS") return View.Properties.Resources.strSuono5;
                 else if (value.ToString() == "Intrusione")      return View.Properties.Resources.strIntrusione;
                 else if (value.ToString() == "Incendio")        return View.Properties.Resources.strIncendio;
                 else if (value.ToString() == "Ambientale")      return View.Properties.Resources.strAmbientale;
@@ -275,6 +300,8 @@ namespace View.Converters
 
                 else if (value.ToString() == "lento")           return View.Properties.Resources.strLento;
                 else if (value.ToString() == "veloce")          return View.Properties.Resources.strVeloce;
+                else if (sWord == "sincrono" || sWord == "Lento") return View.Properties.Resources.strLento;
+                else if (sWord == "asincrono" || sWord == "Veloce") return View.Properties.Resources.strVeloce;
 
                 else if (value.ToString() == "SI_ATTIVA")       return View.Properties.Resources.strSiAttiva;
                 else if (value.ToString() == "SI_ATTIVA_SABOTAGGIO")    return View.Properties.Resources.strSiAttivaSabotaggio;

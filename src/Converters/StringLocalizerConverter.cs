@@ -641,6 +641,18 @@ namespace View.Converters
 					return Resources.strStatoZonaUscitaMaiusc;
 				else if (value.ToString() == "GUASTO")
 					return Resources.strGuastoMaiusc;
+				else if (value.ToString() == "Intrusione" || value.ToString() == "intrusione")
+					return Resources.strAllarmeIntrusioneMaiusc;
+				else if (value.ToString() == "Tecnologici" || value.ToString() == "ambientali")
+					return Resources.strAllarmeAmbientaleEmergenzaMaiusc;
+				else if (value.ToString() == "UtenzeServizi" || value.ToString() == "statoAree")
+					return Resources.strStatoAreaMaiusc;
+				else if (value.ToString() == "SistemaAllarme")
+					return Resources.strSegnalazioniMaiusc;
+				else if (value.ToString() == "TelecontrolloSoccorso" || value.ToString() == "zoneUscite")
+					return Resources.strStatoZonaUscitaMaiusc;
+				else if (value.ToString() == "Disservizi" || value.ToString() == "guasti")
+					return Resources.strGuastoMaiusc;
 				else if (value.ToString().ToUpper() == "NESSUNA".ToUpper())
 					return Resources.strNessunaMaiusc;
 				else if (value.ToString().ToUpper() == "RITARDA".ToUpper())
@@ -648,6 +660,14 @@ namespace View.Converters
 				else if (value.ToString().ToUpper() == "RITARDA_SOLO_STAY".ToUpper())
 					return Resources.strRitardaSoloStayMaiusc;
 				else if (value.ToString().ToUpper() == "NON_ATTIVARE_STAY".ToUpper())
+					return Resources.strNonAttivareStayMaiusc;
+				// CategoriaEccezione as App packs it: a delay alone; the exception bit with a delay
+				// (delay in stay only); the exception bit alone (no activation in stay).
+				else if (value.ToString() == "Ritardo")
+					return Resources.strRitardaMaiusc;
+				else if (value.ToString() == "Eccezione")
+					return Resources.strRitardaSoloStayMaiusc;
+				else if (value.ToString() == "Allerta")
 					return Resources.strNonAttivareStayMaiusc;
 				else if (value.ToString().ToUpper() == "GENNAIO".ToUpper())
 					return Resources.strGennaioMaiusc;
@@ -672,6 +692,30 @@ namespace View.Converters
 				else if (value.ToString().ToUpper() == "NOVEMBRE".ToUpper())
 					return Resources.strNovembreMaiusc;
 				else if (value.ToString().ToUpper() == "DICEMBRE".ToUpper())
+					return Resources.strDicembreMaiusc;
+				else if (value.ToString() == "January")
+					return Resources.strGennaioMaiusc;
+				else if (value.ToString() == "February")
+					return Resources.strFebbraioMaiusc;
+				else if (value.ToString() == "March")
+					return Resources.strMarzoMaiusc;
+				else if (value.ToString() == "April")
+					return Resources.strAprileMaiusc;
+				else if (value.ToString() == "May")
+					return Resources.strMaggioMaiusc;
+				else if (value.ToString() == "June")
+					return Resources.strGiugnoMaiusc;
+				else if (value.ToString() == "July")
+					return Resources.strLuglioMaiusc;
+				else if (value.ToString() == "August")
+					return Resources.strAgostoMaiusc;
+				else if (value.ToString() == "September")
+					return Resources.strSettembreMaiusc;
+				else if (value.ToString() == "October")
+					return Resources.strOttobreMaiusc;
+				else if (value.ToString() == "November")
+					return Resources.strNovembreMaiusc;
+				else if (value.ToString() == "December")
 					return Resources.strDicembreMaiusc;
 				else if (value.ToString().ToUpper() == "Arruolata".ToUpper())
 					return Resources.strArruolata;
