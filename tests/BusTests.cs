@@ -134,28 +134,19 @@ namespace Tests
         }
 
         [Fact]
-        public void AddForms_RefuseAnEmptyOrRepeatedSerial_AndAnIndexReservedByTheEnrolment()
+        public void AddForm_TakesNoIndexReservedByTheEnrolment()
         {
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
                 UserTabViewModel tab = t.OpenTab();
                 KeyboardsViewModel vm = tab.keyboardsViewModel;
-                vm.capacita = 3;
+                vm.capacita = 2;
+                vm.avaibleIndexes.Single(a => a.index == 2).availableCandidate = false;
+                tab.qrList = new ObservableCollection<QRDevice> { Acquisito(OVVIO_ENT_PRG_ID_T.KEYBOARD, KeyboardSubType.basilare, "04300000000002", 2) };
+                vm.Keyboard.serialNumber = "04300000000003";
                 vm.AddCommand.Execute(null);
+                Assert.Single(vm.keyboards);
                 Assert.True(vm.exceptionVisibility);
-                foreach (string seriale in new[] { "04300000000001", "04300000000001" })
-                {
-                    vm.Keyboard.serialNumber = seriale;
-                    vm.AddCommand.Execute(null);
-                }
-                Assert.Equal(2, vm.keyboards.Count);
-                Assert.True(vm.exceptionVisibility);
-
-                vm.avaibleIndexes.Single(a => a.index == 3).availableCandidate = false;
-                tab.qrList = new ObservableCollection<QRDevice> { Acquisito(OVVIO_ENT_PRG_ID_T.KEYBOARD, KeyboardSubType.basilare, "04300000000003", 3) };
-                vm.Keyboard.serialNumber = "04300000000002";
-                vm.AddCommand.Execute(null);
-                Assert.Equal(2, vm.keyboards.Count);
                 Assert.Empty(vm.indiciLiberi);
             }
         }

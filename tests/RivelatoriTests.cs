@@ -49,7 +49,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Add_RefusesUnknownModelRepeatedSerialAndRepeaterWithoutReceiver()
+        public void Add_RefusesUnknownModelAndRepeaterWithoutReceiver()
         {
             using (TestDatabase t = ConSoluzione())
             {
@@ -57,11 +57,7 @@ namespace Tests
                 SensoriRivelatoriViewModel vm = tab.sensoriRivelatoriViewModel;
                 AggiungiSensore(vm, "99900000000035", RADIO_DEV_TYPE_T.NONE);
                 Assert.True(vm.exceptionVisibility);
-                AggiungiSensore(vm, "05700000000035", RADIO_DEV_TYPE_T.QIR200W);
-                Assert.False(vm.exceptionVisibility);
-                AggiungiSensore(vm, "05700000000035", RADIO_DEV_TYPE_T.QIR200W);
-                Assert.True(vm.exceptionVisibility);
-                Assert.Single(vm.sensoriRivelatori);
+                Assert.Empty(vm.sensoriRivelatori);
 
                 tab.ripetitoriViewModel.Ripetitore.serialNumber = "05100000000035";
                 tab.ripetitoriViewModel.AddCommand.Execute(null);

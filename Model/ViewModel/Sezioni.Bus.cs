@@ -88,7 +88,7 @@ namespace ViewModel
         /// <summary>Adds the form's keyboard at the chosen or first free index; a complete keyboard has six key macros, a basic one its PIN macro.</summary>
         public void Aggiungi()
         {
-            AggiungiPerSeriale(Keyboard.serialNumber, id => Nuova(id, Keyboard.serialNumber, Keyboard.Description, Keyboard.sottoTipo), () => Keyboard = Modulo());
+            AggiungiDalModulo(id => Nuova(id, Keyboard.serialNumber, Keyboard.Description, Keyboard.sottoTipo), () => Keyboard = Modulo());
         }
 
         public KeyboardBase Nuova(int id, string serial, string descr, KeyboardSubType tipo)
@@ -127,7 +127,7 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            AggiungiPerSeriale(Reader.serialNumber, id => Nuovo(id, Reader.serialNumber, Reader.Description), () => Reader = Modulo());
+            AggiungiDalModulo(id => Nuovo(id, Reader.serialNumber, Reader.Description), () => Reader = Modulo());
         }
 
         /// <summary>A reader with its partitions and five macros: key, red, blue, green, yellow.</summary>
@@ -156,7 +156,7 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            AggiungiPerSeriale(Expansion.serialNumber, id => new Expansion { EntityID = id, enable = 1, serialNumber = Expansion.serialNumber, sottoTipo = Expansion.sottoTipo, Description = Descrizione(Expansion.Description, MyParent?.MyParent?.defValues.EspansioneFilare, id) }, () => Expansion = Modulo());
+            AggiungiDalModulo(id => new Expansion { EntityID = id, enable = 1, serialNumber = Expansion.serialNumber, sottoTipo = Expansion.sottoTipo, Description = Descrizione(Expansion.Description, MyParent?.MyParent?.defValues.EspansioneFilare, id) }, () => Expansion = Modulo());
         }
 
         public Expansion selectedItem
@@ -178,7 +178,7 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            AggiungiPerSeriale(Nexus.serialNumber, id => new Nexus { EntityID = id, enable = 1, serialNumber = Nexus.serialNumber, sottoTipo = Nexus.sottoTipo, Description = Descrizione(Nexus.Description, MyParent?.MyParent?.defValues.Comunicatore, id) }, () => Nexus = Modulo());
+            AggiungiDalModulo(id => new Nexus { EntityID = id, enable = 1, serialNumber = Nexus.serialNumber, sottoTipo = Nexus.sottoTipo, Description = Descrizione(Nexus.Description, MyParent?.MyParent?.defValues.Comunicatore, id) }, () => Nexus = Modulo());
         }
 
         public Nexus selectedItem

@@ -31,7 +31,7 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            AggiungiPerSeriale(RadioReceiver.serialNumber, id => new RadioReceiver { EntityID = id, enable = 1, serialNumber = RadioReceiver.serialNumber, sottoTipo = RadioReceiver.sottoTipo, Description = Descrizione(RadioReceiver.Description, MyParent?.MyParent?.defValues.RicevitoreRadio, id) }, () => RadioReceiver = Modulo());
+            AggiungiDalModulo(id => new RadioReceiver { EntityID = id, enable = 1, serialNumber = RadioReceiver.serialNumber, sottoTipo = RadioReceiver.sottoTipo, Description = Descrizione(RadioReceiver.Description, MyParent?.MyParent?.defValues.RicevitoreRadio, id) }, () => RadioReceiver = Modulo());
         }
 
         private RadioReceiver _selected;
@@ -62,7 +62,7 @@ namespace ViewModel
                 Rifiuta(Testo("strSelezionareUtente"));
                 return;
             }
-            AggiungiPerSeriale(Radiochiave.serialNumber, id => Nuova(id, Radiochiave.serialNumber, string.IsNullOrEmpty(Radiochiave.Description) ? utente.Description : Radiochiave.Description, utente.EntityID), () => Radiochiave = Modulo());
+            AggiungiDalModulo(id => Nuova(id, Radiochiave.serialNumber, string.IsNullOrEmpty(Radiochiave.Description) ? utente.Description : Radiochiave.Description, utente.EntityID), () => Radiochiave = Modulo());
         }
 
         /// <summary>A key of the user, with the macros of its keys 1 to 4 (InternalID 1 to 4).</summary>
@@ -97,7 +97,7 @@ namespace ViewModel
 
         public void Aggiungi()
         {
-            AggiungiPerSeriale(TastieraRadio.serialNumber, id => new TastieraRadio { EntityID = id, enable = 1, serialNumber = TastieraRadio.serialNumber, sottoTipo = TastieraRadio.sottoTipo, Description = Descrizione(TastieraRadio.Description, "Tastiera radio", id) }, () => TastieraRadio = Modulo());
+            AggiungiDalModulo(id => new TastieraRadio { EntityID = id, enable = 1, serialNumber = TastieraRadio.serialNumber, sottoTipo = TastieraRadio.sottoTipo, Description = Descrizione(TastieraRadio.Description, "Tastiera radio", id) }, () => TastieraRadio = Modulo());
         }
 
         private TastieraRadio _selected;
@@ -127,7 +127,7 @@ namespace ViewModel
                 Rifiuta(Testo("strSireneRadioNonAmmesseFirmware"));
                 return;
             }
-            AggiungiPerSeriale(Entity.serialNumber, id => new SirenaRadio { EntityID = id, enable = 1, serialNumber = Entity.serialNumber, Description = Descrizione(Entity.Description, MyParent.MyParent?.defValues.SirenaRadio, id) }, () => Entity = Modulo());
+            AggiungiDalModulo(id => new SirenaRadio { EntityID = id, enable = 1, serialNumber = Entity.serialNumber, Description = Descrizione(Entity.Description, MyParent.MyParent?.defValues.SirenaRadio, id) }, () => Entity = Modulo());
         }
 
         private SirenaRadio _selected;

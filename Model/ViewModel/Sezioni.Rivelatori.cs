@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using System.Linq;
 using Model;
 
 namespace ViewModel
@@ -41,7 +40,7 @@ namespace ViewModel
             SensoreRivelatoreBase s = Nuovo(SensoreRivelatore.sottoTipo);
             if (s == null)
                 return Rifiuta(Testo("strTipoDispositivoNonRiconosciuto"));
-            return AggiungiPerSeriale(SensoreRivelatore.serialNumber, id =>
+            return AggiungiDalModulo(id =>
             {
                 s.EntityID = id;
                 s.enable = 1;
@@ -91,7 +90,7 @@ namespace ViewModel
         {
             if (Ripetitore.ricevitore == null)
                 return Rifiuta(Testo("strSelezionareRicevitore"));
-            if (!AggiungiPerSeriale(Ripetitore.serialNumber, id => new Ripetitore
+            if (!AggiungiDalModulo(id => new Ripetitore
             {
                 EntityID = id, enable = 1, serialNumber = Ripetitore.serialNumber, sottoTipo = Ripetitore.sottoTipo,
                 Description = Descrizione(Ripetitore.Description, Ripetitore.ricevitore.Description, id),
@@ -105,14 +104,11 @@ namespace ViewModel
     public partial class ListaViewModel<T>
     {
         /// <summary>
-        /// Adds the device nuovo makes for the next index, once its serial is 14 characters long and
-        /// new to the list, then empties the add form (svuotaModulo) and hides the error. False, with the error
-        /// shown, when the serial or the indexes refuse it.
+        /// Adds the device nuovo makes for the next index, then empties the add form (svuotaModulo) and hides
+        /// the error. False, with the error shown, when the indexes refuse it.
         /// </summary>
-        protected bool AggiungiPerSeriale(string seriale, System.Func<int, T> nuovo, System.Action svuotaModulo)
+        protected bool AggiungiDalModulo(System.Func<int, T> nuovo, System.Action svuotaModulo)
         {
-            if (seriale?.Length != 14 || MyList.Any(d => ((d as BusDevice)?.serialNumber ?? (d as RadioDevice)?.serialNumber) == seriale))
-                return Rifiuta(Testo("strSerialeNonValidoOGiaAcquisito"));
             if (!AggiungiAlProssimoIndice(nuovo))
                 return false;
             svuotaModulo();

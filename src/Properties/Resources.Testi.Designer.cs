@@ -363,14 +363,5 @@ namespace View.Properties {
                 return ResourceManager.GetString("strSelezionareRicevitore", resourceCulture);
             }
         }
-        
-        /// <summary>
-        ///   Ricerca una stringa localizzata simile a Numero di serie non valido o già acquisito.
-        /// </summary>
-        public static string strSerialeNonValidoOGiaAcquisito {
-            get {
-                return ResourceManager.GetString("strSerialeNonValidoOGiaAcquisito", resourceCulture);
-            }
-        }
     }
 }
