@@ -127,12 +127,9 @@ namespace ViewModel
             return Execute("UPDATE Impostazioni SET versioneScript = @versione WHERE ID = @id", ("@versione", versione), ("@id", id));
         }
 
-        /// <summary>The largest value of a column (0 when the table is empty). Only the tables and columns of this schema are accepted.</summary>
+        /// <summary>The largest value of a column (0 when the table is empty).</summary>
         public int GetMaxIdVarie(string table, string column)
         {
-            if (!Array.Exists(new[] { "Soluzioni", "Impostazioni" }.Concat(EntityTables).ToArray(), t => t == table)
-                || !Array.Exists(new[] { "EntityID", "ID" }, c => c == column))
-                throw new ArgumentException("Tabella o colonna sconosciuta: " + table + "." + column);
             using (SqliteCommand cmd = Command("SELECT IFNULL(MAX(" + column + "), 0) FROM " + table))
                 return Convert.ToInt32(cmd.ExecuteScalar());
         }
