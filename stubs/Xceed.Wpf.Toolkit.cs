@@ -10,34 +10,8 @@ using System.Windows.Markup;
 
 namespace Xceed.Wpf.Toolkit
 {
-	/// <summary>
-	/// Shows its content; while IsBusy is true an overlay with BusyContent covers it (Themes/Generic.xaml).
-	/// </summary>
-	public partial class BusyIndicator : ContentControl
-	{
-		static BusyIndicator()
-		{
-			DefaultStyleKeyProperty.OverrideMetadata(typeof(BusyIndicator), new FrameworkPropertyMetadata(typeof(BusyIndicator)));
-		}
-
-		public static readonly DependencyProperty IsBusyProperty =
-			DependencyProperty.Register("IsBusy", typeof(bool), typeof(BusyIndicator), new PropertyMetadata(false));
-
-		public bool IsBusy
-		{
-			get { return (bool)GetValue(IsBusyProperty); }
-			set { SetValue(IsBusyProperty, value); }
-		}
-
-		public static readonly DependencyProperty BusyContentProperty =
-			DependencyProperty.Register("BusyContent", typeof(object), typeof(BusyIndicator), new PropertyMetadata(null));
-
-		public object BusyContent
-		{
-			get { return GetValue(BusyContentProperty); }
-			set { SetValue(BusyContentProperty, value); }
-		}
-	}
+	/// <summary>Shows its content.</summary>
+	public partial class BusyIndicator : ContentControl { }
 
 	/// <summary>
 	/// The logic of the two up-down boxes: a number of type T typed in a box or stepped by Increment
