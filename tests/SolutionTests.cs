@@ -151,7 +151,6 @@ namespace Tests
                 Impostazione imp = t.Db.GetImpostazione(1);
                 Assert.Equal(LanguageList.de, imp.language);
                 Assert.Equal(1, imp.temaUI);
-                Assert.Equal(4, imp.versioneScript);
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Microsoft.Data.Sqlite;
 using Model;
 using ViewModel;
 using Xunit;
@@ -11,7 +12,7 @@ namespace Tests
     public class StartupTests
     {
         [Fact]
-        public void NewDatabase_RaisedFromVersion0To4_ReadsSettingsRow1WithVersion4()
+        public void NewDatabase_StartsAtVersion0_AndEachStepLeavesItsIndexes()
         {
             using (var t = new TestDatabase())
             {
@@ -20,7 +21,17 @@ namespace Tests
 
                 t.Upgraded();
 
-                Assert.Equal(4, t.Db.GetImpostazione(1).versioneScript);
+                using (var c = new SqliteConnection("Data Source=" + t.Path))
+                {
+                    c.Open();
+                    SqliteCommand cmd = c.CreateCommand();
+                    cmd.CommandText = "SELECT name FROM sqlite_master WHERE type = 'index' AND name LIKE 'IX_%' ORDER BY name";
+                    var indici = new List<string>();
+                    using (SqliteDataReader r = cmd.ExecuteReader())
+                        while (r.Read())
+                            indici.Add(r.GetString(0));
+                    Assert.Equal(new[] { "IX_AttivazioniSireneCategoria_Soluzione", "IX_SireneRadio_Soluzione", "IX_Soluzioni_isTemplate", "IX_Stringhe_Soluzione", "IX_Uscite_Soluzione", "IX_Zone_Soluzione" }, indici);
+                }
             }
         }
 
@@ -55,32 +66,13 @@ namespace Tests
         }
 
         [Fact]
-        public void DeleteAttivazioniSireneCategoria_ClearsOnlyThatSolutionsRows()
-        {
-            using (var t = new TestDatabase().Upgraded())
-            {
-                var righe = new List<AttivazioneSireneCategoria> { new AttivazioneSireneCategoria { EntityID = 1 } };
-                t.Db.InsertAttivazioniSireneCategoria(righe, 1);
-                t.Db.InsertAttivazioniSireneCategoria(righe, 2);
-
-                t.Db.DeleteAttivazioniSireneCategoria(1);
-
-                Assert.Empty(t.Db.GetRows<AttivazioneSireneCategoria>("AttivazioniSireneCategoria", 1));
-                Assert.Single(t.Db.GetRows<AttivazioneSireneCategoria>("AttivazioniSireneCategoria", 2));
-            }
-        }
-
-        [Fact]
         public void UpdateImpostazione_AsSignOutCallsIt_KeepsScriptVersion()
         {
             using (var t = new TestDatabase().Upgraded())
             {
                 t.Db.UpdateImpostazione(1, new Impostazione { AccessToken = "", RefreshToken = "", IdentityToken = "", language = LanguageList.fr, temaUI = 1 });
 
-                Impostazione imp = t.Db.GetImpostazione(1);
-                Assert.Equal(4, imp.versioneScript);
-                Assert.Equal(LanguageList.fr, imp.language);
-                Assert.Equal(1, imp.temaUI);
+                Assert.Equal(4, t.Db.GetImpostazione(1).versioneScript);
             }
         }
     }

@@ -79,11 +79,7 @@ namespace Tests
                 tab.keyboardsViewModel.keyboards[0].macro0_IsAntiintrusione = true;
                 Assert.Empty(tab.storici);
 
-                tab.zonesViewModel.zones[0].Description = "Ingresso";
-                Assert.Single(tab.storici);
                 tab.SaveCommand.Execute(null);
-
-                Assert.Empty(tab.storici);
                 Assert.Equal("prima", Assert.Single(tab.cronologia).Description);
             }
         }

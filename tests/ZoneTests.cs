@@ -171,11 +171,13 @@ namespace Tests
             using (TestDatabase t = TestDatabase.WithTemplate())
             {
                 UserTabViewModel tab = t.OpenTab();
+                ZonaBase fuori = tab.zonesViewModel.zones.Last();
+                fuori.partitions.Single(p => p.EntityID == tab.partitionsViewModel.partitions[0].EntityID).isIn = false;
                 tab.partitionsViewModel.partizioneSelezionata = tab.partitionsViewModel.partitions[0];
                 tab.zonesViewModel.zonaSelezionata = tab.zonesViewModel.zones[0];
 
                 var partition = (SelectedPartitionViewModel)tab.partitionsViewModel.selectedViewModel;
-                Assert.Equal(tab.zonesViewModel.zones.Count, partition.zone.Count());
+                Assert.Equal(tab.zonesViewModel.zones.Where(z => z != fuori), partition.zone);
                 var zona = (SelectedZoneViewModel)tab.zonesViewModel.selectedViewModel;
                 Assert.Equal("ZonaFilare", zona.tipoZona);
                 Assert.Same(zona.MyEntity, tab.zonesViewModel.selectedZone);
