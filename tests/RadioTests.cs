@@ -25,7 +25,7 @@ namespace Tests
                 tab.sireneRadioViewModel.AddCommand.Execute(null);
                 tab.sireneRadioViewModel.selectedItem = tab.sireneRadioViewModel.MyList.Single();
                 SirenaRadio sirena = ((SelectedSirenaRadioViewModel)tab.sireneRadioViewModel.selectedViewModel).MyEntity;
-                sirena.attivazioneAutonoma = 1;
+                sirena.attivazioneAutonoma = AttivazioneAutonoma.SI_ATTIVA_SABOTAGGIO;
                 ((SelectedSirenaRadioViewModel)tab.sireneRadioViewModel.selectedViewModel).AddAttivazioneCommand.Execute(null);
                 sirena.attivazioni[0].intrusione = true;
                 tab.SaveCommand.Execute(null);
@@ -40,7 +40,7 @@ namespace Tests
                 Assert.Equal(new[] { 1, 2, 3, 4 }, k.macroList.Select(m => m.InternalID));
                 Assert.Equal("05900000000035", riaperta.tastiereRadioViewModel.tastiereRadio.Single().serialNumber);
                 SirenaRadio s2 = riaperta.sireneRadioViewModel.MyList.Single();
-                Assert.Equal((RADIO_DEV_TYPE_T.BY_SIRENA_RADIO, 1, 1), (s2.sottoTipo, s2.attivazioneAutonoma, s2.numAttivazioni));
+                Assert.Equal((RADIO_DEV_TYPE_T.BY_SIRENA_RADIO, AttivazioneAutonoma.SI_ATTIVA_SABOTAGGIO, 1), (s2.sottoTipo, s2.attivazioneAutonoma, s2.numAttivazioni));
                 Assert.Equal((true, s2.EntityID), (s2.attivazioni.Single().intrusione, s2.attivazioni[0].SirenaID));
             }
         }

@@ -69,7 +69,7 @@ namespace Tests
                 ZonaBase zona = t.OpenTab().zonesViewModel.zones.Single(z => z.EntityID == id);
                 Assert.IsType<ZonaReedRadio>(zona);
                 Assert.Equal("Porta", zona.Description);
-                Assert.Equal(2, ((ZonaReedRadio)zona).tipo);
+                Assert.Equal(TipoZona.PERCORSO, ((ZonaReedRadio)zona).tipo);
                 Assert.Equal(Ids(vm.partitions), Ids(zona.partitions));
                 Assert.True(zona.partitions[1].isIn);
                 Assert.DoesNotContain(zona.terminalID, vm.terminaliLiberi);
@@ -86,7 +86,7 @@ namespace Tests
                 vm.ApriModificaCommand.Execute(null);
                 Assert.True(vm.isModifyOpen);
                 vm.modifica.partitions[2].isIn = true;
-                vm.modifica.ZonaFilareProperties.bilanciamento = 3;
+                vm.modifica.ZonaFilareProperties.bilanciamento = Bilanciamento.DOPPIO_BILANCIAMENTO;
                 vm.modifica.ZonaFilareProperties.soglie[0] = 40;
                 // The dialog has five thresholds: the sixth stays the zone's.
                 ((ZonaFilare)vm.zones[0]).ZonaFilareProperties.soglie[5] = 90;
@@ -97,11 +97,11 @@ namespace Tests
                 {
                     Assert.True(zona.partitions[0].isIn);
                     Assert.True(zona.partitions[2].isIn);
-                    Assert.Equal(3, zona.ZonaFilareProperties.bilanciamento);
+                    Assert.Equal(Bilanciamento.DOPPIO_BILANCIAMENTO, zona.ZonaFilareProperties.bilanciamento);
                     Assert.Equal(40, zona.ZonaFilareProperties.soglie[0]);
                 }
                 Assert.Equal(90, ((ZonaFilare)vm.zones[0]).ZonaFilareProperties.soglie[5]);
-                Assert.Equal(0, ((ZonaFilare)vm.zones[2]).ZonaFilareProperties.bilanciamento);
+                Assert.Equal(Bilanciamento.NORMALMENTE_CHIUSO, ((ZonaFilare)vm.zones[2]).ZonaFilareProperties.bilanciamento);
             }
         }
 

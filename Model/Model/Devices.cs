@@ -57,7 +57,7 @@ namespace Model
         public List<MacroCallerID> macroListCallerID { get; set; } = new List<MacroCallerID>();
         public PanelUser selectedUser { get; set; }
         public string selectedUserDescr { get; set; }
-        public int volumeBilanciamento { get; set; }
+        public Volume volumeBilanciamento { get; set; }
         public string volumeBilanciamentoDescr { get; set; }
     }
 

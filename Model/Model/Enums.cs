@@ -87,6 +87,54 @@ namespace Model
 
     public enum CategoriaModo { Impulsivo, Passo_Passo }
 
+    // The codes below are the print converters' spellings; files keep what they kept before (XmlEnum):
+    // the number a screen's list gave the code, or the earlier name.
+
+    /// <summary>An output's default mode: bit 0 of modo set (impulse) or clear (continuous).</summary>
+    public enum ModoUscita { [XmlEnum("Impulsivo")] IMPULSO, [XmlEnum("Passo_Passo")] CONTINUO }
+
+    /// <summary>A zone's type, in the order of the zone screens' list.</summary>
+    public enum TipoZona
+    {
+        [XmlEnum("0")] NON_USATA, [XmlEnum("1")] ISTANTANEA, [XmlEnum("2")] PERCORSO, [XmlEnum("3")] ISTANTANEA_PERCORSO,
+        [XmlEnum("4")] ISTANTANEA_RIAVVIA_TEMPO_USCITA, [XmlEnum("5")] INGRESSO_USCITA, [XmlEnum("6")] ISTANTANEA_INGRESSO_USCITA,
+        [XmlEnum("7")] INGRESSO_USCITA_PERCORSO, [XmlEnum("8")] GIORNO_USCITA_EMERGENZA, [XmlEnum("9")] ANTIMASCHERAMENTO, [XmlEnum("10")] ORE24,
+        [XmlEnum("11")] MANOMISSIONE, [XmlEnum("12")] PANICO, [XmlEnum("13")] RAPINA, [XmlEnum("14")] INCENDIO, [XmlEnum("15")] ALLAGAMENTO,
+        [XmlEnum("16")] GAS, [XmlEnum("17")] CO, [XmlEnum("18")] ALTA_TEMPERATURA, [XmlEnum("19")] BASSA_TEMPERATURA, [XmlEnum("20")] TECNICA,
+        [XmlEnum("21")] COMANDO_IMPULSO, [XmlEnum("22")] COMANDO_ONOFF, [XmlEnum("23")] GUASTO
+    }
+
+    /// <summary>What a terminal is used as, in the print converter's order.</summary>
+    public enum TipoTerminale
+    {
+        [XmlEnum("0")] OVVIO_TERM_ZONE, [XmlEnum("1")] OVVIO_TERM_DZONE, [XmlEnum("2")] OVVIO_TERM_ZONE_MASK, [XmlEnum("3")] OVVIO_TERM_TAPP,
+        [XmlEnum("4")] OVVIO_TERM_INERT, [XmlEnum("5")] OVVIO_TERM_COMMAND, [XmlEnum("6")] OVVIO_TERM_DOMO, [XmlEnum("7")] OVVIO_TERM_FIREZONE,
+        [XmlEnum("8")] OVVIO_TERM_OUT, [XmlEnum("9")] OVVIO_TERM_PIR, [XmlEnum("10")] OVVIO_TERM_PIR_MICROW, [XmlEnum("11")] OVVIO_TERM_MASK,
+        [XmlEnum("12")] OVVIO_TERM_REED, [XmlEnum("13")] OVVIO_TERM_MEMS
+    }
+
+    /// <summary>A wired zone's balance, in the order of the balance list.</summary>
+    public enum Bilanciamento
+    {
+        [XmlEnum("0")] NORMALMENTE_CHIUSO, [XmlEnum("1")] NORMALMENTE_APERTO, [XmlEnum("2")] SINGOLO_BILANCIAMENTO, [XmlEnum("3")] DOPPIO_BILANCIAMENTO,
+        [XmlEnum("4")] TRIPLO_BILANCIAMENTO, [XmlEnum("5")] DOPPIO_ALLARME, [XmlEnum("6")] DOPPIO_ALLARME_CON_BILANCIAMENTO, [XmlEnum("7")] CUSTOM
+    }
+
+    /// <summary>A detector's sensitivity.</summary>
+    public enum Sensibilita { [XmlEnum("0")] Bassa, [XmlEnum("1")] Media, [XmlEnum("2")] Alta }
+
+    /// <summary>An output's contact at rest, numbered in the print converter's order (NC, NO, COM=NO, COM=NC, GND); a name can't spell COM=NO or COM=NC, which nothing sets.</summary>
+    public enum Contatto { [XmlEnum("0")] NC, [XmlEnum("1")] NO, [XmlEnum("4")] GND = 4 }
+
+    /// <summary>Whether a siren sounds on its own, in the print converter's order.</summary>
+    public enum AttivazioneAutonoma { [XmlEnum("0")] SI_ATTIVA, [XmlEnum("1")] SI_ATTIVA_SABOTAGGIO, [XmlEnum("2")] SI_ATTIVA_SABOTAGGIO_JAMMING, [XmlEnum("3")] NON_SI_ATTIVA }
+
+    /// <summary>A supervision station's kind, in the order of the stations' list.</summary>
+    public enum TipoNotifica { [XmlEnum("0")] DIGITALE, [XmlEnum("1")] TONES }
+
+    /// <summary>A communicator's balance volume.</summary>
+    public enum Volume { [XmlEnum("0")] BASSO, [XmlEnum("1")] MEDIO, [XmlEnum("2")] ALTO }
+
     public enum CategoriaEccezione { Nessuna, Eccezione, Ritardo, Allerta }
 
     public enum UsciteLinee
@@ -136,5 +184,6 @@ namespace Model
         [System.Xml.Serialization.XmlIgnore] none = NONE
     }
 
-    public enum arm_type { NONE = 0 }
+    /// <summary>A macro's arming; files keep NONE.</summary>
+    public enum arm_type { [XmlEnum("NONE")] NESSUNA = 0 }
 }

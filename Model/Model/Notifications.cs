@@ -40,7 +40,7 @@ namespace Model
     /// <summary>A supervision (monitoring) station.</summary>
     public partial class StazioneVigilanza : BaseEntity
     {
-        public int tipoNotifica { get; set; }
+        public TipoNotifica tipoNotifica { get; set; }
         public TipoCifratura tipoChiaveCifraturaSIA_IP { get => _tipoChiave; set { _tipoChiave = value; OnPropertyChanged(); } }
         private TipoCifratura _tipoChiave;
         /// <summary>The station that takes over when this one is unreachable; its number goes to idArcBackup with it.</summary>

@@ -14,7 +14,7 @@ namespace Model
         public int AbsoluteID { get; set; }
         public int deviceType { get; set; }
         public int deviceSubType { get; set; }
-        public int contatto { get; set; }
+        public Contatto contatto { get; set; }
         public string contattoDescr { get; set; }
         public bool? isIn { get; set; }
         public bool isInEvid { get; set; }
@@ -25,11 +25,11 @@ namespace Model
         public string linea1Descr { get; set; }
         public string linea2Descr { get; set; }
         public string linea3Descr { get; set; }
-        public int tipoTerminale { get; set; }
+        public TipoTerminale tipoTerminale { get; set; }
         public string tipoTerminaleDescr { get; set; }
         public int gradoProtezione { get; set; }
         public string classeDescr { get; set; }
-        public CategoriaModo categoriaModoDefault { get; set; }
+        public ModoUscita categoriaModoDefault { get; set; }
         public string categoriaModoDefaultDescr { get; set; }
     }
 
@@ -115,7 +115,7 @@ namespace Model
     {
         public List<AttivazioneSirene> attivazioni { get; set; } = new List<AttivazioneSirene>();
         public int numAttivazioni { get; set; }
-        public int attivazioneAutonoma { get; set; }
+        public AttivazioneAutonoma attivazioneAutonoma { get; set; }
         public string attivazioneDescr { get; set; }
     }
 
@@ -124,7 +124,7 @@ namespace Model
     {
         public List<AttivazioneSirene> attivazioni { get; set; } = new List<AttivazioneSirene>();
         public int numAttivazioni { get; set; }
-        public int attivazioneAutonoma { get; set; }
+        public AttivazioneAutonoma attivazioneAutonoma { get; set; }
         public string attivazioneDescr { get; set; }
     }
 

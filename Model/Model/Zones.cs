@@ -37,8 +37,8 @@ namespace Model
 
     public partial class ZonaFilare : ZonaBase
     {
-        public int tipo { get; set; }
-        public int tipoTerminale { get; set; }
+        public TipoZona tipo { get; set; }
+        public TipoTerminale tipoTerminale { get; set; }
         public string tipoTerminaleDescr { get; set; }
         public string tipoZonaDescr { get; set; }
         public ZonaFilareProperties ZonaFilareProperties { get; set; } = new ZonaFilareProperties();
@@ -48,7 +48,7 @@ namespace Model
 
     public partial class ZonaFilareProperties : BaseEntity
     {
-        public int bilanciamento { get; set; }
+        public Bilanciamento bilanciamento { get; set; }
         public string bilanciamentoDescr { get; set; }
         [XmlIgnore]
         public ZonaFilare Parent { get; set; }
@@ -56,39 +56,39 @@ namespace Model
 
     public partial class ZonaReedRadio : ZonaBase
     {
-        public int tipo { get; set; }
-        public int tipoTerminale { get; set; }
+        public TipoZona tipo { get; set; }
+        public TipoTerminale tipoTerminale { get; set; }
         public string tipoTerminaleDescr { get; set; }
         public string tipoZonaDescr { get; set; }
     }
 
     public partial class ZonaMemsRadio : ZonaBase
     {
-        public int tipo { get; set; }
-        public int tipoTerminale { get; set; }
+        public TipoZona tipo { get; set; }
+        public TipoTerminale tipoTerminale { get; set; }
         public string tipoTerminaleDescr { get; set; }
         public string tipoZonaDescr { get; set; }
     }
 
     public partial class ZonaPirRadio : ZonaBase
     {
-        public int tipo { get; set; }
-        public int tipoTerminale { get; set; }
+        public TipoZona tipo { get; set; }
+        public TipoTerminale tipoTerminale { get; set; }
         public string tipoTerminaleDescr { get; set; }
         public string tipoZonaDescr { get; set; }
-        public int sensibilitaInfrarosso { get; set; }
+        public Sensibilita sensibilitaInfrarosso { get; set; }
         public string sensibilitaInfrarossoDescr { get; set; }
     }
 
     public partial class ZonaPirMicrowaveRadio : ZonaBase
     {
-        public int tipo { get; set; }
-        public int tipoTerminale { get; set; }
+        public TipoZona tipo { get; set; }
+        public TipoTerminale tipoTerminale { get; set; }
         public string tipoTerminaleDescr { get; set; }
         public string tipoZonaDescr { get; set; }
-        public int sensibilitaInfrarosso { get; set; }
+        public Sensibilita sensibilitaInfrarosso { get; set; }
         public string sensibilitaInfrarossoDescr { get; set; }
-        public int sensibilitaMicrowave { get; set; }
+        public Sensibilita sensibilitaMicrowave { get; set; }
         public string sensibilitaMicrowaveDescr { get; set; }
     }
 

@@ -11,7 +11,7 @@ namespace ViewModel
         public ObservableCollection<Partition> partitions => MyParent?.partitionsViewModel.partitions ?? new ObservableCollection<Partition>();
 
         /// <summary>The new station's notification type; its description is descrizioneNuova.</summary>
-        public int nuovoTipoNotifica { get; set; }
+        public TipoNotifica nuovoTipoNotifica { get; set; }
 
         public RelayCommand AggiungiCommand => new RelayCommand(p => Aggiungi());
         public RelayCommand EliminaCommand => new RelayCommand(p => Elimina());

@@ -55,10 +55,8 @@ namespace ViewModel
         public DispositivoBusViewModel newDevice { get => _newDevice; set { Set(ref _newDevice, value); OnPropertyChanged(nameof(terminaliLiberi)); } }
         public int? newTerminal { get => _newTerminal; set => Set(ref _newTerminal, value); }
 
-        /// <summary>The zone types, as the view's converters spell them; a zone's tipo is the index.</summary>
-        public string[] tipiZona { get; } = { "NON_USATA", "ISTANTANEA", "PERCORSO", "ISTANTANEA_PERCORSO", "ISTANTANEA_RIAVVIA_TEMPO_USCITA", "INGRESSO_USCITA",
-            "ISTANTANEA_INGRESSO_USCITA", "INGRESSO_USCITA_PERCORSO", "GIORNO_USCITA_EMERGENZA", "ANTIMASCHERAMENTO", "ORE24", "MANOMISSIONE", "PANICO", "RAPINA",
-            "INCENDIO", "ALLAGAMENTO", "GAS", "CO", "ALTA_TEMPERATURA", "BASSA_TEMPERATURA", "TECNICA", "COMANDO_IMPULSO", "COMANDO_ONOFF", "GUASTO" };
+        /// <summary>The zone types, in order: the add form's newZoneType is the index.</summary>
+        public TipoZona[] tipiZona { get; } = (TipoZona[])Enum.GetValues(typeof(TipoZona));
 
         /// <summary>The devices with terminals: their tiles on the bus devices page.</summary>
         public List<DispositivoBusViewModel> dispositivi => MyParent.dispositiviBusViewModel.dispositivi.Skip(1).Where(d => d.terminals.Any()).ToList();
@@ -89,11 +87,11 @@ namespace ViewModel
             ZonaBase zona;
             switch (newKind)
             {
-                case 0: zona = new ZonaFilare { tipo = newZoneType }; break;
-                case 1: zona = new ZonaReedRadio { tipo = newZoneType }; break;
-                case 2: zona = new ZonaMemsRadio { tipo = newZoneType }; break;
-                case 3: zona = new ZonaPirRadio { tipo = newZoneType }; break;
-                case 4: zona = new ZonaPirMicrowaveRadio { tipo = newZoneType }; break;
+                case 0: zona = new ZonaFilare { tipo = (TipoZona)newZoneType }; break;
+                case 1: zona = new ZonaReedRadio { tipo = (TipoZona)newZoneType }; break;
+                case 2: zona = new ZonaMemsRadio { tipo = (TipoZona)newZoneType }; break;
+                case 3: zona = new ZonaPirRadio { tipo = (TipoZona)newZoneType }; break;
+                case 4: zona = new ZonaPirMicrowaveRadio { tipo = (TipoZona)newZoneType }; break;
                 default: zona = new ZonaAntimaskRadio(); break;
             }
             zona.EntityID = zona.AbsoluteID = newEntityID;
@@ -131,7 +129,7 @@ namespace ViewModel
 
         public RelayCommand ApriModificaCommand => new RelayCommand(p =>
         {
-            modifica = new ZonaFilare { ZonaFilareProperties = { bilanciamento = -1 }, partitions = partitions.Select(a => new Partition { EntityID = a.EntityID, Description = a.Description }).ToList() };
+            modifica = new ZonaFilare { ZonaFilareProperties = { bilanciamento = (Bilanciamento)(-1) }, partitions = partitions.Select(a => new Partition { EntityID = a.EntityID, Description = a.Description }).ToList() };
             isModifyOpen = true;
         });
 
