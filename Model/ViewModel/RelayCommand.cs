@@ -22,7 +22,5 @@ namespace ViewModel
         public bool CanExecute(object parameter) { return _canExecute == null || _canExecute(parameter); }
 
         public void Execute(object parameter) { _execute(parameter); }
-
-        public void RaiseCanExecuteChanged() { CanExecuteChanged?.Invoke(this, EventArgs.Empty); }
     }
 }
