@@ -14,12 +14,13 @@ namespace Infragistics.Controls.Editors
 {
 	/// <summary>
 	/// A horizontal track holding its Thumbs; each thumb sits at its Value and dragging it changes
-	/// the Value, kept between MinValue and MaxValue.
+	/// the Value, kept between MinValue and MaxValue (no view sets another range).
 	/// </summary>
 	[ContentProperty("Thumbs")]
 	public partial class XamNumericRangeSlider : Panel
 	{
 		private const double TrackHeight = 4;
+		internal const double MinValue = 0, MaxValue = 100;
 
 		public XamNumericRangeSlider()
 		{
@@ -29,32 +30,6 @@ namespace Infragistics.Controls.Editors
 		}
 
 		public ObservableCollection<XamSliderNumericThumb> Thumbs { get; } = new ObservableCollection<XamSliderNumericThumb>();
-
-		public static readonly DependencyProperty MinValueProperty =
-			DependencyProperty.Register("MinValue", typeof(double), typeof(XamNumericRangeSlider),
-				new FrameworkPropertyMetadata(0d, FrameworkPropertyMetadataOptions.AffectsArrange, OnRangeChanged));
-
-		public double MinValue
-		{
-			get { return (double)GetValue(MinValueProperty); }
-			set { SetValue(MinValueProperty, value); }
-		}
-
-		public static readonly DependencyProperty MaxValueProperty =
-			DependencyProperty.Register("MaxValue", typeof(double), typeof(XamNumericRangeSlider),
-				new FrameworkPropertyMetadata(100d, FrameworkPropertyMetadataOptions.AffectsArrange, OnRangeChanged));
-
-		public double MaxValue
-		{
-			get { return (double)GetValue(MaxValueProperty); }
-			set { SetValue(MaxValueProperty, value); }
-		}
-
-		private static void OnRangeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
-		{
-			foreach (XamSliderNumericThumb thumb in ((XamNumericRangeSlider)d).Thumbs)
-				thumb.CoerceValue(XamSliderNumericThumb.ValueProperty);
-		}
 
 		private void Thumbs_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
 		{
@@ -75,11 +50,7 @@ namespace Infragistics.Controls.Editors
 		/// <summary>The width of track one unit of value takes.</summary>
 		internal double PixelsPerUnit
 		{
-			get
-			{
-				double range = MaxValue - MinValue;
-				return range <= 0 ? 0 : Math.Max(0, ActualWidth - XamSliderNumericThumb.ThumbWidth) / range;
-			}
+			get { return Math.Max(0, ActualWidth - XamSliderNumericThumb.ThumbWidth) / (MaxValue - MinValue); }
 		}
 
 		protected override Size MeasureOverride(Size availableSize)
@@ -95,11 +66,10 @@ namespace Infragistics.Controls.Editors
 
 		protected override Size ArrangeOverride(Size finalSize)
 		{
-			double range = MaxValue - MinValue;
 			double usable = Math.Max(0, finalSize.Width - XamSliderNumericThumb.ThumbWidth);
 			foreach (XamSliderNumericThumb thumb in Thumbs)
 			{
-				double x = range <= 0 ? 0 : (thumb.Value - MinValue) / range * usable;
+				double x = (thumb.Value - MinValue) / (MaxValue - MinValue) * usable;
 				thumb.Arrange(new Rect(x, 0, XamSliderNumericThumb.ThumbWidth, finalSize.Height));
 			}
 			return finalSize;
@@ -145,7 +115,7 @@ namespace Infragistics.Controls.Editors
 		private static object CoerceValueCallback(DependencyObject d, object value)
 		{
 			XamNumericRangeSlider owner = ((XamSliderNumericThumb)d).Owner;
-			return owner == null ? value : Math.Max(owner.MinValue, Math.Min(owner.MaxValue, (double)value));
+			return owner == null ? value : Math.Max(XamNumericRangeSlider.MinValue, Math.Min(XamNumericRangeSlider.MaxValue, (double)value));
 		}
 	}
 }

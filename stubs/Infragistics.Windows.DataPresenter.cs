@@ -856,11 +856,6 @@ namespace Infragistics.Windows.DataPresenter
 	[TypeConverter(typeof(FieldLengthConverter))]
 	public partial struct FieldLength
 	{
-		public FieldLength(double value)
-			: this(value, FieldLengthUnitType.Pixel)
-		{
-		}
-
 		public FieldLength(double value, FieldLengthUnitType unitType)
 		{
 			Value = value;

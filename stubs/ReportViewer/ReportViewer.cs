@@ -14,7 +14,6 @@ namespace Microsoft.Reporting.WinForms
 {
 	public enum DisplayMode
 	{
-		Normal,
 		PrintLayout
 	}
 
@@ -40,12 +39,10 @@ namespace Microsoft.Reporting.WinForms
 		{
 			Name = name;
 			Values.Add(value);
-			Visible = visible;
 		}
 
 		public string Name { get; }
 		public List<string> Values { get; } = new List<string>();
-		public bool Visible { get; }
 	}
 
 	/// <summary>What a subreport asks for: its name, its parameters, and the data sources the handler adds.</summary>
@@ -91,11 +88,9 @@ namespace Microsoft.Reporting.WinForms
 	public partial class ReportViewer : UserControl
 	{
 		public LocalReport LocalReport { get; } = new LocalReport();
-		public DisplayMode DisplayMode { get; private set; }
 
 		public void SetDisplayMode(DisplayMode mode)
 		{
-			DisplayMode = mode;
 		}
 
 		public void RefreshReport()
