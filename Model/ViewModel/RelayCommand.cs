@@ -4,22 +4,20 @@ using System.Windows.Input;
 namespace ViewModel
 {
     /// <summary>
-    /// A command running an action, enabled while its optional predicate allows.
+    /// A command running an action; always enabled.
     /// </summary>
     public class RelayCommand : ICommand
     {
         private readonly Action<object> _execute;
-        private readonly Func<object, bool> _canExecute;
 
-        public RelayCommand(Action<object> execute, Func<object, bool> canExecute = null)
+        public RelayCommand(Action<object> execute)
         {
             _execute = execute;
-            _canExecute = canExecute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
-        public bool CanExecute(object parameter) { return _canExecute == null || _canExecute(parameter); }
+        public bool CanExecute(object parameter) { return true; }
 
         public void Execute(object parameter) { _execute(parameter); }
     }

@@ -13,8 +13,6 @@ namespace ViewModel
     /// </summary>
     public partial class DispositivoBusViewModel : BindableBase
     {
-        public DispositivoBusViewModel() { }
-
         protected DispositivoBusViewModel(int deviceType, int numeroTerminali)
         {
             this.deviceType = deviceType;
