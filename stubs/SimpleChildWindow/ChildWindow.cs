@@ -10,9 +10,8 @@ namespace MahApps.Metro.SimpleChildWindow
 	/// <summary>
 	/// Collapsed while closed; open, it covers the area it is placed in with a dimmed layer and
 	/// shows Title and content in a box in the middle (Themes/Generic.xaml). Closing first raises
-	/// Closing, whose handlers may cancel it (IsOpen then goes back to true). Every change of
-	/// IsOpen that stands raises IsOpenChanged. With ShowCloseButton its close button (PART_Close)
-	/// sets IsOpen to false.
+	/// Closing (no handler cancels it). Every change of IsOpen raises IsOpenChanged. With
+	/// ShowCloseButton its close button (PART_Close) sets IsOpen to false.
 	/// </summary>
 	[TemplatePart(Name = "PART_Close", Type = typeof(Button))]
 	public partial class ChildWindow : ContentControl
@@ -73,28 +72,14 @@ namespace MahApps.Metro.SimpleChildWindow
 			}
 		}
 
-		/// <summary>Raised when the window is about to close; setting Cancel keeps it open.</summary>
+		/// <summary>Raised when the window is about to close.</summary>
 		public event CancelEventHandler Closing;
-
-		private bool _reopening;
 
 		private static void OnIsOpenChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
 			var child = (ChildWindow)d;
-			if (child._reopening)
-				return;
-			if (!(bool)e.NewValue && child.Closing != null)
-			{
-				var closing = new CancelEventArgs();
-				child.Closing(child, closing);
-				if (closing.Cancel)
-				{
-					child._reopening = true;
-					child.SetCurrentValue(IsOpenProperty, true);
-					child._reopening = false;
-					return;
-				}
-			}
+			if (!(bool)e.NewValue)
+				child.Closing?.Invoke(child, new CancelEventArgs());
 			child.Visibility = (bool)e.NewValue ? Visibility.Visible : Visibility.Collapsed;
 			child.RaiseEvent(new RoutedEventArgs(IsOpenChangedEvent, child));
 		}
