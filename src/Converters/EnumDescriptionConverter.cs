@@ -305,7 +305,7 @@ namespace View.Converters
 
                 else if (value.ToString() == "SI_ATTIVA")       return View.Properties.Resources.strSiAttiva;
                 else if (value.ToString() == "SI_ATTIVA_SABOTAGGIO")    return View.Properties.Resources.strSiAttivaSabotaggio;
-                else if (value.ToString() == "SI_ATTIVA_SABOTAGGIO_JAMMING") return View.Properties.Resources.strSiAttivaSabotaggio;
+                else if (value.ToString() == "SI_ATTIVA_SABOTAGGIO_JAMMING") return View.Properties.Resources.strSiAttivaSabotaggio + " + " + View.Properties.Resources.strOscuramentoRadio;
                 else if (value.ToString() == "NON_SI_ATTIVA")   return View.Properties.Resources.strNonSiAttiva;
 
                 else if (value.ToString() == "Suono1")          return View.Properties.Resources.strSuono1;
