@@ -1318,10 +1318,9 @@ namespace View
         private void preparaTastiere(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.keyboardsViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            // The slot number is taken from the first entry that is still a candidate. The
-            // combined candidate-and-available lookup just above only decides whether any slot is
-            // offered at all. A null there gives -1, which later becomes the -99 marker.
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.keyboardsViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            // The slot number is taken from the combined candidate-and-available lookup just
+            // above. A null there gives -1, which later becomes the -99 marker.
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             // Clearing availableCandidate reserves the slot inside this session, so the next scan
             // in the same multi-enrol window moves on to the following free slot. Without it, two
             // devices of one type would both receive the same EntityID.
@@ -1347,7 +1346,7 @@ namespace View
         private void preparaLettori(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.readersViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.readersViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1367,7 +1366,7 @@ namespace View
         private void preparaEspansioni(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.expansionsViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.expansionsViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1387,7 +1386,7 @@ namespace View
         private void preparaNexus(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.nexusViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.nexusViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             // Here the EntityID is assigned before the slot is reserved, unlike the other prepara
             // methods. Both steps run before anything reads them, so the order does not change the
             // result.
@@ -1410,7 +1409,7 @@ namespace View
         private void preparaRadioChiavi(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.radioChiaviViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.radioChiaviViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             // Radio keys get no default description here. addDeviceManually has already copied the
             // chosen user's description into newQR before decodeDevice runs.
             if (availableIndex != -1)
@@ -1430,7 +1429,7 @@ namespace View
         private void preparaRipetitori(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.ripetitoriViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.ripetitoriViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             // Repeaters get no default description either. addDeviceManually copies the chosen
             // receiver's description in when the prefix matches.
             if (availableIndex != -1)
@@ -1450,7 +1449,7 @@ namespace View
         private void preparaSensoriRivelatori(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.sensoriRivelatoriViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.sensoriRivelatoriViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1470,7 +1469,7 @@ namespace View
         private void preparaSirene(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.sireneViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.sireneViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1489,7 +1488,7 @@ namespace View
         private void preparaSireneRadio(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.sireneRadioViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.sireneRadioViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
@@ -1509,7 +1508,7 @@ namespace View
         private void preparaRicevitori(QRDevice newQR)
         {
             Index freeIndex = (this.myVM as MyViewModelBase).MyParent.radiosViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate && a.available);
-            int availableIndex = freeIndex == null ? -1 : (this.myVM as MyViewModelBase).MyParent.radiosViewModel.avaibleIndexes.FirstOrDefault(a => a.availableCandidate).index;
+            int availableIndex = freeIndex == null ? -1 : freeIndex.index;
             if (availableIndex != -1)
             {
                 //imposto come non più availabile
