@@ -316,10 +316,7 @@ namespace View
             Match sRes = Regex.Match(word, "^[a-zA-Z0-9]*$");
             if (!sRes.Success)
             {
-                if (word.Length > 1)
-                    word = word.Substring(0, word.Length - 1);
-                else
-                    word = "";
+                word = Regex.Replace(word, "[^a-zA-Z0-9]", "");
 
                 txtSerial.Text = word;
                 txtSerial.Select(word.Length, 0);
