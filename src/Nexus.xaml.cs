@@ -90,10 +90,7 @@ namespace View
             Match match = Regex.Match(serial, "^[a-zA-Z0-9]*$");
             if (!match.Success)
             {
-                if (serial.Length > 1)
-                    serial = serial.Substring(0, serial.Length - 1);
-                else
-                    serial = "";
+                serial = Regex.Replace(serial, "[^a-zA-Z0-9]", "");
                 txtSerial.Text = serial;
                 txtSerial.Select(serial.Length, 0);
             }
