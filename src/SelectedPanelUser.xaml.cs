@@ -41,12 +41,11 @@ namespace View
 		private void txtNumeroMobile_TextChanged(object sender, TextChangedEventArgs e)
 		{
 			string text = (sender as TextBox).Text;
-			// Accepts digits, '+', '*' and '#' only. On a bad character the last char is dropped,
-			// e.g. "12a" becomes "12". A bad character typed mid-text is not the last one, so a
-			// correct char can be cut instead.
+			// Accepts digits, '+', '*' and '#' only. Bad characters are removed wherever they are,
+			// e.g. "1a2" becomes "12".
 			Match match = Regex.Match(text, @"^[0-9\+\*#]+$");
 			if(!match.Success) {
-				if(text.Length > 1) text = text.Substring(0, text.Length - 1);
+				if(text.Length > 1) text = Regex.Replace(text, @"[^0-9\+\*#]", "");
 				else text = "";
 				// Setting Text raises TextChanged again; the shorter text is checked once more
 				// until it matches or is empty.
@@ -60,7 +59,7 @@ namespace View
 			string text = (sender as TextBox).Text;
 			Match match = Regex.Match(text, @"^[0-9\+\*#]+$");
 			if(!match.Success) {
-				if(text.Length > 1) text = text.Substring(0, text.Length - 1);
+				if(text.Length > 1) text = Regex.Replace(text, @"[^0-9\+\*#]", "");
 				else text = "";
 				txtNumeroBackup.Text = text;
 				txtNumeroBackup.Select(text.Length, 0);
