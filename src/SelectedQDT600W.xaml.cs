@@ -61,13 +61,9 @@ namespace View
 
             if (!match.Success)
             {
-                // Only the last character is dropped, e.g. "AB-" becomes "AB"; a bad character
-                // elsewhere in the text is cut away one step at a time through the re-raised
-                // event, taking the valid characters after it as well.
-                if (serial.Length > 1)
-                    serial = serial.Substring(0, serial.Length - 1);
-                else
-                    serial = "";
+                // Every character that is not an ASCII letter or digit is dropped, e.g. "AB-C"
+                // becomes "ABC"; the valid characters around it are kept.
+                serial = Regex.Replace(serial, "[^a-zA-Z0-9]", "");
 
 
                 // Writing Text here raises TextChanged again, and the shortened text is validated
