@@ -517,6 +517,7 @@ namespace View
                             // Selected area names are joined with a trailing separator. For
                             // example, areas "A " and "B" give "A, B, ".
                             List<Partition> pList = item3.partitions.Where(a => a.isIn.Value == true).ToList();
+                            item3.areeString = "";
                             foreach (Partition pItem in pList)
                             {
                                 item3.areeString += pItem.Description.TrimEnd() + ", ";
@@ -1273,6 +1274,7 @@ namespace View
                     foreach (var item3 in item.listaTriggerAlternativi)
                     {
                         item3.autoinserimentoDescr = item.Description;
+                        item3.eccezioniDescr = "";
                         foreach (var item4 in item.eccezioni)
                         {
                             // Exception names are trimmed and joined with ", ", leaving a trailing
@@ -1280,6 +1282,7 @@ namespace View
                             item3.eccezioniDescr += item4.Description.TrimEnd() + ", ";
                         }
                         List<Partition> pList = item3.partitions.Where(a => a.isIn.Value == true).ToList();
+                        item3.areeString = "";
                         foreach (Partition pItem in pList)
                         {
                             item3.areeString += pItem.Description.TrimEnd() + ", ";
@@ -1296,6 +1299,7 @@ namespace View
                     foreach (var item3 in item.listaTriggerAlternativi)
                     {
                         item3.automatismoDescr = item.Description;
+                        item3.eccezioniDescr = "";
                         foreach (var item4 in item.eccezioni)
                         {
                             // Exception names are appended here with no separator between them.
