@@ -42,6 +42,8 @@ namespace Utility
 
 		internal Task<bool> pendingTask = null;
 
+		private Task decodeLoop = null;
+
 		internal CancellationTokenSource tokenSourceTime = null;
 
 		#endregion variables
@@ -80,6 +82,15 @@ namespace Utility
 			}
 
 
+			if (captureDevice != null)
+			{
+				captureDevice.NewFrame -= CaptureDevice_NewFrame;
+				if (captureDevice.IsRunning)
+				{
+					captureDevice.Stop();
+				}
+			}
+
 			captureDevice = new VideoCaptureDevice(filterInfo.MonikerString);
 			captureDevice.NewFrame += CaptureDevice_NewFrame;
 			captureDevice.Start();
@@ -87,7 +98,10 @@ namespace Utility
 			running = true;
 			latestFrame = null;
 			// Not awaited: the decode loop keeps running until running becomes false.
-			timer1_tickAsync();
+			if (decodeLoop == null || decodeLoop.IsCompleted)
+			{
+				decodeLoop = timer1_tickAsync();
+			}
 		}
 
 		// summary:
@@ -133,13 +147,16 @@ namespace Utility
 
 			MemoryStream ms = new MemoryStream();
 			image.Save(ms, ImageFormat.Bmp);
+			image.Dispose();
 			// Rewound so BitmapImage reads the BMP from its start.
 			ms.Seek(0, SeekOrigin.Begin);
 
 			BitmapImage bi = new BitmapImage();
 			bi.BeginInit();
+			bi.CacheOption = BitmapCacheOption.OnLoad;
 			bi.StreamSource = ms;
 			bi.EndInit();
+			ms.Dispose();
 
 			// Freezing lets the UI thread use a bitmap built on the capture thread.
 			bi.Freeze(); // avoid cross thread operations and prevents leaks
