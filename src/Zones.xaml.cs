@@ -160,10 +160,10 @@ namespace View
 
                     if (child.GetType() != childType)
                     {
-                        // The result of a deeper search is overwritten by later siblings, so a
-                        // match found under one child is lost if a later sibling's search returns
-                        // null.
+                        // A match found in a deeper search ends the search, so later siblings
+                        // cannot replace it.
                         foundChild = FindChild(child, childName, childType);
+                        if (foundChild != null) break;
                     }
                     else if (!string.IsNullOrEmpty(childName))
                     {
