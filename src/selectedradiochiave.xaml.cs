@@ -27,9 +27,9 @@ namespace View
 
         private void txtSerial_TextChanged(object sender, TextChangedEventArgs e)
         {
-            // Rejected input is trimmed by one trailing character only, on the assumption that a
-            // single keystroke added it. A pasted string with an invalid character in the middle
-            // stays invalid and comes back through this handler after the Text assignment below.
+            // Rejected input has every character outside the allowed set removed, wherever it
+            // was typed or pasted, and the cleaned value comes back through this handler after the
+            // Text assignment below.
             string text = (sender as TextBox).Text;
 
             // An empty box matches, so clearing the field is always accepted.
@@ -37,10 +37,10 @@ namespace View
 
             if (!match.Success)
             {
-                // A single invalid character becomes the empty string rather than Substring(0, 0),
-                // which would give the same result.
+                // A single invalid character becomes the empty string rather than going through
+                // the replace, which would give the same result.
                 if (text.Length > 1)
-                    text = text.Substring(0, text.Length - 1);
+                    text = Regex.Replace(text, "[^a-zA-Z0-9]", "");
                 else
                     text = "";
 
