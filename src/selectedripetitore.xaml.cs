@@ -32,10 +32,10 @@ namespace View
 
             if (!match.Success)
             {
-                // Only the last character is dropped. The Text assignment below re-enters this
-                // handler, which checks the result again.
+                // Only the characters outside the allowed set are dropped. The Text assignment below
+                // re-enters this handler, which checks the result again.
                 if (text.Length > 1)
-                    text = text.Substring(0, text.Length - 1);
+                    text = Regex.Replace(text, "[^a-zA-Z0-9]", "");
                 else
                     text = "";
 
