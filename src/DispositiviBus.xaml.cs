@@ -118,14 +118,14 @@ namespace View
             if (this.DataContext == null) return;
             string currentValue = (sender as TextBox).Text;
             // The pattern allows only ASCII letters and digits, and the empty string matches. On a
-            // non-matching input the last character is dropped and the caret moved to the end.
-            // This assumes the bad character was the last one typed. Setting Text raises this
+            // non-matching input every character outside the pattern is dropped, wherever it
+            // stands, and the caret moved to the end. Setting Text raises this
             // handler again, which then sees valid text.
             Match result = Regex.Match(currentValue, "^[a-zA-Z0-9]*$");
             if (!result.Success)
             {
                 if (currentValue.Length > 1)
-                    currentValue = currentValue.Substring(0, currentValue.Length - 1);
+                    currentValue = Regex.Replace(currentValue, "[^a-zA-Z0-9]", "");
                 else
                     currentValue = "";
                 txtSerialKey.Text = currentValue;
@@ -224,7 +224,7 @@ namespace View
             if (!result.Success)
             {
                 if (currentValue.Length > 1)
-                    currentValue = currentValue.Substring(0, currentValue.Length - 1);
+                    currentValue = Regex.Replace(currentValue, "[^a-zA-Z0-9]", "");
                 else
                     currentValue = "";
                 txtSerialSensoreRivelatore.Text = currentValue;
@@ -278,7 +278,7 @@ namespace View
             if (!result.Success)
             {
                 if (currentValue.Length > 1)
-                    currentValue = currentValue.Substring(0, currentValue.Length - 1);
+                    currentValue = Regex.Replace(currentValue, "[^a-zA-Z0-9]", "");
                 else
                     currentValue = "";
                 txtSerialRipetitore.Text = currentValue;

@@ -75,9 +75,9 @@ namespace View
         }
 
         /// <summary>
-        /// Keeps the serial alphanumeric by dropping the last character whenever the text fails the
-        /// match. Setting Text raises this handler again, so characters keep being dropped from the
-        /// end until the text matches. An empty string matches the pattern.
+        /// Keeps the serial alphanumeric by dropping every other character whenever the text fails
+        /// the match. Setting Text raises this handler again, and the cleaned text
+        /// matches. An empty string matches the pattern.
         /// </summary>
         private void txtSerial_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -87,7 +87,7 @@ namespace View
             if (!Regex.Match(input, @"^[a-zA-Z0-9]*$").Success)//allow only alphanumeric chars
             {
                 if (input.Length > 1)
-                    input = input.Substring(0, input.Length - 1);
+                    input = Regex.Replace(input, @"[^a-zA-Z0-9]", "");
                 else
                     input = "";
                 

@@ -103,11 +103,10 @@ namespace View
             Match match = Regex.Match(text, @"^[a-zA-Z0-9]*$");
             if (!match.Success)
             {
-                // Drops the last character and assumes it was the only invalid one, so pasted text
-                // with an invalid character in the middle stays invalid and is cut again one
-                // character at a time.
+                // Drops every invalid character, so pasted text with an invalid character in the
+                // middle keeps the valid characters around it.
                 if (text.Length > 1)
-                    text = text.Substring(0, text.Length - 1);
+                    text = Regex.Replace(text, @"[^a-zA-Z0-9]", "");
                 else
                     text = "";
                 txtSerial.Text = text;

@@ -273,11 +273,11 @@ namespace View
             Match match = Regex.Match(s, @"^[a-zA-Z0-9]*$");
             if (!match.Success)
             {
-                // This assumes the rejected character was typed last and drops only the final
-                // character. Setting Text raises this handler again, this time with the shortened
+                // Drops the rejected characters wherever they were typed. Setting Text raises this
+                // handler again, this time with the shortened
                 // value.
                 if (s.Length > 1)
-                    s = s.Substring(0, s.Length - 1);
+                    s = Regex.Replace(s, @"[^a-zA-Z0-9]", "");
                 else
                     s = "";
                 txtSerial.Text = s;

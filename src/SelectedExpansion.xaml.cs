@@ -36,11 +36,11 @@ namespace View
             Match sRes = Regex.Match(word, "^[a-zA-Z0-9]*$");
             if (!sRes.Success)
             {
-                // Only the last character is dropped, so a pasted string with a bad character in
-                // the middle is trimmed from the end, and rewriting Text raises this handler again
-                // until the text matches.
+                // Only the bad characters are dropped, so a pasted string with a bad character in
+                // the middle keeps the rest, and rewriting Text raises this handler again
+                // on text that matches.
                 if (word.Length > 1)
-                    word = word.Substring(0, word.Length - 1);
+                    word = Regex.Replace(word, "[^a-zA-Z0-9]", "");
                 else
                     word = "";
 

@@ -39,12 +39,11 @@ namespace View
             Match match = Regex.Match(serial, "^[a-zA-Z0-9]*$");
             if (!match.Success)
             {
-                // Only the last character is dropped, on the assumption that it is the one just
-                // typed. A pasted string with a bad character in the middle is cut only from the
-                // end. Setting Text raises this handler again, which keeps trimming until the text
+                // Only the bad characters are dropped, wherever they were typed or pasted.
+                // Setting Text raises this handler again, which finds that the text
                 // matches.
                 if (serial.Length > 1)
-                    serial = serial.Substring(0, serial.Length - 1);
+                    serial = Regex.Replace(serial, "[^a-zA-Z0-9]", "");
                 else
                     serial = "";
                 txtSerial.Text = serial;

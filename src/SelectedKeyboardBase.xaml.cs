@@ -43,10 +43,9 @@ namespace View
             Match m = Regex.Match(serial, "^[a-zA-Z0-9]*$");
             if (!m.Success)
             {
-                // Drops only the last character, on the assumption that the character just typed
-                // at the end is the invalid one.
+                // Drops only the invalid characters, wherever they were typed.
                 if (serial.Length > 1)
-                    serial = serial.Substring(0, serial.Length - 1);
+                    serial = Regex.Replace(serial, "[^a-zA-Z0-9]", "");
                 else
                     serial = "";
                 // Setting Text raises TextChanged again. The second pass sees the trimmed text, so

@@ -63,10 +63,10 @@ namespace View
 
             if (!match.Success)
             {
-                // e.g. "12#" becomes "12"; the assignment below re-runs this handler on the
+                // e.g. "1#2" becomes "12"; the assignment below re-runs this handler on the
                 // trimmed text.
                 if (serial.Length > 1)
-                    serial = serial.Substring(0, serial.Length - 1);
+                    serial = Regex.Replace(serial, "[^a-zA-Z0-9]", "");
                 else
                     serial = "";
 

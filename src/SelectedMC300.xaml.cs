@@ -48,7 +48,7 @@ namespace View
 
         }
         /// <summary>
-        /// Rejects any character outside a-z, A-Z and 0-9 by trimming the last character; on valid
+        /// Rejects any character outside a-z, A-Z and 0-9 by dropping it; on valid
         /// text of three or more characters it may set the subtype to RADIO_DEV_MC300.
         /// </summary>
         private void txtSerial_TextChanged(object sender, TextChangedEventArgs e)
@@ -63,7 +63,7 @@ namespace View
                 // A single invalid character becomes the empty string, which the pattern accepts
                 // and so ends the re-raised event.
                 if (serial.Length > 1)
-                    serial = serial.Substring(0, serial.Length - 1);
+                    serial = Regex.Replace(serial, "[^a-zA-Z0-9]", "");
                 else
                     serial = "";
 

@@ -35,12 +35,12 @@ namespace View
             if (!match.Success)
             {
                 if (userInput.Length > 1)
-                    userInput = userInput.Substring(0, userInput.Length - 1);
+                    userInput = Regex.Replace(userInput, "[^a-zA-Z0-9]", "");
                 else
                     userInput = "";
 
-                // Writing Text raises this handler again, so characters are trimmed from the end
-                // one at a time until the text matches.
+                // Writing Text raises this handler again, which finds the cleaned text
+                // matching.
                 txtSerial.Text = userInput;
                 txtSerial.Select(userInput.Length, 0);
             }

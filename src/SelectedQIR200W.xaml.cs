@@ -59,11 +59,10 @@ namespace View
 
             if (!match.Success)
             {
-                // Only the last character is dropped, which removes the one just typed at the end;
-                // a bad character pasted or typed elsewhere leaves the text invalid, and the
-                // reassignment below raises this handler again until the text matches or is empty.
+                // Every bad character is dropped, wherever it was pasted or typed, and the
+                // reassignment below raises this handler again on text that matches or is empty.
                 if (serial.Length > 1)
-                    serial = serial.Substring(0, serial.Length - 1);
+                    serial = Regex.Replace(serial, "[^a-zA-Z0-9]", "");
                 else
                     serial = "";
 

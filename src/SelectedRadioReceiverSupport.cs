@@ -31,10 +31,10 @@ namespace View
             var isValid = System.Text.RegularExpressions.Regex.Match(textSerial, "^[a-zA-Z0-9]*$");
             if (!isValid.Success)
             {
-                // Only the last character is dropped. Setting Text raises this handler again, so
-                // trimming repeats until the text is valid.
+                // Only the invalid characters are dropped. Setting Text raises this handler again,
+                // on text that is valid.
                 if (textSerial.Length >= 1)
-                    textSerial = textSerial.Substring(0, textSerial.Length - 1);
+                    textSerial = System.Text.RegularExpressions.Regex.Replace(textSerial, "[^a-zA-Z0-9]", "");
                 else
                     textSerial = "";
                 txtSerial.Text = textSerial;

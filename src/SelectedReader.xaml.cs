@@ -78,7 +78,7 @@ namespace View
             string text = (sender as TextBox).Text;
             Match match = Regex.Match(text, @"^[a-zA-Z0-9]*$");
             if(!match.Success) {
-                if(text.Length > 1) text = text.Substring(0, text.Length - 1);
+                if(text.Length > 1) text = Regex.Replace(text, @"[^a-zA-Z0-9]", "");
                 else text = "";
                 txtSerial.Text = text;
                 txtSerial.Select(text.Length, 0);

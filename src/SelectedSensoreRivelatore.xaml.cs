@@ -64,10 +64,10 @@ namespace View
 
             if (!match.Success)
             {
-                // Trims one character per pass, e.g. "A!" becomes "A"; the reassignment re-raises
-                // the event until the text is valid or empty.
+                // Drops the bad characters, e.g. "A!B" becomes "AB"; the reassignment re-raises
+                // the event on text that is valid or empty.
                 if (serial.Length > 1)
-                    serial = serial.Substring(0, serial.Length - 1);
+                    serial = Regex.Replace(serial, "[^a-zA-Z0-9]", "");
                 else
                     serial = "";
 

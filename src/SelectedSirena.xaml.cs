@@ -36,10 +36,10 @@ namespace View
 
             if (!match.Success)
             {
-                // Writing Text raises this handler again, so the last character is dropped on each
-                // pass until the whole text matches.
+                // The bad characters are dropped; writing Text raises this handler again, and the
+                // whole text matches.
                 if (userInput.Length > 1)
-                    userInput = userInput.Substring(0, userInput.Length - 1);
+                    userInput = Regex.Replace(userInput, "[^a-zA-Z0-9]", "");
                 else
                     userInput = "";
 

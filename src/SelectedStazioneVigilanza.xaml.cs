@@ -99,14 +99,14 @@ namespace View
         {
             var str = (sender as TextBox).Text;
             var match = Regex.Match(str, @"^[0-9A-F]+$");
-            // Setting Text re-raises TextChanged, so bad text is trimmed from the end one
-            // character per pass until it is all uppercase hex or empty: "12g4" becomes "12g",
-            // then "12". An empty field also fails the pattern and stays empty.
+            // Every character that is not uppercase hex is dropped, and setting Text re-raises
+            // TextChanged on text that is all uppercase hex or empty: "12g4" becomes "124".
+            // An empty field also fails the pattern and stays empty.
             if (!match.Success)
             {
               
                 if (str.Length > 1)
-                    str = str.Substring(0, str.Length - 1);
+                    str = Regex.Replace(str, @"[^0-9A-F]", "");
                 else
                     str = "";
 
@@ -125,7 +125,7 @@ namespace View
             {
 
                 if (str.Length > 1)
-                    str = str.Substring(0, str.Length - 1);
+                    str = Regex.Replace(str, @"[^0-9A-F]", "");
                 else
                     str = "";
 
@@ -143,7 +143,7 @@ namespace View
             {
 
                 if (str.Length > 1)
-                    str = str.Substring(0, str.Length - 1);
+                    str = Regex.Replace(str, @"[^0-9A-F]", "");
                 else
                     str = "";
 

@@ -91,11 +91,11 @@ namespace View
                 //Rimuovo il carattere sbagliato
                 // caso in cui la stringa sia formata da più di un carattere
                 if (s.Length > 1)
-                    s = s.Substring(0, s.Length - 1);
+                    s = System.Text.RegularExpressions.Regex.Replace(s, @"[^a-zA-Z0-9]", "");
                 else s = "";
 
-                // Only the last character is dropped, which assumes the offending character was
-                // typed at the end. Setting Text raises TextChanged again, and the shorter string
+                // Every offending character is dropped, wherever it was typed. Setting Text
+                // raises TextChanged again, and the shorter string
                 // is checked once more.
                 txtSerial.Text = s;
                 // Puts the caret back at the end, because assigning Text moves it to the start.
@@ -291,7 +291,7 @@ namespace View
                 //Rimuovo il carattere sbagliato
                 // caso in cui la stringa sia formata da più di un carattere
                 if (s.Length > 1)
-                    s = s.Substring(0, s.Length - 1);
+                    s = System.Text.RegularExpressions.Regex.Replace(s, @"[^a-zA-Z0-9]", "");
                 else s = "";
 
                 txtSerial.Text = s;
@@ -379,7 +379,7 @@ public partial class SelectedQDT200W : UserControl
             //Rimuovo il carattere sbagliato
             // caso in cui la stringa sia formata da più di un carattere
             if (s.Length > 1)
-                s = s.Substring(0, s.Length - 1);
+                s = System.Text.RegularExpressions.Regex.Replace(s, @"[^a-zA-Z0-9]", "");
             else s = "";
 
             this.txtSerial.Text = s;

@@ -93,12 +93,12 @@ namespace View
             {
                 //valore cancellato perchè non rispetta la regexp
                 if (letter.Length > 1)
-                    letter = letter.Substring(0, letter.Length - 1);
+                    letter = Regex.Replace(letter, @"[^a-zA-Z0-9]", "");
                 else
                     letter = "";
 
-                // Assigning Text fires this handler again, so a pasted value keeps losing its last
-                // character until what remains matches the pattern.
+                // Assigning Text fires this handler again, and a pasted value, cleared of the
+                // characters outside the pattern, now matches it.
                 txtSerial.Text = letter;
                 // Puts the caret back at the end, because replacing Text would otherwise move it.
                 txtSerial.Select(letter.Length, 0);

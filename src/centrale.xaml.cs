@@ -179,11 +179,10 @@ namespace View
             //controllo sul seriale
             if (!match.Success)
             {
-                // Only the last character is dropped, which assumes the invalid character was
-                // typed at the end; a paste containing several invalid characters is trimmed one
-                // at a time, each through another TextChanged event.
+                // Every invalid character is dropped, wherever it was typed; a paste containing
+                // several invalid characters loses them all at once.
                 if (sFilter.Length > 1)
-                    sFilter = sFilter.Substring(0, sFilter.Length - 1);
+                    sFilter = System.Text.RegularExpressions.Regex.Replace(sFilter, "[^a-zA-Z0-9]", "");
                 else
                     sFilter = "";
 

@@ -23,8 +23,8 @@ namespace View
         }
 
         /// <summary>
-        /// Rejected input loses one trailing character, and the resulting Text assignment runs this
-        /// handler again on the shorter value.
+        /// Rejected input loses its characters outside the pattern, and the resulting Text assignment
+        /// runs this handler again on the shorter value.
         /// </summary>
         private void txtSerial_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -35,7 +35,7 @@ namespace View
             if (!match.Success)
             {
                 if (text.Length > 1)
-                    text = text.Substring(0, text.Length - 1);
+                    text = Regex.Replace(text, "[^a-zA-Z0-9]", "");
                 else
                     text = "";
 

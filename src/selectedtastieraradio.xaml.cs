@@ -26,12 +26,13 @@ namespace View
 
             Match match = Regex.Match(text, "^[a-zA-Z0-9]*$");
 
-            // One trailing character is removed and Text is reset, which runs this handler again.
+            // The characters outside the pattern are removed and Text is reset, which runs this
+            // handler again.
             // The caret is then moved to the end.
             if (!match.Success)
             {
                 if (text.Length > 1)
-                    text = text.Substring(0, text.Length - 1);
+                    text = Regex.Replace(text, "[^a-zA-Z0-9]", "");
                 else
                     text = "";
 
