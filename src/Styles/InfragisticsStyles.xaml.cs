@@ -53,7 +53,7 @@ namespace View.Styles
                     if (s.Length > 0)
                     {
                         if (s.Length > 1)
-                            s = System.Text.RegularExpressions.Regex.Replace(s, "[^a-zA-Z]", "");
+                            s = s.Substring(0, s.Length - 1);
                         else
                             s = "";
                         (sender as System.Windows.Controls.TextBox).Text = s;
